@@ -1,0 +1,55 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+
+/// <summary>
+/// Passes hover and left clicks on the finance menu's finance tab to that menu; right clicks do
+/// nothing.
+/// </summary>
+public class Script_UIEventHandler_Menu_Company_Finance_btn_Finance : MonoBehaviour, IPointerEnterHandler,
+                                                                               IPointerClickHandler 
+{
+    
+    public void OnPointerEnter(PointerEventData data)
+    {
+        GameHelper.Base.script_Menu_Company_Finance.btn_Finance_PointerEnter();
+    }
+
+
+
+
+
+
+
+
+    public void OnPointerClick(PointerEventData data)
+    {
+        // Only left and right are handled, so middle clicks are ignored.
+        if (data.button == PointerEventData.InputButton.Left              ) { LMB(); }
+        if (data.button == PointerEventData.InputButton.Right             ) { RMB(); }
+    }
+
+
+
+
+
+
+
+
+    void LMB()
+    {
+        GameHelper.Base.script_Menu_Company_Finance.btn_Finance_PointerLeftClick();
+    }
+    
+
+
+
+
+
+
+    void RMB()
+    {
+       
+    }    
+}

@@ -1,0 +1,37 @@
+using Rewired;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+/// <summary>
+/// Forwards left clicks and hover on the delete button to the profile-loading menu. Right clicks
+/// are received but have no effect.
+/// </summary>
+public class Script_UIEventHandler_Menu_ProfilesLoad_btn_Delete : MonoBehaviour, IPointerClickHandler, IEventSystemHandler, IPointerEnterHandler
+{
+	private void LMB()
+    {
+        GameHelper.Base.script_Menu_ProfilesLoad.btn_Delete_PointerLeftClick();
+	}
+
+	private void RMB()
+	{
+	}
+
+	public void OnPointerClick(PointerEventData data)
+	{
+		if (data.button == PointerEventData.InputButton.Left)
+		{
+			this.LMB();
+		}
+		if (data.button == PointerEventData.InputButton.Right)
+		{
+			this.RMB();
+		}
+	}
+
+	public void OnPointerEnter(PointerEventData data)
+	{
+        GameHelper.Base.script_Menu_ProfilesLoad.btn_Delete_PointerEnter();
+	}
+}
