@@ -1,0 +1,103 @@
+// Stand-ins for UnityEngine.Component, Behaviour and MonoBehaviour. The messages (Awake, OnEnable, Start,
+// Update ...) are found by reflection and called by the engine loop in Engine.cs, as Unity calls them.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class Component : Object
+    {
+        [NonSerialized] internal GameObject m_GameObject;
+
+        public GameObject gameObject => m_GameObject;
+
+        public Transform transform => m_GameObject?.transform;
+
+        public string tag
+        {
+            get { return m_GameObject.tag; }
+            set { m_GameObject.tag = value; }
+        }
+
+        public override string name
+        {
+            get { return m_GameObject != null ? m_GameObject.name : base.name; }
+            set { if (m_GameObject != null) m_GameObject.name = value; else base.name = value; }
+        }
+
+        public bool CompareTag(string tag) => m_GameObject.tag == tag;
+
+        public T GetComponent<T>() => m_GameObject.GetComponent<T>();
+
+        public Component GetComponent(Type type) => m_GameObject.GetComponent(type);
+
+        public Component GetComponent(string type) => m_GameObject.GetComponent(type);
+
+        public T[] GetComponents<T>() => m_GameObject.GetComponents<T>();
+
+        public T GetComponentInChildren<T>() => m_GameObject.GetComponentInChildren<T>();
+
+        public T GetComponentInChildren<T>(bool includeInactive) => m_GameObject.GetComponentInChildren<T>(includeInactive);
+
+        public T[] GetComponentsInChildren<T>() => m_GameObject.GetComponentsInChildren<T>();
+
+        public T[] GetComponentsInChildren<T>(bool includeInactive) => m_GameObject.GetComponentsInChildren<T>(includeInactive);
+
+        public T GetComponentInParent<T>() => m_GameObject.GetComponentInParent<T>();
+    }
+
+    public class Behaviour : Component
+    {
+        internal bool m_Enabled = true;
+
+        public bool enabled
+        {
+            get { return m_Enabled; }
+            set
+            {
+                if (m_Enabled == value) return;
+                m_Enabled = value;
+                Engine.EnabledChanged(this);
+            }
+        }
+
+        public bool isActiveAndEnabled => m_Enabled && m_GameObject != null && m_GameObject.activeInHierarchy;
+    }
+
+    public class MonoBehaviour : Behaviour
+    {
+        [NonSerialized] internal bool m_Awoken, m_Started, m_Enabled_Notified;
+        [NonSerialized] internal readonly List<Coroutine> m_Coroutines = new List<Coroutine>();
+
+        public Coroutine StartCoroutine(IEnumerator routine) => Engine.StartCoroutine(this, routine, null);
+
+        public Coroutine StartCoroutine(string methodName) => StartCoroutine(methodName, null);
+
+        public Coroutine StartCoroutine(string methodName, object value)
+        {
+            System.Reflection.MethodInfo m = Engine.FindMethod(GetType(), methodName);
+            if (m == null) throw new ArgumentException("Coroutine '" + methodName + "' couldn't be started!");
+            object[] args = m.GetParameters().Length == 0 ? null : new[] { value };
+            return Engine.StartCoroutine(this, (IEnumerator)m.Invoke(this, args), methodName);
+        }
+
+        public void StopCoroutine(IEnumerator routine) => Engine.StopCoroutines(this, c => c.Routine == routine);
+
+        public void StopCoroutine(Coroutine routine) => Engine.StopCoroutines(this, c => c == routine);
+
+        public void StopCoroutine(string methodName) => Engine.StopCoroutines(this, c => c.MethodName == methodName);
+
+        public void StopAllCoroutines() => Engine.StopCoroutines(this, c => true);
+
+        public void Invoke(string methodName, float time) => Engine.Invoke(this, methodName, time, -1f);
+
+        public void InvokeRepeating(string methodName, float time, float repeatRate) => Engine.Invoke(this, methodName, time, repeatRate);
+
+        public void CancelInvoke() => Engine.CancelInvoke(this, null);
+
+        public void CancelInvoke(string methodName) => Engine.CancelInvoke(this, methodName);
+
+        public static void print(object message) => Debug.Log(message);
+    }
+}
