@@ -77,7 +77,7 @@ public class InputManager : MonoBehaviour
         ReInput.ControllerPreDisconnectEvent += OnControllerPreDisconnect;
     }
 
-    private void OnActiveControllerChanged(Player player, Controller controller)
+    private void OnActiveControllerChanged(Player player, Rewired.Controller controller)
     {
         // This reads controller.name before the null check below, so a null controller throws
         // here.

@@ -248,6 +248,8 @@ public class Script_Main : MonoBehaviour
         Instantiate(Menu_QuickTips);
         Instantiate(Menu_SteamWorkshop_Overview);
         Instantiate(Menu_SteamWorkshop_Upload);
+        // The Workshop client has no prefab; it lives on this persistent object.
+        gameObject.AddComponent<Script_SteamWorkshop>();
         Instantiate(Menu_Options_Audio);
         Instantiate(Menu_Options_Game);
         Instantiate(Menu_Options_Graphics);

@@ -73,8 +73,8 @@ public class Script_Manager_Input : MonoBehaviour
         blockTimeCurrent = 0;
         currentActionMap = actionMap;
 
-        // Empty clears the handler, so Update handles no input until another map is activated.
-        if (actionMap == GameHelper.ActionMap.Empty) OnActionMap = null;
+        // None clears the handler, so Update handles no input until another map is activated.
+        if (actionMap == GameHelper.ActionMap.None) OnActionMap = null;
 
         // during game
         if (actionMap == GameHelper.ActionMap.DuringGaming) OnActionMap = actionMap_DuringGaming;

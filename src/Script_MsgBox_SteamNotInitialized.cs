@@ -4,7 +4,7 @@ using Rewired;
 using GameHelper;
 
 /// <summary>
-/// Notice shown when the store client failed to start; OK only hides the box and opens no other
+/// Notice shown when the store client failed to start; OK hides the box and returns to the main
 /// menu.
 /// </summary>
 public class Script_MsgBox_SteamNotInitialized : MonoBehaviour
@@ -140,10 +140,12 @@ public class Script_MsgBox_SteamNotInitialized : MonoBehaviour
     }
 	
 	/// <summary>
-	/// Only the box is hidden; whatever was behind it has to restore its own input map.
+	/// The main menu stays visible behind the box; show() gives it back its input map.
 	/// </summary>
 	public void goBack()
 	{	
+		Base.script_Menu_Main.show();
+		
 		hide();
     }
 }

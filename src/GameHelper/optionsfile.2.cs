@@ -3,8 +3,6 @@ using System.Text;
 using UnityEngine;
 
 namespace GameHelper {
-	public delegate void delegate_OnOptionsLoaded();
-	public delegate void delegate_OnOptionsChanged();
 
 	/// <summary>
 	/// Static holder for the settings that live only in this class (the three hint flags), plus
