@@ -1,0 +1,93 @@
+// The engine's part, as the Unity player plays it: paths, the scene and asset tables, the frame loop and
+// the typed commands (also called by the tests).
+using System;
+using System.Globalization;
+using System.IO;
+using System.Text;
+using UnityEngine;
+
+namespace Player
+{
+    public static class GamePlayer
+    {
+        public static bool Ended => Engine.QuitRequested;
+
+        /// <summary>Sets the paths, hands the engine the scene and asset tables and loads scene 0.</summary>
+        public static void Boot(string persistentDataPath)
+        {
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.InvariantCulture;
+            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+            Engine.Reset();
+            Application.dataPath = Path.Combine(AppContext.BaseDirectory, "data");
+            Directory.CreateDirectory(persistentDataPath);
+            Application.persistentDataPath = Path.GetFullPath(persistentDataPath);
+            // The game opens some of its data files by a relative path, as it runs in its own folder.
+            Directory.SetCurrentDirectory(Application.dataPath);
+            Engine.SceneBuilder = Scenes.Build;
+            Engine.AssetLoader = Assets.Load;
+            Engine.Start(0);
+            Engine.Frame();
+        }
+
+        /// <summary>Runs one typed command and returns what it prints.</summary>
+        public static string Run(string line)
+        {
+            string[] parts = line.Trim().Split(new[] { ' ' }, 2, StringSplitOptions.RemoveEmptyEntries);
+            if (parts.Length == 0) return "";
+            string arg = parts.Length > 1 ? parts[1].Trim() : "";
+            switch (parts[0])
+            {
+                case "click":
+                    {
+                        string[] a = arg.Split(' ');
+                        bool right = a.Length > 1 && a[a.Length - 1] == "right";
+                        string name = right ? arg.Substring(0, arg.LastIndexOf(' ')) : arg;
+                        bool found = Engine.Click(name, right ? UnityEngine.EventSystems.PointerEventData.InputButton.Right
+                            : UnityEngine.EventSystems.PointerEventData.InputButton.Left);
+                        Engine.Frame();
+                        return found ? "" : "no active object named " + name;
+                    }
+                case "enter":
+                    {
+                        bool found = Engine.Enter(arg);
+                        Engine.Frame();
+                        return found ? "" : "no active object named " + arg;
+                    }
+                case "key": Engine.PressKey(arg); Engine.Frame(); return "";
+                case "hold": Engine.HoldKey(arg); Engine.Frame(); return "";
+                case "release": Engine.ReleaseKey(arg); Engine.Frame(); return "";
+                case "action": Rewired.ReInput.PressAction(arg); Engine.Frame(); return "";
+                case "type": return Type(arg);
+                case "frames": Engine.Frames(int.Parse(arg, CultureInfo.InvariantCulture)); return "";
+                case "wait": Engine.Wait(float.Parse(arg, CultureInfo.InvariantCulture)); return "";
+                case "show": return Show();
+                default: return "unknown command: " + parts[0];
+            }
+        }
+
+        /// <summary>Types a text on the on-screen keyboard that is open, one key click per character.</summary>
+        private static string Type(string text)
+        {
+            foreach (char ch in text)
+            {
+                string key = ch == ' ' ? "Whitespace" : char.ToUpperInvariant(ch).ToString();
+                if (!Engine.Click("btn_" + key)) return "no key " + key + " on an open keyboard";
+                Engine.Frame();
+            }
+            return "";
+        }
+
+        /// <summary>The texts of the active UI, in hierarchy order.</summary>
+        public static string Show()
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (string t in Engine.VisibleTexts()) sb.AppendLine(t);
+            return sb.ToString().TrimEnd();
+        }
+
+        public static void End()
+        {
+            Engine.BroadcastAll("OnApplicationQuit");
+        }
+    }
+}

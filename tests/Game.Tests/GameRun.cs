@@ -1,0 +1,44 @@
+// Test helper: starts the game as the player does, from scene 0, in a fresh persistent-data folder.
+using System;
+using System.IO;
+using System.Reflection;
+using Player;
+using UnityEngine;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Game.Tests
+{
+    public sealed class GameRun : IDisposable
+    {
+        public readonly string PersistentPath;
+
+        public GameRun()
+        {
+            PersistentPath = Path.Combine(Path.GetTempPath(), "game-tests", Guid.NewGuid().ToString("N"));
+            Engine.Output = null;
+            ForgetStaticHandlers();
+            GamePlayer.Boot(PersistentPath);
+        }
+
+        /// <summary>A new process would start with no static event handlers of an earlier run.</summary>
+        private static void ForgetStaticHandlers()
+        {
+            foreach (Type t in typeof(Script_Main).Assembly.GetTypes())
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+                    if (typeof(Delegate).IsAssignableFrom(f.FieldType) && !f.IsLiteral && !f.IsInitOnly && !t.ContainsGenericParameters)
+                        f.SetValue(null, null);
+        }
+
+        public string Run(string command) => GamePlayer.Run(command);
+
+        public string Show() => GamePlayer.Show();
+
+        public void Wait(float seconds) => Engine.Wait(seconds);
+
+        public void Dispose()
+        {
+            try { Directory.Delete(PersistentPath, true); } catch (IOException) { }
+        }
+    }
+}
