@@ -193,7 +193,7 @@ public class Script_TruckDriver : MonoBehaviour {
                         if (tempBoughtTrailer.drawBar.GetComponent<Script_TrailerSupports>() != null) {
                             noTrailerSupportAvailable = false;
                             // Both up states count as not down; any other state counts as down.
-                            if (tempBoughtTrailer.drawBar.GetComponent<Script_TrailerSupports>().trailerSupportState == TrailerSupportsState.StayingCurrentlyUp || tempBoughtTrailer.drawBar.GetComponent<Script_TrailerSupports>().trailerSupportState == TrailerSupportsState.StayingUp) {
+                            if (tempBoughtTrailer.drawBar.GetComponent<Script_TrailerSupports>().trailerSupportState == TrailerSupportsState.StayingCurrentlyUp || tempBoughtTrailer.drawBar.GetComponent<Script_TrailerSupports>().trailerSupportState == TrailerSupportsState.MovingUp) {
                                 trailerSupportIsDown = false;
                                 break;
                             }

@@ -335,7 +335,7 @@ public class Script_TruckFeatures : MonoBehaviour {
 		Druckluftsystem.Available = true;
 		Druckluftsystem.script_TruckFeatures = this;
 		// System pressure starts at 8.0.
-		Druckluftsystem.currentSystemPressure = 8.0f;
+		Druckluftsystem.systemPressure = 8.0f;
 		
 		Kabinenfederung.Available = true;
 		Kabinenfederung.script_TruckFeatures = this;
@@ -625,6 +625,9 @@ public class Script_TruckFeatures : MonoBehaviour {
 	/// </summary>
 	public void OnMoveDynamicObjects(int oldQuadX, int oldQuadZ, int currentQuadX, int currentQuadZ) {
 		checkStreaming(oldQuadX, oldQuadZ, currentQuadX, currentQuadZ);
+		// The shift of the world is no distance driven.
+		Gesamtlaufleistung.previousPosition = transform.position;
+		Geschwindigkeit_Tageskilometer.previousPosition = transform.position;
 	}
 
 	/// <summary>

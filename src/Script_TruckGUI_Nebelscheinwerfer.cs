@@ -4,7 +4,7 @@ using UnityEngine.UI;
 using UnityEngine.EventSystems;
 
 /// <summary>
-/// This switch drives the same Scheinwerfer state as the headlight switch, stepping it down or up.
+/// Fog light switch: left click steps the fog light state down, right click steps it up.
 /// </summary>
 public class Script_TruckGUI_Nebelscheinwerfer : MonoBehaviour, IPointerClickHandler
 {
@@ -27,13 +27,13 @@ public class Script_TruckGUI_Nebelscheinwerfer : MonoBehaviour, IPointerClickHan
 	{
 		if(eventData.button == PointerEventData.InputButton.Left)
 		{
-            script_TruckFeatures.Scheinwerfer.State--;
+            script_TruckFeatures.Nebelscheinwerfer.State--;
 			// Clamp at 0 so left clicks never go below the first position.
-			if(script_TruckFeatures.Scheinwerfer.State < 0 )
+			if(script_TruckFeatures.Nebelscheinwerfer.State < 0 )
 			{
-				script_TruckFeatures.Scheinwerfer.State = 0;
+				script_TruckFeatures.Nebelscheinwerfer.State = 0;
 			}
-			script_TruckFeatures.Scheinwerfer.Process();
+			script_TruckFeatures.Nebelscheinwerfer.Process();
 		}
 		
 		if(eventData.button == PointerEventData.InputButton.Middle)
@@ -43,13 +43,13 @@ public class Script_TruckGUI_Nebelscheinwerfer : MonoBehaviour, IPointerClickHan
 		
 		if(eventData.button == PointerEventData.InputButton.Right)
 		{
-            script_TruckFeatures.Scheinwerfer.State++;
-			// Positions run 0 to 3; extra right clicks stay at 3.
-			if(script_TruckFeatures.Scheinwerfer.State > 3 )
+            script_TruckFeatures.Nebelscheinwerfer.State++;
+			// Positions run 0 to 2; extra right clicks stay at 2.
+			if(script_TruckFeatures.Nebelscheinwerfer.State > 2 )
 			{
-				script_TruckFeatures.Scheinwerfer.State = 3;
+				script_TruckFeatures.Nebelscheinwerfer.State = 2;
 			}
-			script_TruckFeatures.Scheinwerfer.Process();
+			script_TruckFeatures.Nebelscheinwerfer.Process();
 		}
 	}
 }
