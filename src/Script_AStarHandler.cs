@@ -339,7 +339,7 @@ public class Script_AStarHandler : MonoBehaviour
 
 	public void createPath_Callback(IAsyncResult ar)
 	{
-		delegateAStar.EndInvoke(ar);
+		((System.Threading.Tasks.Task)ar).Wait();
 	}
 
 	/// <summary>

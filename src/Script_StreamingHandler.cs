@@ -3,12 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-public delegate void delegate_OnMoveDynamicObjectsPrepare();
-public delegate void delegate_OnMoveDynamicObjects(int oldQuadX, int oldQuadZ, int newQuadX, int newQuadZ);
-public delegate void delegate_OnQuadCompletelyLoaded(int quadX, int quadZ);
-public delegate void delegate_OnStartQuadChange();
-public delegate void delegate_OnEndQuadChange();
-
 /// <summary>
 /// Streams the world as a three-by-three grid of quads around a control object. The world origin
 /// stays inside the center quad: when the control object crosses into a neighbouring quad, the far

@@ -203,7 +203,7 @@ public class Script_TrafficAIHandler : MonoBehaviour {
         UpdateCalculation(quadX, quadZ);
 
         if (this.spawnThread != null) {
-            this.spawnThread.Abort();
+            abortThread = true;
             this.spawnThread = null;
         }
         this.currentQuadX = quadX;

@@ -18,7 +18,7 @@ public partial class completeStreaming : MonoBehaviour
         // Only the middle slot drives loadingComplete_Center. Loads into the other directions
         // leave the flag untouched, so a neighbour tile can stream while the centre is already
         // marked complete.
-        if (cd == GameHelper.CardinalDirection.middle)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             // Cleared before any asset is requested, so anything polling the flag sees the centre
             // as incomplete for the whole span of this coroutine, including the frames spent
@@ -138,7 +138,7 @@ public partial class completeStreaming : MonoBehaviour
         // Set only after the last yield above has returned, so the centre reads complete only once
         // every listed asset has finished loading. If any loadAsset never finishes, this flag
         // stays false.
-        if (cd == GameHelper.CardinalDirection.middle)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -159,7 +159,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n14_n3(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.middle)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -174,7 +174,7 @@ public partial class completeStreaming : MonoBehaviour
 
         // With nothing loaded in between, this runs in the same frame as the false assignment
         // above. No observer can see the intermediate false state.
-        if (cd == GameHelper.CardinalDirection.middle)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -192,7 +192,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n14_n5(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.middle)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -215,7 +215,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-14_-5/13", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-14_-5_4_3", false, false));
         yield return StartCoroutine(loadAsset("quad_-14_-5/14", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-14_-5_4_4", false, false));
 
-        if (cd == GameHelper.CardinalDirection.middle)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -232,7 +232,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n14_n6(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.middle)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -274,7 +274,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-14_-6/33", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-14_-6_4_2", false, false));
         yield return StartCoroutine(loadAsset("quad_-14_-6/34", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-14_-6_4_3", false, false));
 
-        if (cd == GameHelper.CardinalDirection.middle)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -290,7 +290,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n14_n7(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.middle)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -304,7 +304,7 @@ public partial class completeStreaming : MonoBehaviour
 
         yield return StartCoroutine(loadAsset("quad_-14_-7/6", moveDeltaX, moveDeltaZ, quadList, "quad_-7_-4_0_1", true, true));
 
-        if (cd == GameHelper.CardinalDirection.middle)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -319,7 +319,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n14_n8(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.middle)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -333,7 +333,7 @@ public partial class completeStreaming : MonoBehaviour
 
         yield return StartCoroutine(loadAsset("quad_-14_-8/6", moveDeltaX, moveDeltaZ, quadList, "quad_-7_-4_0_0", true, true));
 
-        if (cd == GameHelper.CardinalDirection.middle)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -348,7 +348,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n14_n9(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.middle)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -364,7 +364,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-14_-9/8", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
         yield return StartCoroutine(loadAsset("quad_-14_-9/9", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-14_-9_4_1", false, false));
 
-        if (cd == GameHelper.CardinalDirection.middle)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }

@@ -18,7 +18,7 @@ public partial class completeStreaming : MonoBehaviour
         // The centre flag is lowered before anything else. Code that polls loadingComplete_Center
         // therefore sees false for the whole time the centre tile is being rebuilt. Other
         // directions never touch this flag.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -84,7 +84,7 @@ public partial class completeStreaming : MonoBehaviour
 
         // The flag is raised only after the last awaited load has returned. If the coroutine is
         // stopped partway through, the flag stays false and the completion call below never runs.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -105,7 +105,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n14_1(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -128,7 +128,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-14_1/13", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-14_1_3_3", false, false));
         yield return StartCoroutine(loadAsset("quad_-14_1/14", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-14_1_4_3", false, false));
 
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -144,7 +144,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n14_2(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -184,7 +184,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-14_2/32", moveDeltaX, moveDeltaZ, quadList, "ChannelBridge_go3_COLL", false, false));
         yield return StartCoroutine(loadAsset("quad_-14_2/33", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
 
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -200,7 +200,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n14_3(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -241,7 +241,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-14_3/34", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-14_3_4_3", false, false));
         yield return StartCoroutine(loadAsset("quad_-14_3/35", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-14_3_4_4", false, false));
 
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -257,7 +257,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n14_4(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -296,7 +296,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-14_4/30", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-14_4_2_4", false, false));
         yield return StartCoroutine(loadAsset("quad_-14_4/31", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-14_4_3_4", false, false));
 
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -312,7 +312,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n14_5(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -335,7 +335,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-14_5/16", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-14_5_2_3", false, false));
         yield return StartCoroutine(loadAsset("quad_-14_5/17", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-14_5_3_1", false, false));
 
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -353,7 +353,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n14_6(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -370,7 +370,7 @@ public partial class completeStreaming : MonoBehaviour
         // written, with no shared base number.
         yield return StartCoroutine(loadAsset("quad_-14_6/6", moveDeltaX, moveDeltaZ, quadList, "quad_-7_3_0_0", true, true));
 
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }

@@ -16,7 +16,7 @@ public partial class completeStreaming : MonoBehaviour
 		// Only the centre slot has a completion flag. It is cleared before any work starts, so
 		// code polling loadingComplete_Center sees the centre as not ready for the whole time the
 		// tile is being rebuilt, including the frames between awaited loads.
-		if (cd == CardinalDirection.C)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -166,7 +166,7 @@ public partial class completeStreaming : MonoBehaviour
 		// The centre flag is set again only after every awaited load above has returned. Marking
 		// it earlier would report the centre as complete while objects were still missing from the
 		// slot's list.
-		if (cd == CardinalDirection.C)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -187,7 +187,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_n15_n10(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.C)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -201,7 +201,7 @@ public partial class completeStreaming : MonoBehaviour
 		// the asset.
 		yield return StartCoroutine(loadAsset("quad_-15_-10/7", moveDeltaX, moveDeltaZ, quadList, "quad_-8_-5_1_0", true, true));
 		yield return StartCoroutine(loadAsset("quad_-15_-10/8", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
-		if (cd == CardinalDirection.C)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -216,7 +216,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_n15_n11(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.C)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -226,7 +226,7 @@ public partial class completeStreaming : MonoBehaviour
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
 		yield return StartCoroutine(loadAsset("quad_-15_-11/6", moveDeltaX, moveDeltaZ, quadList, "quad_-8_-6_1_1", true, true));
-		if (cd == CardinalDirection.C)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -240,7 +240,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_n15_n12(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.C)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -250,7 +250,7 @@ public partial class completeStreaming : MonoBehaviour
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
 		yield return StartCoroutine(loadAsset("quad_-15_-12/6", moveDeltaX, moveDeltaZ, quadList, "quad_-8_-6_1_0", true, true));
-		if (cd == CardinalDirection.C)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -265,7 +265,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_n15_n2(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.C)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -313,7 +313,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_-15_-2/40", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-15_-2_4_4", false, false));
 		// As in the other tiles, the centre flag becomes true only after the final sub-cell group
 		// has finished loading.
-		if (cd == CardinalDirection.C)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}

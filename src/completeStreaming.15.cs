@@ -11,7 +11,7 @@ public partial class completeStreaming : MonoBehaviour
         // While the centre tile streams, the handler's centre-ready flag is held false, so
         // anything polling it waits until every piece below has finished. Tiles loaded for other
         // directions never touch this flag.
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -86,7 +86,7 @@ public partial class completeStreaming : MonoBehaviour
 
         // The flag is raised only after the last awaited piece returns. Moving this above any load
         // would report the centre ready while pieces are still missing.
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -107,7 +107,7 @@ public partial class completeStreaming : MonoBehaviour
     {
         // Same protocol as the other tile loaders. The centre flag is cleared at the start and set
         // at the end, only when this tile is loaded for the centre.
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -194,7 +194,7 @@ public partial class completeStreaming : MonoBehaviour
 
         // This is reached only if every awaited load above returns. If the coroutine is stopped
         // earlier, the centre flag stays false.
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -211,7 +211,7 @@ public partial class completeStreaming : MonoBehaviour
     {
         // The centre flag is cleared for the centre direction only. Other directions leave it at
         // whatever value it already holds.
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -234,7 +234,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-15_1/15", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-15_1_4_1", false, false));
         yield return StartCoroutine(loadAsset("quad_-15_1/16", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-15_1_4_2", false, false));
 
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -247,7 +247,7 @@ public partial class completeStreaming : MonoBehaviour
     // Quad -15, 2
     public IEnumerator loadQuad_n15_2(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -266,7 +266,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-15_2/10", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-15_2_4_3", false, false));
         yield return StartCoroutine(loadAsset("quad_-15_2/11", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-15_2_4_4", false, false));
 
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -281,7 +281,7 @@ public partial class completeStreaming : MonoBehaviour
     // Quad -15, 3
     public IEnumerator loadQuad_n15_3(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -302,7 +302,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-15_3/14", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-15_3_3_3", false, false));
         yield return StartCoroutine(loadAsset("quad_-15_3/15", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-15_3_3_4", false, false));
 
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -317,7 +317,7 @@ public partial class completeStreaming : MonoBehaviour
     // Quad -15, 4
     public IEnumerator loadQuad_n15_4(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -334,7 +334,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-15_4/10", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-15_4_1_3", false, false));
         yield return StartCoroutine(loadAsset("quad_-15_4/11", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-15_4_2_4", false, false));
 
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -349,7 +349,7 @@ public partial class completeStreaming : MonoBehaviour
     // Quad -15, 5
     public IEnumerator loadQuad_n15_5(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -371,7 +371,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-15_5/13", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-15_5_2_2", false, false));
         yield return StartCoroutine(loadAsset("quad_-15_5/14", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-15_5_3_1", false, false));
 
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }

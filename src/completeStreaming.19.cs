@@ -14,7 +14,7 @@ public partial class completeStreaming : MonoBehaviour {
 	public IEnumerator loadQuad_n17_0 (GameHelper.CardinalDirection cd) {
 		// Only the centre slot drives loadingComplete_Center. Loading a neighbour tile leaves the
 		// centre flag untouched, so a finished centre is not marked busy again by edge loads.
-		if (cd == GameHelper.CardinalDirection.C) {
+		if (cd == GameHelper.CardinalDirection.Center) {
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
 		var moveDeltaX= 0;
@@ -81,7 +81,7 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine (loadAsset (@"quad_-17_0/51", moveDeltaX ,moveDeltaZ, quadList, @"Quad_-17_0_4_4"));
 		// The centre flag is set to true only after the last piece has finished. If any nested
 		// coroutine never finishes, the flag stays false and the tile is never reported.
-		if (cd == GameHelper.CardinalDirection.C) {
+		if (cd == GameHelper.CardinalDirection.Center) {
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		// Reported for every slot, not just the centre. The coordinates are fixed to match this
@@ -97,7 +97,7 @@ public partial class completeStreaming : MonoBehaviour {
 	/// list of five pieces.
 	/// </summary>
 	public IEnumerator loadQuad_n17_1 (GameHelper.CardinalDirection cd) {
-		if (cd == GameHelper.CardinalDirection.C) {
+		if (cd == GameHelper.CardinalDirection.Center) {
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
 		var moveDeltaX= 0;
@@ -114,7 +114,7 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine (loadAsset (@"quad_-17_1/10", moveDeltaX ,moveDeltaZ, quadList, @"Quad_-17_1_1_1"));
 		yield return StartCoroutine (loadAsset (@"quad_-17_1/11", moveDeltaX ,moveDeltaZ, quadList, @"Quad_-17_1_3_1"));
 		yield return StartCoroutine (loadAsset (@"quad_-17_1/12", moveDeltaX ,moveDeltaZ, quadList, @"Quad_-17_1_4_1"));
-		if (cd == GameHelper.CardinalDirection.C) {
+		if (cd == GameHelper.CardinalDirection.Center) {
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		// The coordinates (-17, 1) must match the method name.
@@ -126,7 +126,7 @@ public partial class completeStreaming : MonoBehaviour {
 	/// Streams tile (-18, -1). It follows the same steps, with the longest piece list of the three.
 	/// </summary>
 	public IEnumerator loadQuad_n18_n1 (GameHelper.CardinalDirection cd) {
-		if (cd == GameHelper.CardinalDirection.C) {
+		if (cd == GameHelper.CardinalDirection.Center) {
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
 		var moveDeltaX= 0;
@@ -193,7 +193,7 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine (loadAsset (@"quad_-18_-1/56", moveDeltaX ,moveDeltaZ, quadList, @"go_Quad_-18_-1_4_2"));
 		yield return StartCoroutine (loadAsset (@"quad_-18_-1/57", moveDeltaX ,moveDeltaZ, quadList, @"go_Quad_-18_-1_4_3"));
 		yield return StartCoroutine (loadAsset (@"quad_-18_-1/58", moveDeltaX ,moveDeltaZ, quadList, @"go_Quad_-18_-1_4_4"));
-		if (cd == GameHelper.CardinalDirection.C) {
+		if (cd == GameHelper.CardinalDirection.Center) {
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		// The coordinates (-18, -1) must match the method name.

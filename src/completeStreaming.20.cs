@@ -7,7 +7,7 @@ public partial class completeStreaming : MonoBehaviour {
 		// Only the CENTER block drives this flag. It is cleared before the first yield, so
 		// anything polling it sees the block as unfinished for every frame the loading spans.
 		// Blocks loaded for other directions never touch it.
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		int moveDeltaX = 0, moveDeltaZ = 0;
 		// The shift is read once, before any piece loads. Every piece of this block is then offset
 		// by the same amount, even if the player's shift changes during the frames the load takes.
@@ -123,7 +123,7 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine(loadAsset("quad_-18_-6/105", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-18_-6_4_4"));
 		// The flag is set only after every piece above has been awaited, so true means the whole
 		// block is in place.
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		// The completion callback runs for every direction, not just CENTER. It receives the
 		// block's own coordinates, not the halved ones used in the first piece's name.
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-18, -6);
@@ -134,7 +134,7 @@ public partial class completeStreaming : MonoBehaviour {
 	// quad_-18_-7
 	public System.Collections.IEnumerator loadQuad_n18_n7(GameHelper.CardinalDirection cd) {
 		// Same rule as for every block: the CENTER flag is false for the whole load.
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		int moveDeltaX = 0, moveDeltaZ = 0;
 		// The shift is taken once, so all pieces share one offset.
 		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
@@ -171,7 +171,7 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine(loadAsset("quad_-18_-7/32", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-18_-7_4_3"));
 		yield return StartCoroutine(loadAsset("quad_-18_-7/33", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-18_-7_4_4"));
 		// The flag is set only after the last sub-cell has been awaited.
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		// The callback gets the block's own coordinates, -18 and -7.
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-18, -7);
 		yield return true;
@@ -180,7 +180,7 @@ public partial class completeStreaming : MonoBehaviour {
 	// quad_-18_-8
 	public System.Collections.IEnumerator loadQuad_n18_n8(GameHelper.CardinalDirection cd) {
 		// CENTER flag is false for the whole load.
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		int moveDeltaX = 0, moveDeltaZ = 0;
 		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		var quadList = GameHelper.Base.script_StreamingHandler.getQuadList(cd);
@@ -189,7 +189,7 @@ public partial class completeStreaming : MonoBehaviour {
 		// -9_-4
 		yield return StartCoroutine(loadAsset("quad_-18_-8/6", moveDeltaX, moveDeltaZ, quadList, "quad_-9_-4_0_0", true, true));
 		// With only one piece, the flag turns true right after that one await.
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		// The callback fires the same way as for the larger blocks.
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-18, -8);
 		yield return true;
@@ -198,7 +198,7 @@ public partial class completeStreaming : MonoBehaviour {
 	// quad_-18_0
 	public System.Collections.IEnumerator loadQuad_n18_0(GameHelper.CardinalDirection cd) {
 		// CENTER flag is false until every piece below has loaded.
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		int moveDeltaX = 0, moveDeltaZ = 0;
 		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		var quadList = GameHelper.Base.script_StreamingHandler.getQuadList(cd);
@@ -237,7 +237,7 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine(loadAsset("quad_-18_0/32", moveDeltaX, moveDeltaZ, quadList, "Quad_-18_0_4_3"));
 		yield return StartCoroutine(loadAsset("quad_-18_0/33", moveDeltaX, moveDeltaZ, quadList, "Quad_-18_0_4_4"));
 		// The flag is set only after the last sub-cell has been awaited.
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		// The callback gets the block's own coordinates, -18 and 0.
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-18, 0);
 		yield return true;
@@ -246,7 +246,7 @@ public partial class completeStreaming : MonoBehaviour {
 	// quad_-18_1
 	public System.Collections.IEnumerator loadQuad_n18_1(GameHelper.CardinalDirection cd) {
 		// CENTER flag is false for the whole load.
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		int moveDeltaX = 0, moveDeltaZ = 0;
 		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		var quadList = GameHelper.Base.script_StreamingHandler.getQuadList(cd);
@@ -259,7 +259,7 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine(loadAsset("quad_-18_1/10", moveDeltaX, moveDeltaZ, quadList, "Quad_-18_1_3_1"));
 		yield return StartCoroutine(loadAsset("quad_-18_1/11", moveDeltaX, moveDeltaZ, quadList, "Quad_-18_1_4_1"));
 		// The flag is set after the last await.
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		// The callback gets the block's own coordinates, -18 and 1.
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-18, 1);
 		yield return true;

@@ -9,14 +9,14 @@ public partial class completeStreaming : MonoBehaviour
     /// This loads every piece of tile (-18, 2); the "n" in the method name stands for the minus
     /// sign in the folder "quad_-18_2". It is a coroutine and must be started with StartCoroutine,
     /// since it yields across many frames. cd selects which direction's list receives the pieces
-    /// and which offset is applied. Only RESPAWN_CENTER touches the centre flag.
+    /// and which offset is applied. Only Center touches the centre flag.
     /// </summary>
     public IEnumerator loadQuad_n18_2(CardinalDirection cd) // whole quad
     {
         // The flag is cleared before the first yield. Anything polling it during the many frames
         // this tile takes to load sees the centre as incomplete. Other directions leave the flag
         // untouched, so loading a neighbouring tile never changes the centre's state.
-        if (cd == CardinalDirection.RESPAWN_CENTER)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -81,8 +81,9 @@ public partial class completeStreaming : MonoBehaviour
         // By this point every loadAsset coroutine above has returned, because each yield waited
         // for the previous one. So true here means all pieces of this tile have finished loading,
         // not merely been started.
-        if (cd == CardinalDirection.RESPAWN_CENTER)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = true;
+        Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-18, 2);
 
         // In Unity a yielded value that is not a recognised yield instruction makes the coroutine
         // wait one frame. The coroutine therefore ends one frame after the centre flag is set, and
@@ -97,7 +98,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n19_n1(CardinalDirection cd) // whole quad
     {
-        if (cd == CardinalDirection.RESPAWN_CENTER)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -169,7 +170,7 @@ public partial class completeStreaming : MonoBehaviour
 
         // This is set before execute_OnQuadCompletelyLoaded below, so the centre flag and the
         // whole-tile signal are never out of order.
-        if (cd == CardinalDirection.RESPAWN_CENTER)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = true;
 
         // This runs for every direction, not only the centre. It comes after the centre flag is
@@ -187,7 +188,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n19_n2(CardinalDirection cd) // whole quad
     {
-        if (cd == CardinalDirection.RESPAWN_CENTER)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -269,7 +270,7 @@ public partial class completeStreaming : MonoBehaviour
 
         // This is set before the whole-tile signal below, matching the order used in
         // loadQuad_n19_n1.
-        if (cd == CardinalDirection.RESPAWN_CENTER)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = true;
 
         // As in loadQuad_n19_n1, this runs for all directions and after the centre flag. The

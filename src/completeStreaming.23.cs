@@ -18,7 +18,7 @@ public partial class completeStreaming : MonoBehaviour
 
 		// -------------------------  get moveDelta -------------------------
 
-		if (cd == GameHelper.CardinalDirection.center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false; }
+		if (cd == GameHelper.CardinalDirection.Center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false; }
 
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
@@ -100,7 +100,7 @@ public partial class completeStreaming : MonoBehaviour
 		
 		// The center flag is set back to true only after every load above has returned. Other
 		// directions never touch this flag, so only a center load can clear it or set it.
-		if (cd == GameHelper.CardinalDirection.center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true; }  
+		if (cd == GameHelper.CardinalDirection.Center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true; }  
 		// The coordinates passed here must match this routine's folder (-1/-2). The handler is
 		// told a tile is ready only when all of its pieces have been loaded and positioned.
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-1,-2);
@@ -118,7 +118,7 @@ public partial class completeStreaming : MonoBehaviour
 
 		// -------------------------  get moveDelta -------------------------
 
-		if (cd == GameHelper.CardinalDirection.center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false; }
+		if (cd == GameHelper.CardinalDirection.Center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false; }
 
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
@@ -160,7 +160,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_-1_0/29", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-1_0_4_2"));
 		
 		
-		if (cd == GameHelper.CardinalDirection.center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true; }  
+		if (cd == GameHelper.CardinalDirection.Center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true; }  
 		// This callback is reported with (-1,0), matching the folder quad_-1_0.
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-1,0);
 
@@ -175,7 +175,7 @@ public partial class completeStreaming : MonoBehaviour
 
 		// -------------------------  get moveDelta -------------------------
 
-		if (cd == GameHelper.CardinalDirection.center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false; }
+		if (cd == GameHelper.CardinalDirection.Center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false; }
 
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
@@ -211,7 +211,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_-1_1/29", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-1_1_3_2"));
 		
 		
-		if (cd == GameHelper.CardinalDirection.center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true; }  
+		if (cd == GameHelper.CardinalDirection.Center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true; }  
 		// This callback is reported with (-1,1), matching the folder quad_-1_1.
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-1,1);
 
@@ -226,7 +226,7 @@ public partial class completeStreaming : MonoBehaviour
 
 		// -------------------------  get moveDelta -------------------------
 
-		if (cd == GameHelper.CardinalDirection.center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false; }
+		if (cd == GameHelper.CardinalDirection.Center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false; }
 
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
@@ -244,7 +244,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_-1_10/8", moveDeltaX, moveDeltaZ, quadList, "Assets (0)"));
 		
 		
-		if (cd == GameHelper.CardinalDirection.center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true; }  
+		if (cd == GameHelper.CardinalDirection.Center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true; }  
 		// This callback is reported with (-1,10), matching the folder quad_-1_10.
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-1,10);
 
@@ -259,7 +259,7 @@ public partial class completeStreaming : MonoBehaviour
 
 		// -------------------------  get moveDelta -------------------------
 
-		if (cd == GameHelper.CardinalDirection.center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false; }
+		if (cd == GameHelper.CardinalDirection.Center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false; }
 
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
@@ -273,7 +273,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_-1_11/8", moveDeltaX, moveDeltaZ, quadList, "Assets (0)"));
 		
 		
-		if (cd == GameHelper.CardinalDirection.center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true; }  
+		if (cd == GameHelper.CardinalDirection.Center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true; }  
 		// This callback is reported with (-1,11), matching the folder quad_-1_11.
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-1,11);
 
@@ -288,7 +288,7 @@ public partial class completeStreaming : MonoBehaviour
 
 		// -------------------------  get moveDelta -------------------------
 
-		if (cd == GameHelper.CardinalDirection.center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false; }
+		if (cd == GameHelper.CardinalDirection.Center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false; }
 
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
@@ -326,7 +326,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_-1_12/26", moveDeltaX, moveDeltaZ, quadList, "Centerpart_go3_COLL"));
 		
 		
-		if (cd == GameHelper.CardinalDirection.center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true; }  
+		if (cd == GameHelper.CardinalDirection.Center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true; }  
 		// This callback is reported with (-1,12), matching the folder quad_-1_12.
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-1,12);
 
@@ -341,7 +341,7 @@ public partial class completeStreaming : MonoBehaviour
 
 		// -------------------------  get moveDelta -------------------------
 
-		if (cd == GameHelper.CardinalDirection.center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false; }
+		if (cd == GameHelper.CardinalDirection.Center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false; }
 
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
@@ -379,7 +379,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_-1_13/31", moveDeltaX, moveDeltaZ, quadList, "A7_split_right_go3_COLL"));
 		
 		
-		if (cd == GameHelper.CardinalDirection.center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true; }  
+		if (cd == GameHelper.CardinalDirection.Center) { GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true; }  
 		// This callback is reported with (-1,13), matching the folder quad_-1_13.
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-1,13);
 

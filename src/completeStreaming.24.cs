@@ -9,7 +9,7 @@ public partial class completeStreaming : MonoBehaviour {
 		// Only a center load touches loadingComplete_Center, so loading a neighbouring tile never
 		// changes the center's readiness flag. It is cleared first so anything polling it waits
 		// until every piece of this tile has been placed.
-		if (cd == GameHelper.CardinalDirection.center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 
 		// Both deltas start at zero and are filled by getMoveDeltaAtQuadLoading for this
 		// direction. Every piece below gets the same pair, so the tile's parts stay aligned with
@@ -47,7 +47,7 @@ public partial class completeStreaming : MonoBehaviour {
 
 		// This is set only after the last piece has finished, because the sequential yields above
 		// guarantee that every piece has been placed by this point.
-		if (cd == GameHelper.CardinalDirection.center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 
 		// The tile coordinates passed here are hard-coded to match the method name. Copying this
 		// method for another tile means changing them too, or the handler is told the wrong tile
@@ -63,7 +63,7 @@ public partial class completeStreaming : MonoBehaviour {
 	{
 		// Only the center slot clears its readiness flag. A load in any other direction leaves it
 		// unchanged.
-		if (cd == GameHelper.CardinalDirection.center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
@@ -78,7 +78,7 @@ public partial class completeStreaming : MonoBehaviour {
 		// ready as soon as it finishes.
 		yield return StartCoroutine(loadAsset("quad_-1_15/5", moveDeltaX, moveDeltaZ, quadList, "quad_-1_7_1_1", true, true));
 
-		if (cd == GameHelper.CardinalDirection.center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 
 		// The -1, 15 here must match the tile this method loads.
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded (-1, 15);
@@ -89,7 +89,7 @@ public partial class completeStreaming : MonoBehaviour {
 	public IEnumerator loadQuad_n1_16 (GameHelper.CardinalDirection cd)
 	{
 		// The center readiness flag stays false for the whole length of this long sequence below.
-		if (cd == GameHelper.CardinalDirection.center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
@@ -176,7 +176,7 @@ public partial class completeStreaming : MonoBehaviour {
 
 		yield return StartCoroutine(loadAsset("quad_-1_16/44", moveDeltaX, moveDeltaZ, quadList, "SpeedTriggerParent (2)", false, false));
 
-		if (cd == GameHelper.CardinalDirection.center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 
 		// The -1, 16 here must match the tile this method loads.
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded (-1, 16);
@@ -188,7 +188,7 @@ public partial class completeStreaming : MonoBehaviour {
 	{
 		// Only the center slot clears its readiness flag. Loads in other directions leave it
 		// alone.
-		if (cd == GameHelper.CardinalDirection.center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
@@ -311,7 +311,7 @@ public partial class completeStreaming : MonoBehaviour {
 
 		yield return StartCoroutine(loadAsset("quad_-1_17/68", moveDeltaX, moveDeltaZ, quadList, "SpeedTriggerParent (3)", false, false));
 
-		if (cd == GameHelper.CardinalDirection.center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 
 		// The -1, 17 here must match the tile this method loads.
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded (-1, 17);

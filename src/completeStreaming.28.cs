@@ -14,7 +14,7 @@ public partial class completeStreaming : MonoBehaviour
 	{
 		// Only the centre slot raises this flag. Other directions load without touching it, so
 		// code waiting on the centre tile is not held up by neighbouring tiles.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -124,7 +124,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return base.StartCoroutine(loadAsset("quad_-1_6/88", moveDeltaX, moveDeltaZ, quadList, "SpeedTriggerParent (3)", false, false));
 		// The flag is only cleared again for the centre slot, and only after every piece has been
 		// awaited. If the coroutine is stopped partway, it stays false.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}

@@ -18,7 +18,7 @@ public partial class completeStreaming : MonoBehaviour
 		// special loading indicator for center quad:
 		// this is required to realize center -> center quad switching !
 
-		if (cd == GameHelper.CardinalDirection.CENTER) {
+		if (cd == GameHelper.CardinalDirection.Center) {
 			// This is cleared before anything loads. From now until the end of this routine, the
 			// handler sees the centre tile as not ready. If a second centre load starts while an
 			// earlier one is still running, the flag stays false until the later routine finishes
@@ -178,7 +178,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_-1_7/132",moveDeltaX,moveDeltaZ,quadList,"EntryWest_go3_COLL",false,false));
 		// finishing loading now
 
-		if (cd == GameHelper.CardinalDirection.CENTER) {
+		if (cd == GameHelper.CardinalDirection.Center) {
 			// This is set only after every piece above has been awaited. A true value therefore
 			// means the whole centre tile is in place, not just its terrain. Tiles loaded for any
 			// other direction never touch this flag.
@@ -200,7 +200,7 @@ public partial class completeStreaming : MonoBehaviour
 		// special loading indicator for center quad:
 		// this is required to realize center -> center quad switching !
 
-		if (cd == GameHelper.CardinalDirection.CENTER) {
+		if (cd == GameHelper.CardinalDirection.Center) {
 			// The centre flag is cleared before loading. It reads false until the last piece below
 			// has finished.
 			Base.script_StreamingHandler.loadingComplete_Center = false;
@@ -243,7 +243,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_-1_8/28",moveDeltaX,moveDeltaZ,quadList,"EntryNorth_go3_COLL",false,false));
 		// finishing loading now
 
-		if (cd == GameHelper.CardinalDirection.CENTER) {
+		if (cd == GameHelper.CardinalDirection.Center) {
 			// This is set only after every piece above has been awaited.
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -259,7 +259,7 @@ public partial class completeStreaming : MonoBehaviour
 		// special loading indicator for center quad:
 		// this is required to realize center -> center quad switching !
 
-		if (cd == GameHelper.CardinalDirection.CENTER) {
+		if (cd == GameHelper.CardinalDirection.Center) {
 			// The centre flag is cleared before loading and stays false until all six pieces are
 			// in.
 			Base.script_StreamingHandler.loadingComplete_Center = false;
@@ -286,7 +286,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_-1_9/12",moveDeltaX,moveDeltaZ,quadList,"A7_from_-1_5_IV_go3_COLL",false,false));
 		// finishing loading now
 
-		if (cd == GameHelper.CardinalDirection.CENTER) {
+		if (cd == GameHelper.CardinalDirection.Center) {
 			// This is set only after every load above has been awaited.
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -302,7 +302,7 @@ public partial class completeStreaming : MonoBehaviour
 		// special loading indicator for center quad:
 		// this is required to realize center -> center quad switching !
 
-		if (cd == GameHelper.CardinalDirection.CENTER) {
+		if (cd == GameHelper.CardinalDirection.Center) {
 			// The centre flag is cleared before loading and stays false until the last piece
 			// finishes.
 			Base.script_StreamingHandler.loadingComplete_Center = false;
@@ -332,7 +332,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_-20_-1/18",moveDeltaX,moveDeltaZ,quadList,"go_Quad_-20_-1_4_4",false,false));
 		// finishing loading now
 
-		if (cd == GameHelper.CardinalDirection.CENTER) {
+		if (cd == GameHelper.CardinalDirection.Center) {
 			// This is set only after every load above has been awaited.
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}

@@ -14,7 +14,7 @@ public partial class completeStreaming : MonoBehaviour
     {
         // Only the N slot drives loadingComplete_Center. Every other direction leaves the flag
         // alone, so loading a neighbour tile never marks the centre as busy or ready.
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             // This is cleared before any piece loads, so code that polls the flag sees false for
             // the whole time the centre tile is partly built.
@@ -67,7 +67,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return base.StartCoroutine(this.loadAsset("quad_-20_-2/34", moveDeltaX, moveDeltaZ, quadList, "FMOD", false, false));
         // The flag is set only after every awaited piece has returned. Moving this above any
         // loadAsset call would report the centre as ready while that piece is still loading.
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -86,7 +86,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n20_n3(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -106,7 +106,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return base.StartCoroutine(this.loadAsset("quad_-20_-3/14", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-20_-3_3_4", false, false));
         yield return base.StartCoroutine(this.loadAsset("quad_-20_-3/15", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-20_-3_4_3", false, false));
         yield return base.StartCoroutine(this.loadAsset("quad_-20_-3/16", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-20_-3_4_4", false, false));
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -120,7 +120,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n20_n4(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -134,7 +134,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return base.StartCoroutine(this.loadAsset("quad_-20_-4/8", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-20_-4_2_4", false, false));
         yield return base.StartCoroutine(this.loadAsset("quad_-20_-4/9", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-20_-4_3_4", false, false));
         yield return base.StartCoroutine(this.loadAsset("quad_-20_-4/10", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-20_-4_4_4", false, false));
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -148,7 +148,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n20_0(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -159,7 +159,7 @@ public partial class completeStreaming : MonoBehaviour
         quadList.Clear();
         yield return base.StartCoroutine(this.loadAsset("quad_-20_0/7", moveDeltaX, moveDeltaZ, quadList, "quad_-10_0_0_0", true, true));
         yield return base.StartCoroutine(this.loadAsset("quad_-20_0/8", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-20_0_4_4", false, false));
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -175,7 +175,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n21_n1(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -186,7 +186,7 @@ public partial class completeStreaming : MonoBehaviour
         quadList.Clear();
         // With no awaited steps before it, the centre flag goes from false to true within the same
         // frame for this empty tile.
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -202,7 +202,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n21_n2(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -211,7 +211,7 @@ public partial class completeStreaming : MonoBehaviour
         GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
         List<GameObject> quadList = GameHelper.Base.script_StreamingHandler.getQuadList(cd);
         quadList.Clear();
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -225,7 +225,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n21_n3(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -234,7 +234,7 @@ public partial class completeStreaming : MonoBehaviour
         GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
         List<GameObject> quadList = GameHelper.Base.script_StreamingHandler.getQuadList(cd);
         quadList.Clear();
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -248,7 +248,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n2_n1(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -259,7 +259,7 @@ public partial class completeStreaming : MonoBehaviour
         quadList.Clear();
         yield return base.StartCoroutine(this.loadAsset("quad_-2_-1/8", moveDeltaX, moveDeltaZ, quadList, "quad_-1_-1_0_1", true, true));
         yield return base.StartCoroutine(this.loadAsset("quad_-2_-1/9", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -274,7 +274,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n2_n2(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -303,7 +303,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return base.StartCoroutine(this.loadAsset("quad_-2_-2/25", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-2_-2_4_1", false, false));
         yield return base.StartCoroutine(this.loadAsset("quad_-2_-2/26", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-2_-2_4_2", false, false));
         yield return base.StartCoroutine(this.loadAsset("quad_-2_-2/27", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -317,7 +317,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n2_0(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -328,7 +328,7 @@ public partial class completeStreaming : MonoBehaviour
         quadList.Clear();
         yield return base.StartCoroutine(this.loadAsset("quad_-2_0/7", moveDeltaX, moveDeltaZ, quadList, "quad_-1_0_0_0", true, true));
         yield return base.StartCoroutine(this.loadAsset("quad_-2_0/8", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -342,7 +342,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n2_1(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -353,7 +353,7 @@ public partial class completeStreaming : MonoBehaviour
         quadList.Clear();
         yield return base.StartCoroutine(this.loadAsset("quad_-2_1/7", moveDeltaX, moveDeltaZ, quadList, "quad_-1_0_0_1", true, true));
         yield return base.StartCoroutine(this.loadAsset("quad_-2_1/8", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -368,7 +368,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n2_10(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -409,7 +409,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return base.StartCoroutine(this.loadAsset("quad_-2_10/39", moveDeltaX, moveDeltaZ, quadList, "lay_Roadobjects", false, false));
         yield return base.StartCoroutine(this.loadAsset("quad_-2_10/40", moveDeltaX, moveDeltaZ, quadList, "LOD", false, false));
         yield return base.StartCoroutine(this.loadAsset("quad_-2_10/41", moveDeltaX, moveDeltaZ, quadList, "Default", false, false));
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }

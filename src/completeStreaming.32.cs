@@ -14,7 +14,7 @@ public	System.Collections.IEnumerator loadQuad_n2_2(GameHelper.CardinalDirection
 		// Only the centre tile touches loadingComplete_Center. It is cleared before the first
 		// yield, so the flag reads false for the whole time this coroutine is suspended in
 		// loadAsset. Tiles loaded for other directions never change it.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			// Lowered before any asset is requested. A reader polling the flag between frames can
 			// therefore never see a stale true from the previous centre tile while this one is
@@ -45,7 +45,7 @@ public	System.Collections.IEnumerator loadQuad_n2_2(GameHelper.CardinalDirection
 		// Reached only after every yield above has returned. Each StartCoroutine is awaited in
 		// turn, so all assets of this tile have been through loadAsset before the centre flag goes
 		// back to true.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			// Raised last, after the terrain, so anything waiting on the centre flag sees a tile
 			// whose terrain step has finished.
@@ -70,7 +70,7 @@ public	System.Collections.IEnumerator loadQuad_n2_20(GameHelper.CardinalDirectio
 	{
 		// Same rule as the other tiles: only a centre load clears the flag, and it stays false
 		// across all the frames the asset loads take.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -94,7 +94,7 @@ public	System.Collections.IEnumerator loadQuad_n2_20(GameHelper.CardinalDirectio
 		
 
 		// The flag comes back only after both loads have completed.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -113,7 +113,7 @@ public	System.Collections.IEnumerator loadQuad_n2_20(GameHelper.CardinalDirectio
 public	System.Collections.IEnumerator loadQuad_n2_21(GameHelper.CardinalDirection cd)
 	{
 		// Same rule: the flag is cleared only for the centre, before the first yield.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -139,7 +139,7 @@ public	System.Collections.IEnumerator loadQuad_n2_21(GameHelper.CardinalDirectio
 		
 
 		// Set only after the terrain and both scenery loads are done.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -157,7 +157,7 @@ public	System.Collections.IEnumerator loadQuad_n2_21(GameHelper.CardinalDirectio
 public	System.Collections.IEnumerator loadQuad_n2_22(GameHelper.CardinalDirection cd)
 	{
 		// The centre flag is cleared before any load starts.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -176,7 +176,7 @@ public	System.Collections.IEnumerator loadQuad_n2_22(GameHelper.CardinalDirectio
 
 
 		// This tile loads terrain only, so the flag comes back right after that single load.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -194,7 +194,7 @@ public	System.Collections.IEnumerator loadQuad_n2_22(GameHelper.CardinalDirectio
 public	System.Collections.IEnumerator loadQuad_n2_23(GameHelper.CardinalDirection cd)
 	{
 		// The centre flag is lowered before the first yield.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -222,7 +222,7 @@ public	System.Collections.IEnumerator loadQuad_n2_23(GameHelper.CardinalDirectio
 		
 
 		// Raised only after all four loads have completed.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -240,7 +240,7 @@ public	System.Collections.IEnumerator loadQuad_n2_23(GameHelper.CardinalDirectio
 public	System.Collections.IEnumerator loadQuad_n2_24(GameHelper.CardinalDirection cd)
 	{
 		// The centre flag is cleared before loading starts.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -262,7 +262,7 @@ public	System.Collections.IEnumerator loadQuad_n2_24(GameHelper.CardinalDirectio
 		
 
 		// Set after both the terrain and the scenery load are done.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -280,7 +280,7 @@ public	System.Collections.IEnumerator loadQuad_n2_24(GameHelper.CardinalDirectio
 public	System.Collections.IEnumerator loadQuad_n2_25(GameHelper.CardinalDirection cd)
 	{
 		// The centre flag is cleared before loading starts.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -299,7 +299,7 @@ public	System.Collections.IEnumerator loadQuad_n2_25(GameHelper.CardinalDirectio
 
 
 		// Terrain is the only load here, so the flag returns right after it.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -317,7 +317,7 @@ public	System.Collections.IEnumerator loadQuad_n2_25(GameHelper.CardinalDirectio
 public	System.Collections.IEnumerator loadQuad_n2_4(GameHelper.CardinalDirection cd)
 	{
 		// The centre flag is cleared before loading starts.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -339,7 +339,7 @@ public	System.Collections.IEnumerator loadQuad_n2_4(GameHelper.CardinalDirection
 		
 
 		// Set after both loads are done.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -357,7 +357,7 @@ public	System.Collections.IEnumerator loadQuad_n2_4(GameHelper.CardinalDirection
 public	System.Collections.IEnumerator loadQuad_n2_5(GameHelper.CardinalDirection cd)
 	{
 		// The centre flag is cleared before loading starts.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -379,7 +379,7 @@ public	System.Collections.IEnumerator loadQuad_n2_5(GameHelper.CardinalDirection
 		
 
 		// Set after both loads are done.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -397,7 +397,7 @@ public	System.Collections.IEnumerator loadQuad_n2_5(GameHelper.CardinalDirection
 public	System.Collections.IEnumerator loadQuad_n2_6(GameHelper.CardinalDirection cd)
 	{
 		// The centre flag is cleared before loading starts.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -435,7 +435,7 @@ public	System.Collections.IEnumerator loadQuad_n2_6(GameHelper.CardinalDirection
 		
 
 		// Set only after all nine loads have completed.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -454,7 +454,7 @@ public	System.Collections.IEnumerator loadQuad_n2_7(GameHelper.CardinalDirection
 	{
 		// The centre flag is cleared before loading starts. This tile has the most loads in the
 		// column, so the flag stays false for the longest here.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -665,7 +665,7 @@ public	System.Collections.IEnumerator loadQuad_n2_7(GameHelper.CardinalDirection
 		
 
 		// Set only after every load of this tile has finished.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}

@@ -19,7 +19,7 @@ public partial class completeStreaming : MonoBehaviour
         // The centre flag is cleared only for the centre tile, so tiles loading in other
         // directions never touch it. It stays false for the whole run of loadAsset steps and is
         // set true again only after the last piece has returned.
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -66,7 +66,7 @@ public partial class completeStreaming : MonoBehaviour
 
         // If any loadAsset step never finishes, this line is never reached. The centre flag then
         // stays false and the tile is never reported as complete.
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -83,7 +83,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n2_9(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -142,7 +142,7 @@ public partial class completeStreaming : MonoBehaviour
 
         yield return StartCoroutine(loadAsset("quad_-2_9/28", moveDeltaX, moveDeltaZ, quadList, "A7_from_-1_5_III_go3_COLL", false, false));
 
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -156,7 +156,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n3_n1(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -173,7 +173,7 @@ public partial class completeStreaming : MonoBehaviour
 
         yield return StartCoroutine(loadAsset("quad_-3_-1/9", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
 
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -186,7 +186,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n3_n2(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -203,7 +203,7 @@ public partial class completeStreaming : MonoBehaviour
 
         yield return StartCoroutine(loadAsset("quad_-3_-2/8", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
 
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -216,7 +216,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n3_10(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -233,7 +233,7 @@ public partial class completeStreaming : MonoBehaviour
 
         yield return StartCoroutine(loadAsset("quad_-3_10/7", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
 
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -247,7 +247,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n3_11(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -310,7 +310,7 @@ public partial class completeStreaming : MonoBehaviour
 
         yield return StartCoroutine(loadAsset("quad_-3_11/32", moveDeltaX, moveDeltaZ, quadList, "A27_to_-2_6_go3_COLL", false, false));
 
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -324,7 +324,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n3_12(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -383,7 +383,7 @@ public partial class completeStreaming : MonoBehaviour
 
         yield return StartCoroutine(loadAsset("quad_-3_12/31", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-3_12_4_2", false, false));
 
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -397,7 +397,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n3_13(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -414,7 +414,7 @@ public partial class completeStreaming : MonoBehaviour
 
         yield return StartCoroutine(loadAsset("quad_-3_13/7", moveDeltaX, moveDeltaZ, quadList, "Assets (0)", false, false));
 
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -428,7 +428,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n3_14(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -447,7 +447,7 @@ public partial class completeStreaming : MonoBehaviour
 
         yield return StartCoroutine(loadAsset("quad_-3_14/8", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-3_14_2_4", false, false));
 
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -460,7 +460,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n3_15(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -485,7 +485,7 @@ public partial class completeStreaming : MonoBehaviour
 
         yield return StartCoroutine(loadAsset("quad_-3_15/11", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-3_15_2_4", false, false));
 
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }

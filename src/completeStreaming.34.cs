@@ -17,7 +17,7 @@ public IEnumerator loadQuad_n3_16(CardinalDirection cd)
 	// Loads every asset of tile (-3, 16) one after another and reports the tile when done. The
 	// CENTER flag is cleared first so that anything polling loadingComplete_Center during the
 	// yields below sees the centre tile as not ready.
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = false;
 	}
@@ -85,7 +85,7 @@ public IEnumerator loadQuad_n3_16(CardinalDirection cd)
 
 	// The flag is set only after every loadAsset above has completed, so true means the whole
 	// centre tile is loaded.
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = true;
 	}
@@ -105,7 +105,7 @@ public IEnumerator loadQuad_n3_16(CardinalDirection cd)
 /// </summary>
 public IEnumerator loadQuad_n3_17(CardinalDirection cd)
 {
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = false;
 	}
@@ -124,7 +124,7 @@ public IEnumerator loadQuad_n3_17(CardinalDirection cd)
 	yield return StartCoroutine(loadAsset ("quad_-3_17/9", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-3_17_1_2", false, false));
 
 	// The flag is raised only when the last asset of this tile has finished loading.
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = true;
 	}
@@ -141,7 +141,7 @@ public IEnumerator loadQuad_n3_17(CardinalDirection cd)
 /// </summary>
 public IEnumerator loadQuad_n3_5(CardinalDirection cd)
 {
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = false;
 	}
@@ -157,7 +157,7 @@ public IEnumerator loadQuad_n3_5(CardinalDirection cd)
 
 	yield return StartCoroutine(loadAsset ("quad_-3_5/6", moveDeltaX, moveDeltaZ, quadList, "quad_-2_2_1_1", true, true));
 
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = true;
 	}
@@ -173,7 +173,7 @@ public IEnumerator loadQuad_n3_5(CardinalDirection cd)
 /// </summary>
 public IEnumerator loadQuad_n3_6(CardinalDirection cd)
 {
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = false;
 	}
@@ -188,7 +188,7 @@ public IEnumerator loadQuad_n3_6(CardinalDirection cd)
 	yield return StartCoroutine(loadAsset ("quad_-3_6/7", moveDeltaX, moveDeltaZ, quadList, "quad_-2_3_1_0", true, true));
 	yield return StartCoroutine(loadAsset ("quad_-3_6/8", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
 
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = true;
 	}
@@ -205,7 +205,7 @@ public IEnumerator loadQuad_n3_6(CardinalDirection cd)
 /// </summary>
 public IEnumerator loadQuad_n3_7(CardinalDirection cd)
 {
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = false;
 	}
@@ -277,7 +277,7 @@ public IEnumerator loadQuad_n3_7(CardinalDirection cd)
 	yield return StartCoroutine(loadAsset ("quad_-3_7/64", moveDeltaX, moveDeltaZ, quadList, "SpeedTriggerParent (2)", false, false));
 	yield return StartCoroutine(loadAsset ("quad_-3_7/65", moveDeltaX, moveDeltaZ, quadList, "SpeedTriggerParent (3)", false, false));
 
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = true;
 	}
@@ -293,7 +293,7 @@ public IEnumerator loadQuad_n3_7(CardinalDirection cd)
 /// </summary>
 public IEnumerator loadQuad_n3_8(CardinalDirection cd)
 {
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = false;
 	}
@@ -311,7 +311,7 @@ public IEnumerator loadQuad_n3_8(CardinalDirection cd)
 	yield return StartCoroutine(loadAsset ("quad_-3_8/9", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-3_8_3_2", false, false));
 	yield return StartCoroutine(loadAsset ("quad_-3_8/10", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-3_8_4_1", false, false));
 
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = true;
 	}
@@ -327,7 +327,7 @@ public IEnumerator loadQuad_n3_8(CardinalDirection cd)
 /// </summary>
 public IEnumerator loadQuad_n3_9(CardinalDirection cd)
 {
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = false;
 	}
@@ -341,7 +341,7 @@ public IEnumerator loadQuad_n3_9(CardinalDirection cd)
 
 	yield return StartCoroutine(loadAsset ("quad_-3_9/5", moveDeltaX, moveDeltaZ, quadList, "quad_-2_4_1_1", true, true));
 
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = true;
 	}
@@ -357,7 +357,7 @@ public IEnumerator loadQuad_n3_9(CardinalDirection cd)
 /// </summary>
 public IEnumerator loadQuad_n4_n1(CardinalDirection cd)
 {
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = false;
 	}
@@ -372,7 +372,7 @@ public IEnumerator loadQuad_n4_n1(CardinalDirection cd)
 	yield return StartCoroutine(loadAsset ("quad_-4_-1/8", moveDeltaX, moveDeltaZ, quadList, "quad_-2_-1_0_1", true, true));
 	yield return StartCoroutine(loadAsset ("quad_-4_-1/9", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
 
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = true;
 	}
@@ -389,7 +389,7 @@ public IEnumerator loadQuad_n4_n1(CardinalDirection cd)
 /// </summary>
 public IEnumerator loadQuad_n4_n2(CardinalDirection cd)
 {
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = false;
 	}
@@ -414,7 +414,7 @@ public IEnumerator loadQuad_n4_n2(CardinalDirection cd)
 	yield return StartCoroutine(loadAsset ("quad_-4_-2/18", moveDeltaX, moveDeltaZ, quadList, "A44_II_go3_COLL", false, false));
 	yield return StartCoroutine(loadAsset ("quad_-4_-2/19", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
 
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = true;
 	}
@@ -431,7 +431,7 @@ public IEnumerator loadQuad_n4_n2(CardinalDirection cd)
 /// </summary>
 public IEnumerator loadQuad_n4_0(CardinalDirection cd)
 {
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = false;
 	}
@@ -445,7 +445,7 @@ public IEnumerator loadQuad_n4_0(CardinalDirection cd)
 	// This tile has no assets, so the flag is set back to true right away. Without this step a
 	// CENTER load of this tile would leave loadingComplete_Center false until the next load
 	// finished.
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = true;
 	}
@@ -462,7 +462,7 @@ public IEnumerator loadQuad_n4_0(CardinalDirection cd)
 /// </summary>
 public IEnumerator loadQuad_n4_10(CardinalDirection cd)
 {
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = false;
 	}
@@ -476,7 +476,7 @@ public IEnumerator loadQuad_n4_10(CardinalDirection cd)
 
 	yield return StartCoroutine(loadAsset ("quad_-4_10/5", moveDeltaX, moveDeltaZ, quadList, "quad_-2_5_0_0", true, true));
 
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = true;
 	}
@@ -492,7 +492,7 @@ public IEnumerator loadQuad_n4_10(CardinalDirection cd)
 /// </summary>
 public IEnumerator loadQuad_n4_11(CardinalDirection cd)
 {
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = false;
 	}
@@ -506,7 +506,7 @@ public IEnumerator loadQuad_n4_11(CardinalDirection cd)
 
 	yield return StartCoroutine(loadAsset ("quad_-4_11/6", moveDeltaX, moveDeltaZ, quadList, "quad_-2_5_0_1", true, true));
 
-	if (cd == CardinalDirection.CENTER)
+	if (cd == CardinalDirection.Center)
 	{
 		Base.script_StreamingHandler.loadingComplete_Center = true;
 	}

@@ -15,7 +15,7 @@ public partial class completeStreaming : MonoBehaviour
 		// The centre flag is lowered before anything is loaded, so code that reads
 		// loadingComplete_Center sees the centre tile as unfinished for the whole load, including
 		// the frames spent waiting on each loadAsset.
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -58,7 +58,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_-6_6/27", moveDeltaX, moveDeltaZ, quadList, "A2_IV_go3_COLL", false, false));
 		// The flag is raised only after the last piece's coroutine has returned; if any loadAsset
 		// never finishes, the flag stays false and the completion callback below never runs.
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -72,7 +72,7 @@ public partial class completeStreaming : MonoBehaviour
 
 	public IEnumerator loadQuad_n6_7(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -84,7 +84,7 @@ public partial class completeStreaming : MonoBehaviour
 		// This tile has only its base piece, so it is loaded with the true, true arguments and
 		// nothing follows it.
 		yield return StartCoroutine(loadAsset("quad_-6_7/5", moveDeltaX, moveDeltaZ, quadList, "quad_-3_3_0_1", true, true));
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -94,7 +94,7 @@ public partial class completeStreaming : MonoBehaviour
 
 	public IEnumerator loadQuad_n7_n1(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -128,7 +128,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_-7_-1/26", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-7_-1_3_3", false, false));
 		yield return StartCoroutine(loadAsset("quad_-7_-1/27", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-7_-1_4_2", false, false));
 		yield return StartCoroutine(loadAsset("quad_-7_-1/28", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-7_-1_4_3", false, false));
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -138,7 +138,7 @@ public partial class completeStreaming : MonoBehaviour
 
 	public IEnumerator loadQuad_n7_n2(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -150,7 +150,7 @@ public partial class completeStreaming : MonoBehaviour
 		// Here the base piece is followed directly by DontSplit, with no other pieces.
 		yield return StartCoroutine(loadAsset("quad_-7_-2/7", moveDeltaX, moveDeltaZ, quadList, "quad_-4_-1_1_0", true, true));
 		yield return StartCoroutine(loadAsset("quad_-7_-2/8", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -160,7 +160,7 @@ public partial class completeStreaming : MonoBehaviour
 
 	public IEnumerator loadQuad_n7_0(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -178,7 +178,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_-7_0/12", moveDeltaX, moveDeltaZ, quadList, "A44_IV_go3", false, false));
 		yield return StartCoroutine(loadAsset("quad_-7_0/13", moveDeltaX, moveDeltaZ, quadList, "A44_IV_go3_COLL", false, false));
 		yield return StartCoroutine(loadAsset("quad_-7_0/14", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -188,7 +188,7 @@ public partial class completeStreaming : MonoBehaviour
 
 	public IEnumerator loadQuad_n7_1(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -202,7 +202,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_-7_1/8", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-7_1_1_2", false, false));
 		yield return StartCoroutine(loadAsset("quad_-7_1/9", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-7_1_1_3", false, false));
 		yield return StartCoroutine(loadAsset("quad_-7_1/10", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-7_1_1_4", false, false));
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -212,7 +212,7 @@ public partial class completeStreaming : MonoBehaviour
 
 	public IEnumerator loadQuad_n7_11(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -224,7 +224,7 @@ public partial class completeStreaming : MonoBehaviour
 		// goes false then true within the same frame, and the completion callback still runs with
 		// (-7, 11).
 		quadList.Clear();
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -236,7 +236,7 @@ public partial class completeStreaming : MonoBehaviour
 
 	public IEnumerator loadQuad_n7_12(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -278,7 +278,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_-7_12/32", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-7_12_2_3", false, false));
 		yield return StartCoroutine(loadAsset("quad_-7_12/33", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-7_12_2_4", false, false));
 		yield return StartCoroutine(loadAsset("quad_-7_12/34", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-7_12_3_4", false, false));
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}

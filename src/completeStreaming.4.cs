@@ -16,7 +16,7 @@ public partial class completeStreaming : MonoBehaviour
     {
         // Only the centre slot clears and sets the completion flag. Loads for the other directions
         // leave it unchanged, so a load in a side slot cannot mark the centre as unfinished.
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -77,7 +77,7 @@ public partial class completeStreaming : MonoBehaviour
         
         // The flag is set again only after every yield above has returned. Code that polls it can
         // therefore rely on all pieces of the centre tile having been loaded.
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -97,7 +97,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n11_11(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -129,7 +129,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-11_11/25",moveDeltaX, moveDeltaZ,quadList,"go_Quad_-11_11_4_1",false,false));
         yield return StartCoroutine(loadAsset("quad_-11_11/26",moveDeltaX, moveDeltaZ,quadList,"go_Quad_-11_11_4_2",false,false));
         yield return StartCoroutine(loadAsset("quad_-11_11/27",moveDeltaX, moveDeltaZ,quadList,"go_Quad_-11_11_4_3",false,false));
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -144,7 +144,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n11_12(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -159,7 +159,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-11_12/8",moveDeltaX, moveDeltaZ,quadList,"DontSplit",false,false));
         yield return StartCoroutine(loadAsset("quad_-11_12/9",moveDeltaX, moveDeltaZ,quadList,"go_Quad_-11_12_1_3",false,false));
         yield return StartCoroutine(loadAsset("quad_-11_12/10",moveDeltaX, moveDeltaZ,quadList,"go_Quad_-11_12_1_4",false,false));
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -173,7 +173,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n11_13(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -188,7 +188,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-11_13/7",moveDeltaX, moveDeltaZ,quadList,"DontSplit",false,false));
         yield return StartCoroutine(loadAsset("quad_-11_13/8",moveDeltaX, moveDeltaZ,quadList,"go_Quad_-11_13_1_1",false,false));
         yield return StartCoroutine(loadAsset("quad_-11_13/9",moveDeltaX, moveDeltaZ,quadList,"go_Quad_-11_13_4_4",false,false));
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -203,7 +203,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n11_2(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -236,7 +236,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-11_2/27",moveDeltaX, moveDeltaZ,quadList,"A2_III_go2",false,false));
         yield return StartCoroutine(loadAsset("quad_-11_2/28",moveDeltaX, moveDeltaZ,quadList,"A2_III_go3",false,false));
         yield return StartCoroutine(loadAsset("quad_-11_2/29",moveDeltaX, moveDeltaZ,quadList,"A2_III_go3_COLL",false,false));
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -251,7 +251,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n11_3(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -263,7 +263,7 @@ public partial class completeStreaming : MonoBehaviour
         quadList.Clear();
         
         yield return StartCoroutine(loadAsset("quad_-11_3/7",moveDeltaX, moveDeltaZ,quadList,"quad_-6_1_1_1",true,true));
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -278,7 +278,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n11_4(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -290,7 +290,7 @@ public partial class completeStreaming : MonoBehaviour
         quadList.Clear();
         
         yield return StartCoroutine(loadAsset("quad_-11_4/6",moveDeltaX, moveDeltaZ,quadList,"quad_-6_2_1_0",true,true));
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -304,7 +304,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n11_5(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -316,7 +316,7 @@ public partial class completeStreaming : MonoBehaviour
         quadList.Clear();
         
         yield return StartCoroutine(loadAsset("quad_-11_5/6",moveDeltaX, moveDeltaZ,quadList,"quad_-6_2_1_1",true,true));
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -331,7 +331,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n11_6(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -355,7 +355,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-11_6/17",moveDeltaX, moveDeltaZ,quadList,"go_Quad_-11_6_3_2",false,false));
         yield return StartCoroutine(loadAsset("quad_-11_6/18",moveDeltaX, moveDeltaZ,quadList,"go_Quad_-11_6_3_3",false,false));
         yield return StartCoroutine(loadAsset("quad_-11_6/19",moveDeltaX, moveDeltaZ,quadList,"go_Quad_-11_6_3_4",false,false));
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -370,7 +370,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n11_7(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -393,7 +393,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-11_7/17",moveDeltaX, moveDeltaZ,quadList,"A22_North_I_go3",false,false));
         yield return StartCoroutine(loadAsset("quad_-11_7/18",moveDeltaX, moveDeltaZ,quadList,"A22_North_I_go3_COLL",false,false));
         yield return StartCoroutine(loadAsset("quad_-11_7/19",moveDeltaX, moveDeltaZ,quadList,"DontSplit",false,false));
-        if (cd == CardinalDirection.center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }

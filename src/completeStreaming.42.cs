@@ -12,7 +12,7 @@ public partial class completeStreaming : MonoBehaviour
     {
         // Clear the center flag before any yield, so code polling it during the load never sees
         // the tile reported as loaded while its assets are still arriving.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -53,7 +53,7 @@ public partial class completeStreaming : MonoBehaviour
 
         // This is reached only after every loadAsset coroutine above has finished. The flag
         // therefore turns true only once the whole tile is in place.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 
         // Listeners are told about the tile after the center flag is set. A handler that checks
@@ -72,7 +72,7 @@ public partial class completeStreaming : MonoBehaviour
     {
         // Cleared before any yield, so the center slot is not reported as loaded while this tile
         // is in progress.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -103,7 +103,7 @@ public partial class completeStreaming : MonoBehaviour
 
 
         // Set only after the last asset above has completed.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 
         // The tile is reported as (-9, 4), the same coordinates as in the method name.
@@ -119,7 +119,7 @@ public partial class completeStreaming : MonoBehaviour
     public IEnumerator loadQuad_n9_5(GameHelper.CardinalDirection cd)
     {
         // Cleared first, so the center slot does not count as loaded during the yields below.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -142,7 +142,7 @@ public partial class completeStreaming : MonoBehaviour
 
 
         // Reached only after all four assets have loaded.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 
         // Completion is reported after the flag update, as in the other tiles.
@@ -160,7 +160,7 @@ public partial class completeStreaming : MonoBehaviour
 
         // The flag goes false here and back to true below without any yield in between, so no
         // observer sees the false value.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -173,11 +173,11 @@ public partial class completeStreaming : MonoBehaviour
         // The slot's list is left empty, because no asset adds to it afterwards.
         quadList.Clear();
 
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 
-        // The coroutine ends after this single step. No completion callback is raised for this
-        // tile.
+        // The coroutine ends after this single step.
+        GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(0, -1);
         yield return true;
     }
 
@@ -189,7 +189,7 @@ public partial class completeStreaming : MonoBehaviour
     {
 
         // Cleared before the first yield, so the center tile is not seen as loaded mid-way.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -207,7 +207,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_0_0/8", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
 
         // Set only after both assets are done.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 
         // Reports (0, 0) to the handler after the center flag is already true.
@@ -224,7 +224,7 @@ public partial class completeStreaming : MonoBehaviour
     {
         // Cleared before any yield, so polling code does not treat the center tile as ready too
         // early.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -257,7 +257,7 @@ public partial class completeStreaming : MonoBehaviour
 
 
         // Reached only after all sixteen assets have completed.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 
         // The callback runs after the flag is set, so listeners see a consistent state.
@@ -272,7 +272,7 @@ public partial class completeStreaming : MonoBehaviour
     {
         // Reset and restored with no yield in between, so observers only ever see the flag as
         // true.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -285,7 +285,7 @@ public partial class completeStreaming : MonoBehaviour
         // The slot's list stays empty for this tile.
         quadList.Clear();
 
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 
         // Listeners are notified even though nothing was loaded.
@@ -300,7 +300,7 @@ public partial class completeStreaming : MonoBehaviour
     public IEnumerator loadQuad_0_11(GameHelper.CardinalDirection cd)
     {
         // Cleared and set again within the same step.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -312,7 +312,7 @@ public partial class completeStreaming : MonoBehaviour
         // The slot ends up empty.
         quadList.Clear();
 
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 
         // Completion is reported with no assets loaded.
@@ -327,7 +327,7 @@ public partial class completeStreaming : MonoBehaviour
     public IEnumerator loadQuad_0_12(GameHelper.CardinalDirection cd)
     {
         // Cleared first, so the center slot is not reported as ready during the two loads.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -345,7 +345,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_0_12/8", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
 
         // Set after both loads are complete.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 
         // Reported as (0, 12), the same coordinates as in the method name.
@@ -361,7 +361,7 @@ public partial class completeStreaming : MonoBehaviour
     {
         // Cleared before loading, so the center slot reads as not loaded until the last asset is
         // in.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -398,7 +398,7 @@ public partial class completeStreaming : MonoBehaviour
 
 
         // Reached only after every asset above has completed.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 
         // The callback follows the flag update.
@@ -415,7 +415,7 @@ public partial class completeStreaming : MonoBehaviour
     {
         // Cleared before the first yield. The center slot stays not loaded through all forty-seven
         // loads.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -479,7 +479,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_0_14/54", moveDeltaX, moveDeltaZ, quadList, "go_Quad_0_14_4_4", false, false));
 
         // Set only after the final asset has loaded.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 
         // Completion of (0, 14) is reported after the center flag is already true.

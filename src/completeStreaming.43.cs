@@ -16,7 +16,7 @@ public partial class completeStreaming : MonoBehaviour
         // Only the center tile drives loadingComplete_Center; the flag is cleared before any asset
         // loads and set again only after the last one, so it stays false for the whole load. Other
         // directions leave it untouched.
-        if (cd == CardinalDirection.CD_CENTER)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -57,7 +57,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return base.StartCoroutine(loadAsset("quad_0_15/20", moveDeltaX, moveDeltaZ, quadList, "go_Quad_0_15_4_1", false, false));
         yield return base.StartCoroutine(loadAsset("quad_0_15/21", moveDeltaX, moveDeltaZ, quadList, "go_Quad_0_15_4_2", false, false));
 
-        if (cd == CardinalDirection.CD_CENTER)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -80,7 +80,7 @@ public partial class completeStreaming : MonoBehaviour
     public IEnumerator loadQuad_0_16(CardinalDirection cd)
     {
         // While this tile loads, the center flag stays false; see loadQuad_0_15.
-        if (cd == CardinalDirection.CD_CENTER)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -167,7 +167,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return base.StartCoroutine(loadAsset("quad_0_16/72", moveDeltaX, moveDeltaZ, quadList, "go_Quad_0_16_3_3", false, false));
         yield return base.StartCoroutine(loadAsset("quad_0_16/73", moveDeltaX, moveDeltaZ, quadList, "go_Quad_0_16_3_4", false, false));
 
-        if (cd == CardinalDirection.CD_CENTER)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -185,7 +185,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_0_17(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.CD_CENTER)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -243,7 +243,7 @@ public partial class completeStreaming : MonoBehaviour
 
         // The flag is restored only for the center slot, and only after the final asset has
         // loaded.
-        if (cd == CardinalDirection.CD_CENTER)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }

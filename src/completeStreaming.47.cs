@@ -18,7 +18,7 @@ public partial class completeStreaming : MonoBehaviour {
 	public IEnumerator loadQuad_10_13(CardinalDirection cd) {
 		// Only the CENTER slot controls this flag. Loads into the other directions never touch it,
 		// so they cannot make the centre tile look ready or unready.
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = false;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		// These start at zero and get their real values from getMoveDeltaAtQuadLoading through
 		// ref. They are read once here, so every piece of this tile uses the same offset even if
@@ -34,7 +34,7 @@ public partial class completeStreaming : MonoBehaviour {
 		
 		// This tile has no pieces, so no yield comes before this point. The flag drops and rises
 		// inside the same MoveNext call, so no other code can observe it as false.
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = true;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		// The coordinates are written into each method by hand and must match the tile named in
 		// the method. A mismatch would report the wrong tile as finished.
@@ -45,7 +45,7 @@ public partial class completeStreaming : MonoBehaviour {
 	}
 	
 	public IEnumerator loadQuad_10_14(CardinalDirection cd) {
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = false;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
@@ -59,14 +59,14 @@ public partial class completeStreaming : MonoBehaviour {
 		// rest of the tile.
 		yield return StartCoroutine(loadAsset( "quad_10_14/5", moveDeltaX, moveDeltaZ, quadList, "quad_5_7_0_0", true, true));
 		
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = true;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(10, 14);
 		yield return true;
 	}
 	
 	public IEnumerator loadQuad_10_15(CardinalDirection cd) {
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = false;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
@@ -98,14 +98,14 @@ public partial class completeStreaming : MonoBehaviour {
 		#endregion
 		// The flag is raised only after the last load has returned. While it is false, the centre
 		// tile is still filling in.
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = true;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(10, 15);
 		yield return true;
 	}
 	
 	public IEnumerator loadQuad_10_16(CardinalDirection cd) {
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = false;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
@@ -242,14 +242,14 @@ public partial class completeStreaming : MonoBehaviour {
 		
 		// The flag rises only after more than fifty loads have been awaited. During all of that
 		// time the centre tile counts as not ready.
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = true;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(10, 16);
 		yield return true;
 	}
 	
 	public IEnumerator loadQuad_10_17(CardinalDirection cd) {
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = false;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
@@ -274,7 +274,7 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine(loadAsset( "quad_10_17/13", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_17_4_3", false, false));
 		#endregion
 		
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = true;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(10, 17);
 		yield return true;
@@ -285,7 +285,7 @@ public partial class completeStreaming : MonoBehaviour {
 	/// longer referenced by it.
 	/// </summary>
 	public IEnumerator loadQuad_10_18(CardinalDirection cd) {
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = false;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
@@ -298,7 +298,7 @@ public partial class completeStreaming : MonoBehaviour {
 		
 		// No yield comes before this line, so the flag goes back to true in the same step that set
 		// it to false.
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = true;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(10, 18);
 		yield return true;
@@ -309,7 +309,7 @@ public partial class completeStreaming : MonoBehaviour {
 	/// execute_OnQuadCompletelyLoaded see completion for this tile as well.
 	/// </summary>
 	public IEnumerator loadQuad_10_19(CardinalDirection cd) {
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = false;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
@@ -318,7 +318,7 @@ public partial class completeStreaming : MonoBehaviour {
 		
 		quadList.Clear();
 		
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = true;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(10, 19);
 		yield return true;
@@ -329,7 +329,7 @@ public partial class completeStreaming : MonoBehaviour {
 	/// before them.
 	/// </summary>
 	public IEnumerator loadQuad_10_2(CardinalDirection cd) {
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = false;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
@@ -346,7 +346,7 @@ public partial class completeStreaming : MonoBehaviour {
 		
 		yield return StartCoroutine(loadAsset( "quad_10_2/9", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_2_2_1", false, false));
 		
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = true;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		// The reported coordinates are (10, 2), as the method name says. Their value does not
 		// follow from where this method sits in the file.
@@ -355,7 +355,7 @@ public partial class completeStreaming : MonoBehaviour {
 	}
 	
 	public IEnumerator loadQuad_10_20(CardinalDirection cd) {
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = false;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
@@ -367,14 +367,14 @@ public partial class completeStreaming : MonoBehaviour {
 		// This tile loads a single piece, so it yields once before being reported.
 		yield return StartCoroutine(loadAsset( "quad_10_20/4", moveDeltaX, moveDeltaZ, quadList, "quad_5_10_0_0", true, true));
 		
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = true;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(10, 20);
 		yield return true;
 	}
 	
 	public IEnumerator loadQuad_10_21(CardinalDirection cd) {
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = false;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
@@ -412,14 +412,14 @@ public partial class completeStreaming : MonoBehaviour {
 		// This collider entry follows the road pieces above it, so it is added after them.
 		yield return StartCoroutine(loadAsset( "quad_10_21/19", moveDeltaX, moveDeltaZ, quadList, "Exported_5_10_COLL", false, false));
 		
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = true;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(10, 21);
 		yield return true;
 	}
 	
 	public IEnumerator loadQuad_10_22(CardinalDirection cd) {
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = false;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
@@ -476,14 +476,14 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine(loadAsset( "quad_10_22/28", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_22_4_3", false, false));
 		#endregion
 		
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = true;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(10, 22);
 		yield return true;
 	}
 	
 	public IEnumerator loadQuad_10_23(CardinalDirection cd) {
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = false;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
@@ -516,14 +516,14 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine(loadAsset( "quad_10_23/17", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_23_4_2", false, false));
 		#endregion
 		
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = true;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(10, 23);
 		yield return true;
 	}
 
 	public IEnumerator loadQuad_10_24(CardinalDirection cd) {
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = false;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
@@ -536,7 +536,7 @@ public partial class completeStreaming : MonoBehaviour {
 		// slot.
 		yield return StartCoroutine(loadAsset( "quad_10_24/6", moveDeltaX, moveDeltaZ, quadList, "quad_5_12_0_0", true, true));
 		
-		if(cd == CardinalDirection.CENTER) Base.script_StreamingHandler.loadingComplete_Center = true;
+		if(cd == CardinalDirection.Center) Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(10, 24);
 		yield return true;

@@ -18,7 +18,7 @@ public partial class completeStreaming : MonoBehaviour
 		// Only the centre slot drives loadingComplete_Center. Neighbour slots leave the flag
 		// alone, so a neighbour finishing cannot mark the centre ready while the centre is still
 		// streaming.
-		if (cd == GameHelper.CardinalDirection.center)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			// This is cleared before any yield. Code that polls the flag during this coroutine
 			// therefore sees the centre as not ready from the first frame.
@@ -34,14 +34,14 @@ public partial class completeStreaming : MonoBehaviour
 		// held in this slot, so only this tile's objects are collected here.
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
-		// The first bundle of each tile is the only one loaded with worldPlacementCut and
-		// fixedQuaderShader set to true. Every later bundle passes false for both. Each yield on
+		// The first bundle of each tile is the only one loaded with isTerrain and
+		// drawFoliage set to true. Every later bundle passes false for both. Each yield on
 		// StartCoroutine waits for that load to finish before the next one starts, so the bundles
 		// reach quadList in the listed order.
-		yield return StartCoroutine(loadAsset("quad_10_25/5", moveDeltaX, moveDeltaZ, quadList, "quad_5_12_0_1", worldPlacementCut: true, fixedQuaderShader: true));
+		yield return StartCoroutine(loadAsset("quad_10_25/5", moveDeltaX, moveDeltaZ, quadList, "quad_5_12_0_1", isTerrain: true, drawFoliage: true));
 		// The flag is set back to true only after every load above has returned. Moving this line
 		// earlier would report the centre ready while bundles are still pending.
-		if (cd == GameHelper.CardinalDirection.center)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -59,7 +59,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_10_3(GameHelper.CardinalDirection cd)
 	{
-		if (cd == GameHelper.CardinalDirection.center)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -68,16 +68,16 @@ public partial class completeStreaming : MonoBehaviour
 		Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
-		yield return StartCoroutine(loadAsset("quad_10_3/7", moveDeltaX, moveDeltaZ, quadList, "quad_5_1_0_1", worldPlacementCut: true, fixedQuaderShader: true));
+		yield return StartCoroutine(loadAsset("quad_10_3/7", moveDeltaX, moveDeltaZ, quadList, "quad_5_1_0_1", isTerrain: true, drawFoliage: true));
 		// From here on, bundles load without the placement cut or the fixed shader. Passing true
 		// for either flag would treat them the same way as the terrain bundle.
-		yield return StartCoroutine(loadAsset("quad_10_3/8", moveDeltaX, moveDeltaZ, quadList, "AQUAS Waterplane", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_3/9", moveDeltaX, moveDeltaZ, quadList, "DontSplit", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_3/10", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_3_1_1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_3/11", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_3_2_1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_3/12", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_3_2_2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_3/13", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_3_4_3", worldPlacementCut: false, fixedQuaderShader: false));
-		if (cd == GameHelper.CardinalDirection.center)
+		yield return StartCoroutine(loadAsset("quad_10_3/8", moveDeltaX, moveDeltaZ, quadList, "AQUAS Waterplane", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_3/9", moveDeltaX, moveDeltaZ, quadList, "DontSplit", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_3/10", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_3_1_1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_3/11", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_3_2_1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_3/12", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_3_2_2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_3/13", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_3_4_3", isTerrain: false, drawFoliage: false));
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -94,7 +94,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_10_4(GameHelper.CardinalDirection cd)
 	{
-		if (cd == GameHelper.CardinalDirection.center)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -103,26 +103,26 @@ public partial class completeStreaming : MonoBehaviour
 		Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
-		yield return StartCoroutine(loadAsset("quad_10_4/8", moveDeltaX, moveDeltaZ, quadList, "quad_5_2_0_0", worldPlacementCut: true, fixedQuaderShader: true));
-		yield return StartCoroutine(loadAsset("quad_10_4/9", moveDeltaX, moveDeltaZ, quadList, "blau_go0", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_4/10", moveDeltaX, moveDeltaZ, quadList, "blau_go1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_4/11", moveDeltaX, moveDeltaZ, quadList, "blau_go2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_4/12", moveDeltaX, moveDeltaZ, quadList, "QuayWall2_go0", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_4/13", moveDeltaX, moveDeltaZ, quadList, "QuayWall2_go3", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_4/14", moveDeltaX, moveDeltaZ, quadList, "R11Company9_go0", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_4/15", moveDeltaX, moveDeltaZ, quadList, "R11Company9_go1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_4/16", moveDeltaX, moveDeltaZ, quadList, "R11Company9_go2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_4/17", moveDeltaX, moveDeltaZ, quadList, "R11Company9_go3", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_4/18", moveDeltaX, moveDeltaZ, quadList, "ChainlinkFences_go3", worldPlacementCut: false, fixedQuaderShader: false));
+		yield return StartCoroutine(loadAsset("quad_10_4/8", moveDeltaX, moveDeltaZ, quadList, "quad_5_2_0_0", isTerrain: true, drawFoliage: true));
+		yield return StartCoroutine(loadAsset("quad_10_4/9", moveDeltaX, moveDeltaZ, quadList, "blau_go0", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_4/10", moveDeltaX, moveDeltaZ, quadList, "blau_go1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_4/11", moveDeltaX, moveDeltaZ, quadList, "blau_go2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_4/12", moveDeltaX, moveDeltaZ, quadList, "QuayWall2_go0", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_4/13", moveDeltaX, moveDeltaZ, quadList, "QuayWall2_go3", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_4/14", moveDeltaX, moveDeltaZ, quadList, "R11Company9_go0", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_4/15", moveDeltaX, moveDeltaZ, quadList, "R11Company9_go1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_4/16", moveDeltaX, moveDeltaZ, quadList, "R11Company9_go2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_4/17", moveDeltaX, moveDeltaZ, quadList, "R11Company9_go3", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_4/18", moveDeltaX, moveDeltaZ, quadList, "ChainlinkFences_go3", isTerrain: false, drawFoliage: false));
 		// The FMOD bundle loads in sequence like any other, after the fence bundle and before
 		// DontSplit.
-		yield return StartCoroutine(loadAsset("quad_10_4/19", moveDeltaX, moveDeltaZ, quadList, "FMOD", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_4/20", moveDeltaX, moveDeltaZ, quadList, "DontSplit", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_4/21", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_4_1_3", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_4/22", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_4_1_4", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_4/23", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_4_2_3", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_4/24", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_4_2_4", worldPlacementCut: false, fixedQuaderShader: false));
-		if (cd == GameHelper.CardinalDirection.center)
+		yield return StartCoroutine(loadAsset("quad_10_4/19", moveDeltaX, moveDeltaZ, quadList, "FMOD", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_4/20", moveDeltaX, moveDeltaZ, quadList, "DontSplit", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_4/21", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_4_1_3", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_4/22", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_4_1_4", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_4/23", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_4_2_3", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_4/24", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_4_2_4", isTerrain: false, drawFoliage: false));
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -136,7 +136,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_10_5(GameHelper.CardinalDirection cd)
 	{
-		if (cd == GameHelper.CardinalDirection.center)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -145,37 +145,37 @@ public partial class completeStreaming : MonoBehaviour
 		Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
-		yield return StartCoroutine(loadAsset("quad_10_5/8", moveDeltaX, moveDeltaZ, quadList, "quad_5_2_0_1", worldPlacementCut: true, fixedQuaderShader: true));
-		yield return StartCoroutine(loadAsset("quad_10_5/9", moveDeltaX, moveDeltaZ, quadList, "AQUAS Waterplane", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/10", moveDeltaX, moveDeltaZ, quadList, "orange_go0", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/11", moveDeltaX, moveDeltaZ, quadList, "orange_go1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/12", moveDeltaX, moveDeltaZ, quadList, "orange_go2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/13", moveDeltaX, moveDeltaZ, quadList, "PlayerofficeR11wide_go0", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/14", moveDeltaX, moveDeltaZ, quadList, "PlayerofficeR11wide_go1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/15", moveDeltaX, moveDeltaZ, quadList, "PlayerofficeR11wide_go2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/16", moveDeltaX, moveDeltaZ, quadList, "QuayWall_go0", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/17", moveDeltaX, moveDeltaZ, quadList, "QuayWall_go3", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/18", moveDeltaX, moveDeltaZ, quadList, "R11Company3_go0", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/19", moveDeltaX, moveDeltaZ, quadList, "R11Company3_go1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/20", moveDeltaX, moveDeltaZ, quadList, "R11Company3_go2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/21", moveDeltaX, moveDeltaZ, quadList, "R11wide-R22-T-Cross16_go0", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/22", moveDeltaX, moveDeltaZ, quadList, "R11wide-R22-T-Cross16_go1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/23", moveDeltaX, moveDeltaZ, quadList, "R11wide-R22-T-Cross16_go2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/24", moveDeltaX, moveDeltaZ, quadList, "ROT_go0", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/25", moveDeltaX, moveDeltaZ, quadList, "ROT_go1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/26", moveDeltaX, moveDeltaZ, quadList, "ROT_go2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/27", moveDeltaX, moveDeltaZ, quadList, "FMOD", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/28", moveDeltaX, moveDeltaZ, quadList, "DontSplit", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/29", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_5_1_1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/30", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_5_1_2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/31", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_5_1_3", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/32", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_5_1_4", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/33", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_5_2_1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/34", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_5_2_2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/35", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_5_2_3", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/36", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_5_3_1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_5/37", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_5_3_2", worldPlacementCut: false, fixedQuaderShader: false));
-		if (cd == GameHelper.CardinalDirection.center)
+		yield return StartCoroutine(loadAsset("quad_10_5/8", moveDeltaX, moveDeltaZ, quadList, "quad_5_2_0_1", isTerrain: true, drawFoliage: true));
+		yield return StartCoroutine(loadAsset("quad_10_5/9", moveDeltaX, moveDeltaZ, quadList, "AQUAS Waterplane", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/10", moveDeltaX, moveDeltaZ, quadList, "orange_go0", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/11", moveDeltaX, moveDeltaZ, quadList, "orange_go1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/12", moveDeltaX, moveDeltaZ, quadList, "orange_go2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/13", moveDeltaX, moveDeltaZ, quadList, "PlayerofficeR11wide_go0", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/14", moveDeltaX, moveDeltaZ, quadList, "PlayerofficeR11wide_go1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/15", moveDeltaX, moveDeltaZ, quadList, "PlayerofficeR11wide_go2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/16", moveDeltaX, moveDeltaZ, quadList, "QuayWall_go0", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/17", moveDeltaX, moveDeltaZ, quadList, "QuayWall_go3", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/18", moveDeltaX, moveDeltaZ, quadList, "R11Company3_go0", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/19", moveDeltaX, moveDeltaZ, quadList, "R11Company3_go1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/20", moveDeltaX, moveDeltaZ, quadList, "R11Company3_go2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/21", moveDeltaX, moveDeltaZ, quadList, "R11wide-R22-T-Cross16_go0", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/22", moveDeltaX, moveDeltaZ, quadList, "R11wide-R22-T-Cross16_go1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/23", moveDeltaX, moveDeltaZ, quadList, "R11wide-R22-T-Cross16_go2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/24", moveDeltaX, moveDeltaZ, quadList, "ROT_go0", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/25", moveDeltaX, moveDeltaZ, quadList, "ROT_go1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/26", moveDeltaX, moveDeltaZ, quadList, "ROT_go2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/27", moveDeltaX, moveDeltaZ, quadList, "FMOD", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/28", moveDeltaX, moveDeltaZ, quadList, "DontSplit", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/29", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_5_1_1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/30", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_5_1_2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/31", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_5_1_3", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/32", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_5_1_4", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/33", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_5_2_1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/34", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_5_2_2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/35", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_5_2_3", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/36", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_5_3_1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_5/37", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_5_3_2", isTerrain: false, drawFoliage: false));
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -189,7 +189,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_10_6(GameHelper.CardinalDirection cd)
 	{
-		if (cd == GameHelper.CardinalDirection.center)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -198,41 +198,41 @@ public partial class completeStreaming : MonoBehaviour
 		Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
-		yield return StartCoroutine(loadAsset("quad_10_6/8", moveDeltaX, moveDeltaZ, quadList, "quad_5_3_0_0", worldPlacementCut: true, fixedQuaderShader: true));
-		yield return StartCoroutine(loadAsset("quad_10_6/9", moveDeltaX, moveDeltaZ, quadList, "AQUAS Waterplane", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/10", moveDeltaX, moveDeltaZ, quadList, "Channel_10_6", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/11", moveDeltaX, moveDeltaZ, quadList, "SchleuseHebewerk", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/12", moveDeltaX, moveDeltaZ, quadList, "Water_10_6", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/13", moveDeltaX, moveDeltaZ, quadList, "A2_from_4_2_to_bridge_go0", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/14", moveDeltaX, moveDeltaZ, quadList, "A2_from_4_2_to_bridge_go1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/15", moveDeltaX, moveDeltaZ, quadList, "A2_from_4_2_to_bridge_go2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/16", moveDeltaX, moveDeltaZ, quadList, "A2_from_4_2_to_bridge_go3", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/17", moveDeltaX, moveDeltaZ, quadList, "Bridge-Aufstiegskanal_go0", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/18", moveDeltaX, moveDeltaZ, quadList, "Bridge-Aufstiegskanal_go1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/19", moveDeltaX, moveDeltaZ, quadList, "Bridge-Aufstiegskanal_go2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/20", moveDeltaX, moveDeltaZ, quadList, "Bridge-Aufstiegskanal_go3", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/21", moveDeltaX, moveDeltaZ, quadList, "BridgeElbeI_go0", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/22", moveDeltaX, moveDeltaZ, quadList, "BridgeElbeI_go1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/23", moveDeltaX, moveDeltaZ, quadList, "BridgeElbeI_go2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/24", moveDeltaX, moveDeltaZ, quadList, "BridgeElbeI_go3", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/25", moveDeltaX, moveDeltaZ, quadList, "BridgeGeo-Aufstiegskanal_go0", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/26", moveDeltaX, moveDeltaZ, quadList, "BridgeGeo-Aufstiegskanal_go3", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/27", moveDeltaX, moveDeltaZ, quadList, "BridgeGeo-ElbeI_go0", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/28", moveDeltaX, moveDeltaZ, quadList, "BridgeGeo-ElbeI_go3", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/29", moveDeltaX, moveDeltaZ, quadList, "A2_Centerpart_go0", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/30", moveDeltaX, moveDeltaZ, quadList, "A2_Centerpart_go1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/31", moveDeltaX, moveDeltaZ, quadList, "A2_Centerpart_go2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/32", moveDeltaX, moveDeltaZ, quadList, "A2_Centerpart_go3", worldPlacementCut: false, fixedQuaderShader: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/8", moveDeltaX, moveDeltaZ, quadList, "quad_5_3_0_0", isTerrain: true, drawFoliage: true));
+		yield return StartCoroutine(loadAsset("quad_10_6/9", moveDeltaX, moveDeltaZ, quadList, "AQUAS Waterplane", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/10", moveDeltaX, moveDeltaZ, quadList, "Channel_10_6", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/11", moveDeltaX, moveDeltaZ, quadList, "SchleuseHebewerk", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/12", moveDeltaX, moveDeltaZ, quadList, "Water_10_6", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/13", moveDeltaX, moveDeltaZ, quadList, "A2_from_4_2_to_bridge_go0", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/14", moveDeltaX, moveDeltaZ, quadList, "A2_from_4_2_to_bridge_go1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/15", moveDeltaX, moveDeltaZ, quadList, "A2_from_4_2_to_bridge_go2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/16", moveDeltaX, moveDeltaZ, quadList, "A2_from_4_2_to_bridge_go3", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/17", moveDeltaX, moveDeltaZ, quadList, "Bridge-Aufstiegskanal_go0", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/18", moveDeltaX, moveDeltaZ, quadList, "Bridge-Aufstiegskanal_go1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/19", moveDeltaX, moveDeltaZ, quadList, "Bridge-Aufstiegskanal_go2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/20", moveDeltaX, moveDeltaZ, quadList, "Bridge-Aufstiegskanal_go3", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/21", moveDeltaX, moveDeltaZ, quadList, "BridgeElbeI_go0", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/22", moveDeltaX, moveDeltaZ, quadList, "BridgeElbeI_go1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/23", moveDeltaX, moveDeltaZ, quadList, "BridgeElbeI_go2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/24", moveDeltaX, moveDeltaZ, quadList, "BridgeElbeI_go3", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/25", moveDeltaX, moveDeltaZ, quadList, "BridgeGeo-Aufstiegskanal_go0", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/26", moveDeltaX, moveDeltaZ, quadList, "BridgeGeo-Aufstiegskanal_go3", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/27", moveDeltaX, moveDeltaZ, quadList, "BridgeGeo-ElbeI_go0", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/28", moveDeltaX, moveDeltaZ, quadList, "BridgeGeo-ElbeI_go3", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/29", moveDeltaX, moveDeltaZ, quadList, "A2_Centerpart_go0", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/30", moveDeltaX, moveDeltaZ, quadList, "A2_Centerpart_go1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/31", moveDeltaX, moveDeltaZ, quadList, "A2_Centerpart_go2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/32", moveDeltaX, moveDeltaZ, quadList, "A2_Centerpart_go3", isTerrain: false, drawFoliage: false));
 		// The _COLL bundles follow the order of this list, not the order of their visual
 		// counterparts.
-		yield return StartCoroutine(loadAsset("quad_10_6/33", moveDeltaX, moveDeltaZ, quadList, "A2_Centerpart_go3_COLL", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/34", moveDeltaX, moveDeltaZ, quadList, "A2_from_4_2_to_bridge_go3_COLL", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/35", moveDeltaX, moveDeltaZ, quadList, "Bridge-Aufstiegskanal_go3_COLL", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/36", moveDeltaX, moveDeltaZ, quadList, "BridgeElbeI_go3_COLL", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/37", moveDeltaX, moveDeltaZ, quadList, "DontSplit", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/38", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_6_1_1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_10_6/39", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_6_1_3", worldPlacementCut: false, fixedQuaderShader: false));
-		if (cd == GameHelper.CardinalDirection.center)
+		yield return StartCoroutine(loadAsset("quad_10_6/33", moveDeltaX, moveDeltaZ, quadList, "A2_Centerpart_go3_COLL", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/34", moveDeltaX, moveDeltaZ, quadList, "A2_from_4_2_to_bridge_go3_COLL", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/35", moveDeltaX, moveDeltaZ, quadList, "Bridge-Aufstiegskanal_go3_COLL", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/36", moveDeltaX, moveDeltaZ, quadList, "BridgeElbeI_go3_COLL", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/37", moveDeltaX, moveDeltaZ, quadList, "DontSplit", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/38", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_6_1_1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_10_6/39", moveDeltaX, moveDeltaZ, quadList, "go_Quad_10_6_1_3", isTerrain: false, drawFoliage: false));
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -245,7 +245,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_10_7(GameHelper.CardinalDirection cd)
 	{
-		if (cd == GameHelper.CardinalDirection.center)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -254,9 +254,9 @@ public partial class completeStreaming : MonoBehaviour
 		Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
-		yield return StartCoroutine(loadAsset("quad_10_7/7", moveDeltaX, moveDeltaZ, quadList, "quad_5_3_0_1", worldPlacementCut: true, fixedQuaderShader: true));
-		yield return StartCoroutine(loadAsset("quad_10_7/8", moveDeltaX, moveDeltaZ, quadList, "DontSplit", worldPlacementCut: false, fixedQuaderShader: false));
-		if (cd == GameHelper.CardinalDirection.center)
+		yield return StartCoroutine(loadAsset("quad_10_7/7", moveDeltaX, moveDeltaZ, quadList, "quad_5_3_0_1", isTerrain: true, drawFoliage: true));
+		yield return StartCoroutine(loadAsset("quad_10_7/8", moveDeltaX, moveDeltaZ, quadList, "DontSplit", isTerrain: false, drawFoliage: false));
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -270,7 +270,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_10_8(GameHelper.CardinalDirection cd)
 	{
-		if (cd == GameHelper.CardinalDirection.center)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -281,7 +281,7 @@ public partial class completeStreaming : MonoBehaviour
 		// With no yield before this point, the centre flag goes false and back to true within one
 		// call. A poller never sees it false.
 		quadList.Clear();
-		if (cd == GameHelper.CardinalDirection.center)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -297,7 +297,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_10_9(GameHelper.CardinalDirection cd)
 	{
-		if (cd == GameHelper.CardinalDirection.center)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -306,7 +306,7 @@ public partial class completeStreaming : MonoBehaviour
 		Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
-		if (cd == GameHelper.CardinalDirection.center)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -320,7 +320,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_11_n1(GameHelper.CardinalDirection cd)
 	{
-		if (cd == GameHelper.CardinalDirection.center)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -332,38 +332,38 @@ public partial class completeStreaming : MonoBehaviour
 		// The terrain name, "quad_5_-1_1_1", does not repeat the tile's numbers. Bundle paths and
 		// object names are looked up as written, so each string pair must be kept exactly as it
 		// is.
-		yield return StartCoroutine(loadAsset("quad_11_-1/8", moveDeltaX, moveDeltaZ, quadList, "quad_5_-1_1_1", worldPlacementCut: true, fixedQuaderShader: true));
-		yield return StartCoroutine(loadAsset("quad_11_-1/9", moveDeltaX, moveDeltaZ, quadList, "A14_from_6_-1_go0", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/10", moveDeltaX, moveDeltaZ, quadList, "A14_from_6_-1_go1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/11", moveDeltaX, moveDeltaZ, quadList, "A14_from_6_-1_go2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/12", moveDeltaX, moveDeltaZ, quadList, "A14_from_6_-1_go3", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/13", moveDeltaX, moveDeltaZ, quadList, "A14_from_6_-1_go3_COLL", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/14", moveDeltaX, moveDeltaZ, quadList, "A14_I_go0", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/15", moveDeltaX, moveDeltaZ, quadList, "A14_I_go1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/16", moveDeltaX, moveDeltaZ, quadList, "A14_I_go2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/17", moveDeltaX, moveDeltaZ, quadList, "A14_I_go3", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/18", moveDeltaX, moveDeltaZ, quadList, "A14_I_go3_COLL", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/19", moveDeltaX, moveDeltaZ, quadList, "A14_to_5_0_go0", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/20", moveDeltaX, moveDeltaZ, quadList, "A14_to_5_0_go1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/21", moveDeltaX, moveDeltaZ, quadList, "A14_to_5_0_go2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/22", moveDeltaX, moveDeltaZ, quadList, "A14_to_5_0_go3", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/23", moveDeltaX, moveDeltaZ, quadList, "A14_to_5_0_go3_COLL", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/24", moveDeltaX, moveDeltaZ, quadList, "A22-A33_go0", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/25", moveDeltaX, moveDeltaZ, quadList, "A22-A33_go1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/26", moveDeltaX, moveDeltaZ, quadList, "A22-A33_go2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/27", moveDeltaX, moveDeltaZ, quadList, "A22-A33_go3", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/28", moveDeltaX, moveDeltaZ, quadList, "A22-A33_go3_COLL", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/29", moveDeltaX, moveDeltaZ, quadList, "DontSplit", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/30", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-1_1_1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/31", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-1_1_2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/32", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-1_2_1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/33", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-1_2_2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/34", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-1_3_1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/35", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-1_3_2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/36", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-1_4_1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/37", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-1_4_2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-1/38", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-1_4_3", worldPlacementCut: false, fixedQuaderShader: false));
-		if (cd == GameHelper.CardinalDirection.center)
+		yield return StartCoroutine(loadAsset("quad_11_-1/8", moveDeltaX, moveDeltaZ, quadList, "quad_5_-1_1_1", isTerrain: true, drawFoliage: true));
+		yield return StartCoroutine(loadAsset("quad_11_-1/9", moveDeltaX, moveDeltaZ, quadList, "A14_from_6_-1_go0", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/10", moveDeltaX, moveDeltaZ, quadList, "A14_from_6_-1_go1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/11", moveDeltaX, moveDeltaZ, quadList, "A14_from_6_-1_go2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/12", moveDeltaX, moveDeltaZ, quadList, "A14_from_6_-1_go3", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/13", moveDeltaX, moveDeltaZ, quadList, "A14_from_6_-1_go3_COLL", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/14", moveDeltaX, moveDeltaZ, quadList, "A14_I_go0", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/15", moveDeltaX, moveDeltaZ, quadList, "A14_I_go1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/16", moveDeltaX, moveDeltaZ, quadList, "A14_I_go2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/17", moveDeltaX, moveDeltaZ, quadList, "A14_I_go3", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/18", moveDeltaX, moveDeltaZ, quadList, "A14_I_go3_COLL", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/19", moveDeltaX, moveDeltaZ, quadList, "A14_to_5_0_go0", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/20", moveDeltaX, moveDeltaZ, quadList, "A14_to_5_0_go1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/21", moveDeltaX, moveDeltaZ, quadList, "A14_to_5_0_go2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/22", moveDeltaX, moveDeltaZ, quadList, "A14_to_5_0_go3", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/23", moveDeltaX, moveDeltaZ, quadList, "A14_to_5_0_go3_COLL", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/24", moveDeltaX, moveDeltaZ, quadList, "A22-A33_go0", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/25", moveDeltaX, moveDeltaZ, quadList, "A22-A33_go1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/26", moveDeltaX, moveDeltaZ, quadList, "A22-A33_go2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/27", moveDeltaX, moveDeltaZ, quadList, "A22-A33_go3", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/28", moveDeltaX, moveDeltaZ, quadList, "A22-A33_go3_COLL", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/29", moveDeltaX, moveDeltaZ, quadList, "DontSplit", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/30", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-1_1_1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/31", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-1_1_2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/32", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-1_2_1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/33", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-1_2_2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/34", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-1_3_1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/35", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-1_3_2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/36", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-1_4_1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/37", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-1_4_2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-1/38", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-1_4_3", isTerrain: false, drawFoliage: false));
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -379,7 +379,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_11_n2(GameHelper.CardinalDirection cd)
 	{
-		if (cd == GameHelper.CardinalDirection.center)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -388,17 +388,17 @@ public partial class completeStreaming : MonoBehaviour
 		Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
-		yield return StartCoroutine(loadAsset("quad_11_-2/8", moveDeltaX, moveDeltaZ, quadList, "quad_5_-1_1_0", worldPlacementCut: true, fixedQuaderShader: true));
-		yield return StartCoroutine(loadAsset("quad_11_-2/9", moveDeltaX, moveDeltaZ, quadList, "DontSplit", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-2/10", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-2_2_1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-2/11", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-2_2_2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-2/12", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-2_2_3", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-2/13", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-2_2_4", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-2/14", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-2_3_1", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-2/15", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-2_3_2", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-2/16", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-2_3_3", worldPlacementCut: false, fixedQuaderShader: false));
-		yield return StartCoroutine(loadAsset("quad_11_-2/17", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-2_3_4", worldPlacementCut: false, fixedQuaderShader: false));
-		if (cd == GameHelper.CardinalDirection.center)
+		yield return StartCoroutine(loadAsset("quad_11_-2/8", moveDeltaX, moveDeltaZ, quadList, "quad_5_-1_1_0", isTerrain: true, drawFoliage: true));
+		yield return StartCoroutine(loadAsset("quad_11_-2/9", moveDeltaX, moveDeltaZ, quadList, "DontSplit", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-2/10", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-2_2_1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-2/11", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-2_2_2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-2/12", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-2_2_3", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-2/13", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-2_2_4", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-2/14", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-2_3_1", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-2/15", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-2_3_2", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-2/16", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-2_3_3", isTerrain: false, drawFoliage: false));
+		yield return StartCoroutine(loadAsset("quad_11_-2/17", moveDeltaX, moveDeltaZ, quadList, "go_Quad_11_-2_3_4", isTerrain: false, drawFoliage: false));
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}

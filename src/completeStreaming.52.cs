@@ -13,7 +13,7 @@ public partial class completeStreaming : UnityEngine.MonoBehaviour
     {
         // Only the center slot tracks a completion flag; the other directions load without
         // touching it.
-        if (cd == CardinalDirection.C)
+        if (cd == CardinalDirection.Center)
         {
             // Cleared before any asset is requested so that, while this tile is streaming,
             // loadingComplete_Center reads false until the last asset below has been awaited.
@@ -163,7 +163,7 @@ public partial class completeStreaming : UnityEngine.MonoBehaviour
 
         // Reached only after every yield above has returned, so the flag and the notification
         // below describe a tile whose whole asset list has been processed.
-        if (cd == CardinalDirection.C)
+        if (cd == CardinalDirection.Center)
         {
             // Set back to true only for the center slot, matching the reset at the top; a load
             // started for any other direction never changes this flag.

@@ -25,7 +25,7 @@ public partial class completeStreaming : MonoBehaviour
 
         // The offset is fetched once before any asset loads, so every piece of this tile is placed
         // with the same delta even if the rider moves during the load.
-        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(out moveDeltaX, out moveDeltaZ, cd);
+        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
         List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
         // The slot's list is emptied before filling, so it holds only this tile's objects and
         // never a mix with whatever tile last used the slot.
@@ -70,7 +70,7 @@ public partial class completeStreaming : MonoBehaviour
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
 
-        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(out moveDeltaX, out moveDeltaZ, cd);
+        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
         List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
         quadList.Clear();
 
@@ -97,7 +97,7 @@ public partial class completeStreaming : MonoBehaviour
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
 
-        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(out moveDeltaX, out moveDeltaZ, cd);
+        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
         List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
         quadList.Clear();
 
@@ -125,7 +125,7 @@ public partial class completeStreaming : MonoBehaviour
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
 
-        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(out moveDeltaX, out moveDeltaZ, cd);
+        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
         List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
         quadList.Clear();
 
@@ -159,7 +159,7 @@ public partial class completeStreaming : MonoBehaviour
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
 
-        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(out moveDeltaX, out moveDeltaZ, cd);
+        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
         List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
         quadList.Clear();
 
@@ -188,7 +188,7 @@ public partial class completeStreaming : MonoBehaviour
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
 
-        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(out moveDeltaX, out moveDeltaZ, cd);
+        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
         List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
         quadList.Clear();
 
@@ -215,7 +215,7 @@ public partial class completeStreaming : MonoBehaviour
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
 
-        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(out moveDeltaX, out moveDeltaZ, cd);
+        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
         List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
         quadList.Clear();
 
@@ -243,7 +243,7 @@ public partial class completeStreaming : MonoBehaviour
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
 
-        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(out moveDeltaX, out moveDeltaZ, cd);
+        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
         List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
         quadList.Clear();
 
@@ -289,7 +289,7 @@ public partial class completeStreaming : MonoBehaviour
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
 
-        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(out moveDeltaX, out moveDeltaZ, cd);
+        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
         List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
         quadList.Clear();
 
@@ -325,7 +325,7 @@ public partial class completeStreaming : MonoBehaviour
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
 
-        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(out moveDeltaX, out moveDeltaZ, cd);
+        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
         List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
         quadList.Clear();
 
@@ -352,7 +352,7 @@ public partial class completeStreaming : MonoBehaviour
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
 
-        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(out moveDeltaX, out moveDeltaZ, cd);
+        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
         List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
         quadList.Clear();
 
@@ -388,7 +388,7 @@ public partial class completeStreaming : MonoBehaviour
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
 
-        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(out moveDeltaX, out moveDeltaZ, cd);
+        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
         List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
         quadList.Clear();
 
@@ -431,7 +431,7 @@ public partial class completeStreaming : MonoBehaviour
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
 
-        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(out moveDeltaX, out moveDeltaZ, cd);
+        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
         List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
         quadList.Clear();
 
@@ -458,7 +458,7 @@ public partial class completeStreaming : MonoBehaviour
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
 
-        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(out moveDeltaX, out moveDeltaZ, cd);
+        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
         List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
         quadList.Clear();
 
@@ -485,7 +485,7 @@ public partial class completeStreaming : MonoBehaviour
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
 
-        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(out moveDeltaX, out moveDeltaZ, cd);
+        Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
         List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
         quadList.Clear();
 

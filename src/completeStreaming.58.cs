@@ -12,7 +12,7 @@ public partial class completeStreaming : MonoBehaviour
 	{
 		// Only the centre direction touches the shared ready flag. Tiles loading for other
 		// directions leave it as it is.
-		bool isCenter = cd == GameHelper.CardinalDirection.center;
+		bool isCenter = cd == GameHelper.CardinalDirection.Center;
 		if (isCenter)
 		{
 			// This is cleared before the first yield, so anything that checks the flag during the
@@ -85,7 +85,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_15_13(GameHelper.CardinalDirection cd)
 	{
-		bool isCenter = cd == GameHelper.CardinalDirection.center;
+		bool isCenter = cd == GameHelper.CardinalDirection.Center;
 		if (isCenter)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
@@ -123,7 +123,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_15_14(GameHelper.CardinalDirection cd)
 	{
-		bool isCenter = cd == GameHelper.CardinalDirection.center;
+		bool isCenter = cd == GameHelper.CardinalDirection.Center;
 		if (isCenter)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
@@ -150,7 +150,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_15_15(GameHelper.CardinalDirection cd)
 	{
-		bool isCenter = cd == GameHelper.CardinalDirection.center;
+		bool isCenter = cd == GameHelper.CardinalDirection.Center;
 		if (isCenter)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
@@ -178,7 +178,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_15_16(GameHelper.CardinalDirection cd)
 	{
-		bool isCenter = cd == GameHelper.CardinalDirection.center;
+		bool isCenter = cd == GameHelper.CardinalDirection.Center;
 		if (isCenter)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
@@ -203,7 +203,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_15_17(GameHelper.CardinalDirection cd)
 	{
-		bool isCenter = cd == GameHelper.CardinalDirection.center;
+		bool isCenter = cd == GameHelper.CardinalDirection.Center;
 		if (isCenter)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
@@ -228,7 +228,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_15_18(GameHelper.CardinalDirection cd)
 	{
-		bool isCenter = cd == GameHelper.CardinalDirection.center;
+		bool isCenter = cd == GameHelper.CardinalDirection.Center;
 		if (isCenter)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
@@ -253,7 +253,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_15_2(GameHelper.CardinalDirection cd)
 	{
-		bool isCenter = cd == GameHelper.CardinalDirection.center;
+		bool isCenter = cd == GameHelper.CardinalDirection.Center;
 		if (isCenter)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
@@ -278,7 +278,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_15_3(GameHelper.CardinalDirection cd)
 	{
-		bool isCenter = cd == GameHelper.CardinalDirection.center;
+		bool isCenter = cd == GameHelper.CardinalDirection.Center;
 		if (isCenter)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
@@ -303,7 +303,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_15_4(GameHelper.CardinalDirection cd)
 	{
-		bool isCenter = cd == GameHelper.CardinalDirection.center;
+		bool isCenter = cd == GameHelper.CardinalDirection.Center;
 		if (isCenter)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
@@ -345,7 +345,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_15_5(GameHelper.CardinalDirection cd)
 	{
-		bool isCenter = cd == GameHelper.CardinalDirection.center;
+		bool isCenter = cd == GameHelper.CardinalDirection.Center;
 		if (isCenter)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
@@ -370,7 +370,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_15_6(GameHelper.CardinalDirection cd)
 	{
-		bool isCenter = cd == GameHelper.CardinalDirection.center;
+		bool isCenter = cd == GameHelper.CardinalDirection.Center;
 		if (isCenter)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
@@ -396,7 +396,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_15_7(GameHelper.CardinalDirection cd)
 	{
-		bool isCenter = cd == GameHelper.CardinalDirection.center;
+		bool isCenter = cd == GameHelper.CardinalDirection.Center;
 		if (isCenter)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
@@ -442,7 +442,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_15_8(GameHelper.CardinalDirection cd)
 	{
-		bool isCenter = cd == GameHelper.CardinalDirection.center;
+		bool isCenter = cd == GameHelper.CardinalDirection.Center;
 		if (isCenter)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
@@ -469,7 +469,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_15_9(GameHelper.CardinalDirection cd)
 	{
-		bool isCenter = cd == GameHelper.CardinalDirection.center;
+		bool isCenter = cd == GameHelper.CardinalDirection.Center;
 		if (isCenter)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
@@ -496,7 +496,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_16_10(GameHelper.CardinalDirection cd)
 	{
-		bool isCenter = cd == GameHelper.CardinalDirection.center;
+		bool isCenter = cd == GameHelper.CardinalDirection.Center;
 		if (isCenter)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;

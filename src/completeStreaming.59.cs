@@ -13,10 +13,10 @@ public partial class completeStreaming : MonoBehaviour
     //  ################## 16 ################## 
     public IEnumerator loadQuad_16_11(CardinalDirection cd)
     {
-        // Only the center tile, loaded with CardinalDirection.NONE, drives loadingComplete_Center.
+        // Only the center tile, loaded with CardinalDirection.Center, drives loadingComplete_Center.
         // It is cleared here before any work so that code watching the flag sees the center as
         // unfinished for the whole load.
-        if (cd == CardinalDirection.NONE)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -78,7 +78,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_16_11/42", moveDeltaX, moveDeltaZ, quadList, "go_Quad_16_11_3_1", false, false));
         yield return StartCoroutine(loadAsset("quad_16_11/43", moveDeltaX, moveDeltaZ, quadList, "go_Quad_16_11_4_1", false, false));
 
-        if (cd == CardinalDirection.NONE)
+        if (cd == CardinalDirection.Center)
         {
             // Set back to true only after every loadAsset in the routine has finished, because
             // each one is awaited in turn. For any other direction the center flag is left
@@ -99,7 +99,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_16_12(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.NONE)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -111,7 +111,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_16_12/7", moveDeltaX, moveDeltaZ, quadList, "quad_8_6_0_0", true, true));
         yield return StartCoroutine(loadAsset("quad_16_12/8", moveDeltaX, moveDeltaZ, quadList, "Cornfield210x210 (11)", false, false));
 
-        if (cd == CardinalDirection.NONE)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -124,7 +124,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_16_13(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.NONE)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -135,7 +135,7 @@ public partial class completeStreaming : MonoBehaviour
 
         yield return StartCoroutine(loadAsset("quad_16_13/6", moveDeltaX, moveDeltaZ, quadList, "quad_8_6_0_1", true, true));
 
-        if (cd == CardinalDirection.NONE)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -150,7 +150,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_16_14(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.NONE)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -159,7 +159,7 @@ public partial class completeStreaming : MonoBehaviour
         List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
         quadList.Clear();
 
-        if (cd == CardinalDirection.NONE)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -173,7 +173,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_16_3(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.NONE)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -182,7 +182,7 @@ public partial class completeStreaming : MonoBehaviour
         List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
         quadList.Clear();
 
-        if (cd == CardinalDirection.NONE)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -192,7 +192,7 @@ public partial class completeStreaming : MonoBehaviour
 
     public IEnumerator loadQuad_16_4(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.NONE)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -214,7 +214,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_16_4/16", moveDeltaX, moveDeltaZ, quadList, "A9_to_7_2_go2", false, false));
         yield return StartCoroutine(loadAsset("quad_16_4/17", moveDeltaX, moveDeltaZ, quadList, "A9_to_7_2_go3", false, false));
 
-        if (cd == CardinalDirection.NONE)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -224,7 +224,7 @@ public partial class completeStreaming : MonoBehaviour
 
     public IEnumerator loadQuad_16_5(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.NONE)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -234,7 +234,7 @@ public partial class completeStreaming : MonoBehaviour
         quadList.Clear();
 
         yield return StartCoroutine(loadAsset("quad_16_5/6", moveDeltaX, moveDeltaZ, quadList, "quad_8_2_0_1", true, true));
-        if (cd == CardinalDirection.NONE)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -244,7 +244,7 @@ public partial class completeStreaming : MonoBehaviour
 
     public IEnumerator loadQuad_16_6(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.NONE)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -255,7 +255,7 @@ public partial class completeStreaming : MonoBehaviour
 
         yield return StartCoroutine(loadAsset("quad_16_6/7", moveDeltaX, moveDeltaZ, quadList, "quad_8_3_0_0", true, true));
 
-        if (cd == CardinalDirection.NONE)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -265,7 +265,7 @@ public partial class completeStreaming : MonoBehaviour
 
     public IEnumerator loadQuad_16_7(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.NONE)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -303,7 +303,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_16_7/31", moveDeltaX, moveDeltaZ, quadList, "go_Quad_16_7_4_3", false, false));
         yield return StartCoroutine(loadAsset("quad_16_7/32", moveDeltaX, moveDeltaZ, quadList, "go_Quad_16_7_4_4", false, false));
 
-        if (cd == CardinalDirection.NONE)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -313,7 +313,7 @@ public partial class completeStreaming : MonoBehaviour
 
     public IEnumerator loadQuad_16_8(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.NONE)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -334,7 +334,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_16_8/15", moveDeltaX, moveDeltaZ, quadList, "Signs", false, false));
         yield return StartCoroutine(loadAsset("quad_16_8/16", moveDeltaX, moveDeltaZ, quadList, "Guardposts", false, false));
 
-        if (cd == CardinalDirection.NONE)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -344,7 +344,7 @@ public partial class completeStreaming : MonoBehaviour
 
     public IEnumerator loadQuad_16_9(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.NONE)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -356,7 +356,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_16_9/7", moveDeltaX, moveDeltaZ, quadList, "quad_8_4_0_1", true, true));
         yield return StartCoroutine(loadAsset("quad_16_9/8", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
 
-        if (cd == CardinalDirection.NONE)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }

@@ -20,7 +20,7 @@ public partial class completeStreaming : MonoBehaviour
 		// Only the CENTER slot drives the loadingComplete_Center flag. It is lowered before any
 		// await, so anything polling the flag sees the tile as unfinished for the whole load,
 		// including the frames spent inside loadAsset.
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 
 
@@ -100,7 +100,7 @@ public partial class completeStreaming : MonoBehaviour
 
 		// The flag is raised only after every awaited load above has returned. If a load never
 		// returns, the flag stays false and the notification below is never sent.
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 
 
@@ -123,7 +123,7 @@ public partial class completeStreaming : MonoBehaviour
     public IEnumerator loadQuad_18_10(GameHelper.CardinalDirection cd)
     {
 
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 
 
@@ -188,7 +188,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_18_10/54",moveDeltaX, moveDeltaZ, quadList,"go_Quad_18_10_4_3",false,false));
 		yield return StartCoroutine(loadAsset("quad_18_10/55",moveDeltaX, moveDeltaZ, quadList,"SpeedTriggers",false,false));
 
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 
 
@@ -205,7 +205,7 @@ public partial class completeStreaming : MonoBehaviour
     public IEnumerator loadQuad_18_11(GameHelper.CardinalDirection cd)
     {
 
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 
 
@@ -223,7 +223,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_18_11/10",moveDeltaX, moveDeltaZ, quadList,"Guardposts",false,false));
 		yield return StartCoroutine(loadAsset("quad_18_11/11",moveDeltaX, moveDeltaZ, quadList,"Signs",false,false));
 
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 
 
@@ -242,7 +242,7 @@ public partial class completeStreaming : MonoBehaviour
     public IEnumerator loadQuad_18_12(GameHelper.CardinalDirection cd)
     {
 
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 
 
@@ -258,7 +258,7 @@ public partial class completeStreaming : MonoBehaviour
 
 		// With nothing awaited since the flag was lowered above, the false value is never visible
 		// across a frame for this tile.
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 
 
@@ -275,7 +275,7 @@ public partial class completeStreaming : MonoBehaviour
     public IEnumerator loadQuad_18_4(GameHelper.CardinalDirection cd)
     {
 
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 
 
@@ -290,7 +290,7 @@ public partial class completeStreaming : MonoBehaviour
 
 		yield return StartCoroutine(loadAsset("quad_18_4/6",moveDeltaX, moveDeltaZ, quadList,"quad_9_2_0_0",true,true));
 
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 
 
@@ -306,7 +306,7 @@ public partial class completeStreaming : MonoBehaviour
     public IEnumerator loadQuad_18_5(GameHelper.CardinalDirection cd)
     {
 
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 
 
@@ -321,7 +321,7 @@ public partial class completeStreaming : MonoBehaviour
 
 		yield return StartCoroutine(loadAsset("quad_18_5/6",moveDeltaX, moveDeltaZ, quadList,"quad_9_2_0_1",true,true));
 
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 
 
@@ -337,7 +337,7 @@ public partial class completeStreaming : MonoBehaviour
     public IEnumerator loadQuad_18_6(GameHelper.CardinalDirection cd)
     {
 
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 
 
@@ -353,7 +353,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_18_6/7",moveDeltaX, moveDeltaZ, quadList,"quad_9_3_0_0",true,true));
 		yield return StartCoroutine(loadAsset("quad_18_6/8",moveDeltaX, moveDeltaZ, quadList,"Assets (0)",false,false));
 
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 
 
@@ -370,7 +370,7 @@ public partial class completeStreaming : MonoBehaviour
     public IEnumerator loadQuad_18_7(GameHelper.CardinalDirection cd)
     {
 
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 
 
@@ -388,7 +388,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_18_7/10",moveDeltaX, moveDeltaZ, quadList,"FMOD",false,false));
 		yield return StartCoroutine(loadAsset("quad_18_7/11",moveDeltaX, moveDeltaZ, quadList,"go_Quad_18_7_4_4",false,false));
 
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 
 

@@ -17,7 +17,7 @@ public partial class completeStreaming : MonoBehaviour
 		// Only the centre slot drives the readiness flag. Clearing it before any work starts means
 		// code polling loadingComplete_Center sees false for the whole time the centre tile is
 		// half built. Neighbouring slots leave the flag alone.
-		if (cd == CardinalDirection.CENTER) {
+		if (cd == CardinalDirection.Center) {
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
 		
@@ -109,7 +109,7 @@ public partial class completeStreaming : MonoBehaviour
 		
 		// Only reached after every awaited load above has returned, so true means all pieces of
 		// the centre tile have been requested and their coroutines have ended.
-		if (cd == CardinalDirection.CENTER) {
+		if (cd == CardinalDirection.Center) {
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 
@@ -130,7 +130,7 @@ public partial class completeStreaming : MonoBehaviour
 	public IEnumerator loadQuad_18_9 (CardinalDirection cd)
 	{
 		// Marks the centre as not ready for the full duration of this load.
-		if (cd == CardinalDirection.CENTER) {
+		if (cd == CardinalDirection.Center) {
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
 		
@@ -176,7 +176,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_18_9/36" ,moveDeltaX ,moveDeltaZ , quadList, "SpeedTriggerParent (1)", false, false));
 
 		// Set only after all awaited pieces above have returned.
-		if (cd == CardinalDirection.CENTER) {
+		if (cd == CardinalDirection.Center) {
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		
@@ -191,7 +191,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_19_10 (CardinalDirection cd)
 	{		
-		if (cd == CardinalDirection.CENTER) {
+		if (cd == CardinalDirection.Center) {
 			// Hides centre readiness until the end of this routine.
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -238,7 +238,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_19_10/37" ,moveDeltaX ,moveDeltaZ , quadList, "go_Quad_19_10_3_2", false, false));
 		
 		// True only once every piece above has finished its coroutine.
-		if (cd == CardinalDirection.CENTER) {
+		if (cd == CardinalDirection.Center) {
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		
@@ -254,7 +254,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_19_11 (CardinalDirection cd)
 	{		
-		if (cd == CardinalDirection.CENTER) {
+		if (cd == CardinalDirection.Center) {
 			// The flag is cleared even for this single-piece load, so a centre flag left over from
 			// an earlier tile is never reported while this one is loading.
 			Base.script_StreamingHandler.loadingComplete_Center = false;
@@ -272,7 +272,7 @@ public partial class completeStreaming : MonoBehaviour
 		// The only piece in this tile; the tile counts as complete as soon as this returns.
 		yield return StartCoroutine(loadAsset("quad_19_11/6" ,moveDeltaX ,moveDeltaZ , quadList, "quad_9_5_1_1", true, true));
 
-		if (cd == CardinalDirection.CENTER) {
+		if (cd == CardinalDirection.Center) {
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		
@@ -287,7 +287,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_19_4 (CardinalDirection cd)
 	{		
-		if (cd == CardinalDirection.CENTER) {
+		if (cd == CardinalDirection.Center) {
 			// Clears centre readiness before the single load starts.
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -303,7 +303,7 @@ public partial class completeStreaming : MonoBehaviour
 		// The only piece in this tile, loaded with true, true.
 		yield return StartCoroutine(loadAsset("quad_19_4/6" ,moveDeltaX ,moveDeltaZ , quadList, "quad_9_2_1_0", true, true));
 
-		if (cd == CardinalDirection.CENTER) {
+		if (cd == CardinalDirection.Center) {
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		
@@ -318,7 +318,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_19_5 (CardinalDirection cd)
 	{		
-		if (cd == CardinalDirection.CENTER) {
+		if (cd == CardinalDirection.Center) {
 			// Clears centre readiness before the single load starts.
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -334,7 +334,7 @@ public partial class completeStreaming : MonoBehaviour
 		// The only piece in this tile, loaded with true, true.
 		yield return StartCoroutine(loadAsset("quad_19_5/6" ,moveDeltaX ,moveDeltaZ , quadList, "quad_9_2_1_1", true, true));
 
-		if (cd == CardinalDirection.CENTER) {
+		if (cd == CardinalDirection.Center) {
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		
@@ -349,7 +349,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_19_6 (CardinalDirection cd)
 	{		
-		if (cd == CardinalDirection.CENTER) {
+		if (cd == CardinalDirection.Center) {
 			// Hides centre readiness until every piece below has loaded.
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -398,7 +398,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_19_6/39" ,moveDeltaX ,moveDeltaZ , quadList, "Assets (0)", false, false));
 
 		// Reached only after the last awaited piece has returned.
-		if (cd == CardinalDirection.CENTER) {
+		if (cd == CardinalDirection.Center) {
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		

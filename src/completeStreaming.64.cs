@@ -15,7 +15,7 @@ public partial class completeStreaming : MonoBehaviour {
 		// sees the centre tile as still loading until the final step. Other directions leave the
 		// flag alone, which lets edge tiles stream in without blocking whatever waits on the
 		// centre.
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		// Both shifts start at zero and get their values only through the ref call below. If that
 		// call left them untouched, every piece would be placed with no offset at all.
 		int moveDeltaX = 0, moveDeltaZ = 0;
@@ -102,7 +102,7 @@ public partial class completeStreaming : MonoBehaviour {
 
 		// The flag is set only after the last piece has finished, so a true value means every
 		// piece above is already in the list.
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		// Completion is reported on every path, not only for the centre tile. The numbers passed
 		// here must match the tile this routine loads; a copied routine that keeps old numbers
 		// would report the wrong tile.
@@ -114,11 +114,11 @@ public partial class completeStreaming : MonoBehaviour {
 
 
 	/// <summary>
-	/// This routine clears its list and sets the centre flag, but it loads no pieces and makes no
-	/// completion report.
+	/// This routine clears its list, sets the centre flag and reports the tile loaded, but it loads
+	/// no pieces.
 	/// </summary>
 	public IEnumerator loadQuad_1_n1(GameHelper.CardinalDirection cd) {
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		int moveDeltaX = 0, moveDeltaZ = 0;
 		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading (ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = GameHelper.Base.script_StreamingHandler.getQuadList(cd);
@@ -126,7 +126,8 @@ public partial class completeStreaming : MonoBehaviour {
 
 		// There is no yield between clearing and setting the flag, so for the centre tile the flag
 		// goes false and back to true within a single frame.
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
+		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(1, -1);
 		yield return true;
 	}
 
@@ -135,7 +136,7 @@ public partial class completeStreaming : MonoBehaviour {
 	/// This tile has only its terrain and a DontSplit entry, with paths indexed 7 and 8.
 	/// </summary>
 	public IEnumerator loadQuad_1_0(GameHelper.CardinalDirection cd) {
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		int moveDeltaX = 0, moveDeltaZ = 0;
 		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading (ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = GameHelper.Base.script_StreamingHandler.getQuadList(cd);
@@ -147,14 +148,14 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine (  loadAsset( "quad_1_0/7", moveDeltaX, moveDeltaZ, quadList, "quad_0_0_1_0",  true, true)); 
 		yield return StartCoroutine (  loadAsset( "quad_1_0/8", moveDeltaX, moveDeltaZ, quadList, "DontSplit",  false, false)); 
 
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(1, 0);
 		yield return true;
 	}
 
 
 	public IEnumerator loadQuad_1_1(GameHelper.CardinalDirection cd) {
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		int moveDeltaX = 0, moveDeltaZ = 0;
 		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading (ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = GameHelper.Base.script_StreamingHandler.getQuadList(cd);
@@ -163,7 +164,7 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine (  loadAsset( "quad_1_1/7", moveDeltaX, moveDeltaZ, quadList, "quad_0_0_1_1",  true, true)); 
 		yield return StartCoroutine (  loadAsset( "quad_1_1/8", moveDeltaX, moveDeltaZ, quadList, "DontSplit",  false, false)); 
 
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(1, 1);
 		yield return true;
 	}
@@ -174,21 +175,21 @@ public partial class completeStreaming : MonoBehaviour {
 	/// report does not stall on an empty tile.
 	/// </summary>
 	public IEnumerator loadQuad_1_11(GameHelper.CardinalDirection cd) {
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		int moveDeltaX = 0, moveDeltaZ = 0;
 		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading (ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = GameHelper.Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear ();
 
 		// For the centre tile, the flag is cleared and set again without a yield in between.
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(1, 11);
 		yield return true;
 	}
 
 
 	public IEnumerator loadQuad_1_12(GameHelper.CardinalDirection cd) {
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		int moveDeltaX = 0, moveDeltaZ = 0;
 		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading (ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = GameHelper.Base.script_StreamingHandler.getQuadList(cd);
@@ -199,14 +200,14 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine (  loadAsset( "quad_1_12/6", moveDeltaX, moveDeltaZ, quadList, "quad_0_6_1_0",  true, true)); 
 		yield return StartCoroutine (  loadAsset( "quad_1_12/7", moveDeltaX, moveDeltaZ, quadList, "DontSplit",  false, false)); 
 
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(1, 12);
 		yield return true;
 	}
 
 
 	public IEnumerator loadQuad_1_13(GameHelper.CardinalDirection cd) {
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		int moveDeltaX = 0, moveDeltaZ = 0;
 		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading (ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = GameHelper.Base.script_StreamingHandler.getQuadList(cd);
@@ -245,14 +246,14 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine (  loadAsset( "quad_1_13/35", moveDeltaX, moveDeltaZ, quadList, "go_Quad_1_13_3_1",  false, false)); 
 		yield return StartCoroutine (  loadAsset( "quad_1_13/36", moveDeltaX, moveDeltaZ, quadList, "go_Quad_1_13_4_1",  false, false)); 
 
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(1, 13);
 		yield return true;
 	}
 
 
 	public IEnumerator loadQuad_1_14(GameHelper.CardinalDirection cd) {
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		int moveDeltaX = 0, moveDeltaZ = 0;
 		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading (ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = GameHelper.Base.script_StreamingHandler.getQuadList(cd);
@@ -265,14 +266,14 @@ public partial class completeStreaming : MonoBehaviour {
 		// and brackets included.
 		yield return StartCoroutine (  loadAsset( "quad_1_14/7", moveDeltaX, moveDeltaZ, quadList, "Assets (0)",  false, false)); 
 
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(1, 14);
 		yield return true;
 	}
 
 
 	public IEnumerator loadQuad_1_15(GameHelper.CardinalDirection cd) {
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		int moveDeltaX = 0, moveDeltaZ = 0;
 		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading (ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = GameHelper.Base.script_StreamingHandler.getQuadList(cd);
@@ -303,14 +304,14 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine (  loadAsset( "quad_1_15/26", moveDeltaX, moveDeltaZ, quadList, "go_Quad_1_15_2_3",  false, false)); 
 		yield return StartCoroutine (  loadAsset( "quad_1_15/27", moveDeltaX, moveDeltaZ, quadList, "go_Quad_1_15_2_4",  false, false)); 
 
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(1, 15);
 		yield return true;
 	}
 
 
 	public IEnumerator loadQuad_1_16(GameHelper.CardinalDirection cd) {
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		int moveDeltaX = 0, moveDeltaZ = 0;
 		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading (ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = GameHelper.Base.script_StreamingHandler.getQuadList(cd);
@@ -329,14 +330,14 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine (  loadAsset( "quad_1_16/14", moveDeltaX, moveDeltaZ, quadList, "DontSplit",  false, false)); 
 		yield return StartCoroutine (  loadAsset( "quad_1_16/15", moveDeltaX, moveDeltaZ, quadList, "go_Quad_1_16_1_1",  false, false)); 
 
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(1, 16);
 		yield return true;
 	}
 
 
 	public IEnumerator loadQuad_1_17(GameHelper.CardinalDirection cd) {
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		int moveDeltaX = 0, moveDeltaZ = 0;
 		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading (ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = GameHelper.Base.script_StreamingHandler.getQuadList(cd);
@@ -347,7 +348,7 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine (  loadAsset( "quad_1_17/7", moveDeltaX, moveDeltaZ, quadList, "quad_0_8_1_1",  true, true)); 
 		yield return StartCoroutine (  loadAsset( "quad_1_17/8", moveDeltaX, moveDeltaZ, quadList, "DontSplit",  false, false)); 
 
-		if (cd == GameHelper.CardinalDirection.CENTER) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
+		if (cd == GameHelper.CardinalDirection.Center) GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(1, 17);
 		yield return true;
 	}

@@ -14,7 +14,7 @@ public partial class completeStreaming : MonoBehaviour
 	{
 		// Only the centre slot drives the ready flag. Neighbouring tiles load without touching it,
 		// so a load in progress around the player never marks the player's own tile as unready.
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			// Cleared before anything is loaded so code that polls the flag cannot treat the
 			// centre tile as usable while its assets are still arriving. It is set back to true
@@ -60,7 +60,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_1_24/27", moveDeltaX, moveDeltaZ, quadList, "R11_Country_3_go3_COLL", false, false));
 		// Set only after every asset above has finished, so a true value means the whole tile is
 		// present, not just its terrain.
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -78,7 +78,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public System.Collections.IEnumerator loadQuad_1_25(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -117,7 +117,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_1_25/34", moveDeltaX, moveDeltaZ, quadList, "R11TruckService_go1", false, false));
 		yield return StartCoroutine(loadAsset("quad_1_25/35", moveDeltaX, moveDeltaZ, quadList, "R11TruckService_go2", false, false));
 		yield return StartCoroutine(loadAsset("quad_1_25/36", moveDeltaX, moveDeltaZ, quadList, "SpeedTriggerParent (1)", false, false));
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -131,7 +131,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public System.Collections.IEnumerator loadQuad_1_26(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -183,7 +183,7 @@ public partial class completeStreaming : MonoBehaviour
 		// The last asset loaded before completion. It uses the same name as the final asset of
 		// tile (1, 27), but the two are loaded from separate paths.
 		yield return StartCoroutine(loadAsset("quad_1_26/48", moveDeltaX, moveDeltaZ, quadList, "TerrainComposer_Save", false, false));
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -200,7 +200,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public System.Collections.IEnumerator loadQuad_1_27(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -213,7 +213,7 @@ public partial class completeStreaming : MonoBehaviour
 		// the listed path strings are valid, not a computed range.
 		yield return StartCoroutine(loadAsset("quad_1_27/4", moveDeltaX, moveDeltaZ, quadList, "quad_0_13_1_1", true, true));
 		yield return StartCoroutine(loadAsset("quad_1_27/5", moveDeltaX, moveDeltaZ, quadList, "TerrainComposer_Save", false, false));
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -226,7 +226,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public System.Collections.IEnumerator loadQuad_1_3(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -251,7 +251,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_1_3/18", moveDeltaX, moveDeltaZ, quadList, "go_Quad_1_3_1_1", false, false));
 		yield return StartCoroutine(loadAsset("quad_1_3/19", moveDeltaX, moveDeltaZ, quadList, "go_Quad_1_3_1_2", false, false));
 		yield return StartCoroutine(loadAsset("quad_1_3/20", moveDeltaX, moveDeltaZ, quadList, "go_Quad_1_3_2_1", false, false));
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -265,7 +265,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public System.Collections.IEnumerator loadQuad_1_4(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -287,7 +287,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_1_4/18", moveDeltaX, moveDeltaZ, quadList, "A2__22__II_go3_COLL", false, false));
 		yield return StartCoroutine(loadAsset("quad_1_4/19", moveDeltaX, moveDeltaZ, quadList, "A2__22__III_go3_COLL", false, false));
 		yield return StartCoroutine(loadAsset("quad_1_4/20", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -300,7 +300,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public System.Collections.IEnumerator loadQuad_1_5(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -315,7 +315,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_1_5/9", moveDeltaX, moveDeltaZ, quadList, "go_Quad_1_5_1_2", false, false));
 		yield return StartCoroutine(loadAsset("quad_1_5/10", moveDeltaX, moveDeltaZ, quadList, "go_Quad_1_5_1_3", false, false));
 		yield return StartCoroutine(loadAsset("quad_1_5/11", moveDeltaX, moveDeltaZ, quadList, "go_Quad_1_5_2_1", false, false));
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -329,7 +329,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public System.Collections.IEnumerator loadQuad_1_6(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -349,7 +349,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_1_6/13", moveDeltaX, moveDeltaZ, quadList, "go_Quad_1_6_3_3", false, false));
 		yield return StartCoroutine(loadAsset("quad_1_6/14", moveDeltaX, moveDeltaZ, quadList, "go_Quad_1_6_3_4", false, false));
 		yield return StartCoroutine(loadAsset("quad_1_6/15", moveDeltaX, moveDeltaZ, quadList, "go_Quad_1_6_4_4", false, false));
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}

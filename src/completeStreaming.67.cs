@@ -6,7 +6,7 @@ using UnityEngine;
 
 public partial class completeStreaming : MonoBehaviour {
     /// <summary>
-    /// Coroutine that loads tile 1,7. A direction of None means the player's own centre tile; any
+    /// Coroutine that loads tile 1,7. A direction of Center means the player's own centre tile; any
     /// other value loads a neighbour tile. The assets load one after another, each waiting for the
     /// previous one to finish, so the whole tile takes many frames.
     /// </summary>
@@ -14,7 +14,7 @@ public partial class completeStreaming : MonoBehaviour {
     {
         // The centre flag is lowered only when the centre tile is being loaded. Neighbour loads
         // leave it as it is. If this coroutine is stopped before the end, the flag stays false.
-        if (cd == CardinalDirection.None)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -70,7 +70,7 @@ public partial class completeStreaming : MonoBehaviour {
 
         // The centre flag is raised again only after the last asset has finished. Code waiting on
         // it therefore sees the centre tile only once all of its pieces have loaded.
-        if (cd == CardinalDirection.None)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -90,7 +90,7 @@ public partial class completeStreaming : MonoBehaviour {
     /// </summary>
     public IEnumerator loadQuad_1_8(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.None)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -106,7 +106,7 @@ public partial class completeStreaming : MonoBehaviour {
 
         // With no yields between lowering and raising the flag, both happen in the same frame.
         // Observers polling the flag never see it false for this tile.
-        if (cd == CardinalDirection.None)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -121,7 +121,7 @@ public partial class completeStreaming : MonoBehaviour {
     /// </summary>
     public IEnumerator loadQuad_20_10(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.None)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -140,7 +140,7 @@ public partial class completeStreaming : MonoBehaviour {
         yield return StartCoroutine(loadAsset(@"quad_20_10/12",moveDeltaX, moveDeltaZ, quadList,"go_Quad_20_10_3_2",false,false));
         yield return StartCoroutine(loadAsset(@"quad_20_10/13",moveDeltaX, moveDeltaZ, quadList,"go_Quad_20_10_4_2",false,false));
 
-        if (cd == CardinalDirection.None)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -151,7 +151,7 @@ public partial class completeStreaming : MonoBehaviour {
 
     public IEnumerator loadQuad_20_11(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.None)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -164,7 +164,7 @@ public partial class completeStreaming : MonoBehaviour {
         // Tile 20,11 loads one asset only, its first, flagged asset.
         yield return StartCoroutine(loadAsset(@"quad_20_11/5",moveDeltaX, moveDeltaZ, quadList,"quad_10_5_0_1",true,true));
 
-        if (cd == CardinalDirection.None)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -178,7 +178,7 @@ public partial class completeStreaming : MonoBehaviour {
     /// </summary>
     public IEnumerator loadQuad_20_4(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.None)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -192,7 +192,7 @@ public partial class completeStreaming : MonoBehaviour {
         // path and the name must still match the stored asset as written.
         yield return StartCoroutine(loadAsset(@"quad_20_4/5",moveDeltaX, moveDeltaZ, quadList,"quad_10_2_0_0",true,true));
 
-        if (cd == CardinalDirection.None)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -207,7 +207,7 @@ public partial class completeStreaming : MonoBehaviour {
     /// </summary>
     public IEnumerator loadQuad_20_5(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.None)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -219,7 +219,7 @@ public partial class completeStreaming : MonoBehaviour {
             
         yield return StartCoroutine(loadAsset(@"quad_20_5/5",moveDeltaX, moveDeltaZ, quadList,"quad_10_2_0_1",true,true));
 
-        if (cd == CardinalDirection.None)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -233,7 +233,7 @@ public partial class completeStreaming : MonoBehaviour {
     /// </summary>
     public IEnumerator loadQuad_20_6(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.None)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -269,7 +269,7 @@ public partial class completeStreaming : MonoBehaviour {
         yield return StartCoroutine(loadAsset(@"quad_20_6/27", moveDeltaX, moveDeltaZ, quadList,"InterchangeTemp I_go0",false,false));
         yield return StartCoroutine(loadAsset(@"quad_20_6/28", moveDeltaX, moveDeltaZ, quadList,"InterchangeTemp I_go1",false,false));
 
-        if (cd == CardinalDirection.None)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -283,7 +283,7 @@ public partial class completeStreaming : MonoBehaviour {
     /// </summary>
     public IEnumerator loadQuad_20_7(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.None)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -312,7 +312,7 @@ public partial class completeStreaming : MonoBehaviour {
         yield return StartCoroutine(loadAsset(@"quad_20_7/21", moveDeltaX, moveDeltaZ, quadList,"A113 to 10_4_go2",false,false));
         yield return StartCoroutine(loadAsset(@"quad_20_7/22", moveDeltaX, moveDeltaZ, quadList,"A113 to 10_4_go3",false,false));
 
-        if (cd == CardinalDirection.None)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -327,7 +327,7 @@ public partial class completeStreaming : MonoBehaviour {
     /// </summary>
     public IEnumerator loadQuad_20_8(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.None)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -407,7 +407,7 @@ public partial class completeStreaming : MonoBehaviour {
 
         // The closing steps are the same in every loader: the flag is raised for the centre tile
         // only, then the callback fires, then one final frame passes.
-        if (cd == CardinalDirection.None)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }

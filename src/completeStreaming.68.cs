@@ -13,7 +13,7 @@ public partial class completeStreaming : MonoBehaviour
 		// Only the center tile drives the loadingComplete_Center flag. Neighbour tiles (any other
 		// CardinalDirection) load without touching it, so the flag reflects the state of the tile
 		// the player stands in and nothing else.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		// Both deltas start at zero and are filled in by the handler for this direction. Every
@@ -93,7 +93,7 @@ public partial class completeStreaming : MonoBehaviour
 		
 		// The flag goes back to true only after every yield above has finished. If any asset
 		// coroutine never ends, the center stays marked as loading.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		// The finished tile is reported by its grid pair, here 20 and 9, for every direction, not
@@ -111,7 +111,7 @@ public partial class completeStreaming : MonoBehaviour
 
 	public IEnumerator loadQuad_21_10 (CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX = 0;
@@ -125,7 +125,7 @@ public partial class completeStreaming : MonoBehaviour
 		// the handler treats it the same way as the larger tiles.
 		yield return StartCoroutine (loadAsset ("quad_21_10/6", moveDeltaX, moveDeltaZ, quadList, "quad_10_5_1_0", true, true));
 
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded (21, 10);
@@ -139,7 +139,7 @@ public partial class completeStreaming : MonoBehaviour
 	
 	public IEnumerator loadQuad_21_4 (CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX = 0;
@@ -153,7 +153,7 @@ public partial class completeStreaming : MonoBehaviour
 		// are not shared across tiles.
 		yield return StartCoroutine (loadAsset ("quad_21_4/5", moveDeltaX, moveDeltaZ, quadList, "quad_10_2_1_0", true, true));
 		
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded (21, 4);
@@ -165,7 +165,7 @@ public partial class completeStreaming : MonoBehaviour
 	
 	public IEnumerator loadQuad_21_5 (CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX = 0;
@@ -178,7 +178,7 @@ public partial class completeStreaming : MonoBehaviour
 		// Terrain only. It uses the same path number, 5, as tile 21_4, but under its own folder.
 		yield return StartCoroutine (loadAsset ("quad_21_5/5", moveDeltaX, moveDeltaZ, quadList, "quad_10_2_1_1", true, true));
 		
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded (21, 5);
@@ -190,7 +190,7 @@ public partial class completeStreaming : MonoBehaviour
 	
 	public IEnumerator loadQuad_21_6 (CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX = 0;
@@ -209,7 +209,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine (loadAsset ("quad_21_6/9", moveDeltaX, moveDeltaZ, quadList, "A10 II_go2", false, false));
 		yield return StartCoroutine (loadAsset ("quad_21_6/10", moveDeltaX, moveDeltaZ, quadList, "A10 II_go3", false, false));
 
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		// The completion report sits on the same line as the yield that follows. It still runs
@@ -222,7 +222,7 @@ public partial class completeStreaming : MonoBehaviour
 	
 	public IEnumerator loadQuad_21_7 (CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX = 0;
@@ -254,7 +254,7 @@ public partial class completeStreaming : MonoBehaviour
 		// This single object ends the tile and is loaded after the bridge pieces.
 		yield return StartCoroutine (loadAsset ("quad_21_7/23", moveDeltaX, moveDeltaZ, quadList, "PillarConcreteSimple_ConcWall03", false, false));
 		
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded (21, 7);		
@@ -265,7 +265,7 @@ public partial class completeStreaming : MonoBehaviour
 	
 	public IEnumerator loadQuad_21_8 (CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX = 0;
@@ -335,7 +335,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine (loadAsset ("quad_21_8/57", moveDeltaX, moveDeltaZ, quadList, "SpeedTriggerParent (1)", false, false));
 		yield return StartCoroutine (loadAsset ("quad_21_8/58", moveDeltaX, moveDeltaZ, quadList, "SpeedTriggerParent (2)", false, false));
 		
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded (21, 8);		
@@ -346,7 +346,7 @@ public partial class completeStreaming : MonoBehaviour
 	
 	public IEnumerator loadQuad_21_9 (CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX = 0;
@@ -377,7 +377,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine (loadAsset ("quad_21_9/20", moveDeltaX, moveDeltaZ, quadList, "go_Quad_21_9_3_4", false, false));
 		yield return StartCoroutine (loadAsset ("quad_21_9/21", moveDeltaX, moveDeltaZ, quadList, "go_Quad_21_9_4_1", false, false));
 		
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded (21, 9);
@@ -388,7 +388,7 @@ public partial class completeStreaming : MonoBehaviour
 	
 	public IEnumerator loadQuad_22_10 (CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX = 0;
@@ -402,7 +402,7 @@ public partial class completeStreaming : MonoBehaviour
 
 		// The flag is reset without any yield in between. For the center, false and true are both
 		// set within the same frame.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		// The tile is reported complete even though it is empty. Anything waiting for the report
@@ -417,7 +417,7 @@ public partial class completeStreaming : MonoBehaviour
 	
 	public IEnumerator loadQuad_22_4 (CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX = 0;
@@ -428,7 +428,7 @@ public partial class completeStreaming : MonoBehaviour
 		quadList.Clear ();
 
 		// Empty tile. It follows the same sequence as 22_10: reset, clear, report.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded (22, 4);
@@ -439,7 +439,7 @@ public partial class completeStreaming : MonoBehaviour
 	
 	public IEnumerator loadQuad_22_5 (CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX = 0;
@@ -450,7 +450,7 @@ public partial class completeStreaming : MonoBehaviour
 		quadList.Clear ();
 		
 		// Empty tile. The direction deltas are still fetched even though no asset uses them.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded (22, 5);

@@ -13,7 +13,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_22_6 (GameHelper.CardinalDirection cd)
 	{
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			// Clear the ready flag before any work starts. Code that polls loadingComplete_Center
 			// then sees the centre as not ready for the whole load, including every frame this
@@ -41,7 +41,7 @@ public partial class completeStreaming : MonoBehaviour
 		
 
 
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			// Set the flag only after the last piece above has finished. Every loadAsset call is
 			// awaited with yield return, so at this point all of this tile's pieces have
@@ -58,7 +58,7 @@ public partial class completeStreaming : MonoBehaviour
 	}
 	public IEnumerator loadQuad_22_7 (GameHelper.CardinalDirection cd)
 	{
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -74,7 +74,7 @@ public partial class completeStreaming : MonoBehaviour
 		
 
 
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -84,7 +84,7 @@ public partial class completeStreaming : MonoBehaviour
 	}
 	public IEnumerator loadQuad_22_8 (GameHelper.CardinalDirection cd)
 	{
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -107,7 +107,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_22_8/8", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
 
 
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -119,7 +119,7 @@ public partial class completeStreaming : MonoBehaviour
 	}
 	public IEnumerator loadQuad_22_9 (GameHelper.CardinalDirection cd)
 	{
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -138,7 +138,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_22_9/8", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
 
 
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -152,7 +152,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_2_0 (GameHelper.CardinalDirection cd)
 	{
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -170,19 +170,17 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_2_0/0", moveDeltaX, moveDeltaZ, quadList, "Plane", false, false));
 
 
-		// This tile sets the centre flag and yields, but it makes no
-		// execute_OnQuadCompletelyLoaded call. Anything that waits for that report with grid 2, 0
-		// is not notified by this routine.
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		
+		GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded (2, 0);
 		yield return true;
 	}
 	public IEnumerator loadQuad_2_1 (GameHelper.CardinalDirection cd)
 	{
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -198,7 +196,7 @@ public partial class completeStreaming : MonoBehaviour
 		
 
 
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -208,7 +206,7 @@ public partial class completeStreaming : MonoBehaviour
 	}
 	public IEnumerator loadQuad_2_11 (GameHelper.CardinalDirection cd)
 	{
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -224,7 +222,7 @@ public partial class completeStreaming : MonoBehaviour
 		
 
 
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -234,7 +232,7 @@ public partial class completeStreaming : MonoBehaviour
 	}
 	public IEnumerator loadQuad_2_12 (GameHelper.CardinalDirection cd)
 	{
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -264,7 +262,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_2_12/18", moveDeltaX, moveDeltaZ, quadList, "go_Quad_2_12_4_4", false, false));
 
 
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -274,7 +272,7 @@ public partial class completeStreaming : MonoBehaviour
 	}
 	public IEnumerator loadQuad_2_13 (GameHelper.CardinalDirection cd)
 	{
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -307,7 +305,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_2_13/23", moveDeltaX, moveDeltaZ, quadList, "go_Quad_2_13_4_1", false, false));
 
 
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -317,7 +315,7 @@ public partial class completeStreaming : MonoBehaviour
 	}
 	public IEnumerator loadQuad_2_14 (GameHelper.CardinalDirection cd)
 	{
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -333,7 +331,7 @@ public partial class completeStreaming : MonoBehaviour
 		
 
 
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -343,7 +341,7 @@ public partial class completeStreaming : MonoBehaviour
 	}
 	public IEnumerator loadQuad_2_15 (GameHelper.CardinalDirection cd)
 	{
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -359,7 +357,7 @@ public partial class completeStreaming : MonoBehaviour
 		
 
 
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -369,7 +367,7 @@ public partial class completeStreaming : MonoBehaviour
 	}
 	public IEnumerator loadQuad_2_16 (GameHelper.CardinalDirection cd)
 	{
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -385,7 +383,7 @@ public partial class completeStreaming : MonoBehaviour
 		
 
 
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -395,7 +393,7 @@ public partial class completeStreaming : MonoBehaviour
 	}
 	public IEnumerator loadQuad_2_17 (GameHelper.CardinalDirection cd)
 	{
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -411,7 +409,7 @@ public partial class completeStreaming : MonoBehaviour
 		
 
 
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -421,7 +419,7 @@ public partial class completeStreaming : MonoBehaviour
 	}
 	public IEnumerator loadQuad_2_18 (GameHelper.CardinalDirection cd)
 	{
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -474,7 +472,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_2_18/40", moveDeltaX, moveDeltaZ, quadList, "go_Quad_2_18_4_3", false, false));
 
 
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -484,7 +482,7 @@ public partial class completeStreaming : MonoBehaviour
 	}
 	public IEnumerator loadQuad_2_19 (GameHelper.CardinalDirection cd)
 	{
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -554,7 +552,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_2_19/57", moveDeltaX, moveDeltaZ, quadList, "go_Quad_2_19_4_1", false, false));
 
 
-		if(cd == GameHelper.CardinalDirection.CENTER)
+		if(cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		}

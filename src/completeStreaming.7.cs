@@ -44,12 +44,12 @@ public partial class completeStreaming : MonoBehaviour
 		// The first piece of a section is always the only one loaded active and static. Every
 		// later piece is loaded with both flags false. Each yield waits for the previous load to
 		// finish, so pieces arrive and are appended strictly in this order.
-		yield return base.StartCoroutine(loadAsset("quad_-12_3/7", moveDeltaX, moveDeltaZ, quadList, "quad_-6_1_0_1", setActiveState: true, setStatic: true));
-		yield return base.StartCoroutine(loadAsset("quad_-12_3/8", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-12_3_3_2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_3/9", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-12_3_3_3", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_3/10", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-12_3_4_2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_3/11", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-12_3_4_3", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_3/12", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-12_3_4_4", setActiveState: false, setStatic: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_3/7", moveDeltaX, moveDeltaZ, quadList, "quad_-6_1_0_1", isTerrain: true, drawFoliage: true));
+		yield return base.StartCoroutine(loadAsset("quad_-12_3/8", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-12_3_3_2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_3/9", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-12_3_3_3", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_3/10", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-12_3_4_2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_3/11", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-12_3_4_3", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_3/12", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-12_3_4_4", isTerrain: false, drawFoliage: false));
 		// Checked with the same copied direction as at the start. A section loaded into another
 		// slot leaves the flag exactly as it found it.
 		if (Inputcd == CardinalDirection.Center)
@@ -83,7 +83,7 @@ public partial class completeStreaming : MonoBehaviour
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
 		// The lone piece is loaded active and static, like the first piece of every section.
-		yield return base.StartCoroutine(loadAsset("quad_-12_4/6", moveDeltaX, moveDeltaZ, quadList, "quad_-6_2_0_0", setActiveState: true, setStatic: true));
+		yield return base.StartCoroutine(loadAsset("quad_-12_4/6", moveDeltaX, moveDeltaZ, quadList, "quad_-6_2_0_0", isTerrain: true, drawFoliage: true));
 		if (Inputcd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
@@ -108,7 +108,7 @@ public partial class completeStreaming : MonoBehaviour
 		Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
-		yield return base.StartCoroutine(loadAsset("quad_-12_5/6", moveDeltaX, moveDeltaZ, quadList, "quad_-6_2_0_1", setActiveState: true, setStatic: true));
+		yield return base.StartCoroutine(loadAsset("quad_-12_5/6", moveDeltaX, moveDeltaZ, quadList, "quad_-6_2_0_1", isTerrain: true, drawFoliage: true));
 		if (Inputcd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
@@ -136,38 +136,38 @@ public partial class completeStreaming : MonoBehaviour
 		quadList.Clear();
 		// The leading piece is the only active, static one. The pieces that follow come in groups
 		// of go0 to go3 plus a _COLL entry, listed next to each other.
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/8", moveDeltaX, moveDeltaZ, quadList, "quad_-6_3_0_0", setActiveState: true, setStatic: true));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/9", moveDeltaX, moveDeltaZ, quadList, "A1-22_I_go0", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/10", moveDeltaX, moveDeltaZ, quadList, "A1-22_I_go1", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/11", moveDeltaX, moveDeltaZ, quadList, "A1-22_I_go2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/12", moveDeltaX, moveDeltaZ, quadList, "A1-22_I_go3", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/13", moveDeltaX, moveDeltaZ, quadList, "A1-22_I_go3_COLL", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/14", moveDeltaX, moveDeltaZ, quadList, "A1-22_II_go0", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/15", moveDeltaX, moveDeltaZ, quadList, "A1-22_II_go1", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/16", moveDeltaX, moveDeltaZ, quadList, "A1-22_II_go2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/17", moveDeltaX, moveDeltaZ, quadList, "A1-22_II_go3", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/18", moveDeltaX, moveDeltaZ, quadList, "A1-22_II_go3_COLL", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/19", moveDeltaX, moveDeltaZ, quadList, "A1-22_III_go0", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/20", moveDeltaX, moveDeltaZ, quadList, "A1-22_III_go1", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/21", moveDeltaX, moveDeltaZ, quadList, "A1-22_III_go2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/22", moveDeltaX, moveDeltaZ, quadList, "A1-22_III_go3", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/23", moveDeltaX, moveDeltaZ, quadList, "A1-22_III_go3_COLL", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/24", moveDeltaX, moveDeltaZ, quadList, "A1_to_-6_2_go0", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/25", moveDeltaX, moveDeltaZ, quadList, "A1_to_-6_2_go1", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/26", moveDeltaX, moveDeltaZ, quadList, "A1_to_-6_2_go2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/27", moveDeltaX, moveDeltaZ, quadList, "A1_to_-6_2_go3", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/28", moveDeltaX, moveDeltaZ, quadList, "A1_to_-6_2_go3_COLL", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/29", moveDeltaX, moveDeltaZ, quadList, "DecoBridge_go0", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/30", moveDeltaX, moveDeltaZ, quadList, "DecoBridge_go1", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/31", moveDeltaX, moveDeltaZ, quadList, "DecoBridge_go2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/32", moveDeltaX, moveDeltaZ, quadList, "DecoBridge_go3", setActiveState: false, setStatic: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/8", moveDeltaX, moveDeltaZ, quadList, "quad_-6_3_0_0", isTerrain: true, drawFoliage: true));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/9", moveDeltaX, moveDeltaZ, quadList, "A1-22_I_go0", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/10", moveDeltaX, moveDeltaZ, quadList, "A1-22_I_go1", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/11", moveDeltaX, moveDeltaZ, quadList, "A1-22_I_go2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/12", moveDeltaX, moveDeltaZ, quadList, "A1-22_I_go3", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/13", moveDeltaX, moveDeltaZ, quadList, "A1-22_I_go3_COLL", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/14", moveDeltaX, moveDeltaZ, quadList, "A1-22_II_go0", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/15", moveDeltaX, moveDeltaZ, quadList, "A1-22_II_go1", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/16", moveDeltaX, moveDeltaZ, quadList, "A1-22_II_go2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/17", moveDeltaX, moveDeltaZ, quadList, "A1-22_II_go3", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/18", moveDeltaX, moveDeltaZ, quadList, "A1-22_II_go3_COLL", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/19", moveDeltaX, moveDeltaZ, quadList, "A1-22_III_go0", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/20", moveDeltaX, moveDeltaZ, quadList, "A1-22_III_go1", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/21", moveDeltaX, moveDeltaZ, quadList, "A1-22_III_go2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/22", moveDeltaX, moveDeltaZ, quadList, "A1-22_III_go3", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/23", moveDeltaX, moveDeltaZ, quadList, "A1-22_III_go3_COLL", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/24", moveDeltaX, moveDeltaZ, quadList, "A1_to_-6_2_go0", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/25", moveDeltaX, moveDeltaZ, quadList, "A1_to_-6_2_go1", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/26", moveDeltaX, moveDeltaZ, quadList, "A1_to_-6_2_go2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/27", moveDeltaX, moveDeltaZ, quadList, "A1_to_-6_2_go3", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/28", moveDeltaX, moveDeltaZ, quadList, "A1_to_-6_2_go3_COLL", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/29", moveDeltaX, moveDeltaZ, quadList, "DecoBridge_go0", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/30", moveDeltaX, moveDeltaZ, quadList, "DecoBridge_go1", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/31", moveDeltaX, moveDeltaZ, quadList, "DecoBridge_go2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/32", moveDeltaX, moveDeltaZ, quadList, "DecoBridge_go3", isTerrain: false, drawFoliage: false));
 		// Loaded between the numbered groups and the go_Quad pieces. The order of these calls is
 		// the order in which entries appear in the list.
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/33", moveDeltaX, moveDeltaZ, quadList, "DontSplit", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/34", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-12_6_4_1", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/35", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-12_6_4_2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/36", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-12_6_4_3", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_6/37", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-12_6_4_4", setActiveState: false, setStatic: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/33", moveDeltaX, moveDeltaZ, quadList, "DontSplit", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/34", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-12_6_4_1", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/35", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-12_6_4_2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/36", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-12_6_4_3", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_6/37", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-12_6_4_4", isTerrain: false, drawFoliage: false));
 		if (Inputcd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
@@ -193,18 +193,18 @@ public partial class completeStreaming : MonoBehaviour
 		Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
-		yield return base.StartCoroutine(loadAsset("quad_-12_7/8", moveDeltaX, moveDeltaZ, quadList, "quad_-6_3_0_1", setActiveState: true, setStatic: true));
-		yield return base.StartCoroutine(loadAsset("quad_-12_7/9", moveDeltaX, moveDeltaZ, quadList, "A22_North_II_go0", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_7/10", moveDeltaX, moveDeltaZ, quadList, "A22_North_II_go1", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_7/11", moveDeltaX, moveDeltaZ, quadList, "A22_North_II_go2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_7/12", moveDeltaX, moveDeltaZ, quadList, "A22_North_II_go3", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_7/13", moveDeltaX, moveDeltaZ, quadList, "A22_North_II_go3_COLL", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_7/14", moveDeltaX, moveDeltaZ, quadList, "A22_North_III_go0", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_7/15", moveDeltaX, moveDeltaZ, quadList, "A22_North_III_go1", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_7/16", moveDeltaX, moveDeltaZ, quadList, "A22_North_III_go2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_7/17", moveDeltaX, moveDeltaZ, quadList, "A22_North_III_go3", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_7/18", moveDeltaX, moveDeltaZ, quadList, "A22_North_III_go3_COLL", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-12_7/19", moveDeltaX, moveDeltaZ, quadList, "DontSplit", setActiveState: false, setStatic: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_7/8", moveDeltaX, moveDeltaZ, quadList, "quad_-6_3_0_1", isTerrain: true, drawFoliage: true));
+		yield return base.StartCoroutine(loadAsset("quad_-12_7/9", moveDeltaX, moveDeltaZ, quadList, "A22_North_II_go0", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_7/10", moveDeltaX, moveDeltaZ, quadList, "A22_North_II_go1", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_7/11", moveDeltaX, moveDeltaZ, quadList, "A22_North_II_go2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_7/12", moveDeltaX, moveDeltaZ, quadList, "A22_North_II_go3", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_7/13", moveDeltaX, moveDeltaZ, quadList, "A22_North_II_go3_COLL", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_7/14", moveDeltaX, moveDeltaZ, quadList, "A22_North_III_go0", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_7/15", moveDeltaX, moveDeltaZ, quadList, "A22_North_III_go1", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_7/16", moveDeltaX, moveDeltaZ, quadList, "A22_North_III_go2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_7/17", moveDeltaX, moveDeltaZ, quadList, "A22_North_III_go3", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_7/18", moveDeltaX, moveDeltaZ, quadList, "A22_North_III_go3_COLL", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_7/19", moveDeltaX, moveDeltaZ, quadList, "DontSplit", isTerrain: false, drawFoliage: false));
 		if (Inputcd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
@@ -230,8 +230,8 @@ public partial class completeStreaming : MonoBehaviour
 		Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
-		yield return base.StartCoroutine(loadAsset("quad_-12_8/8", moveDeltaX, moveDeltaZ, quadList, "quad_-6_4_0_0", setActiveState: true, setStatic: true));
-		yield return base.StartCoroutine(loadAsset("quad_-12_8/9", moveDeltaX, moveDeltaZ, quadList, "DontSplit", setActiveState: false, setStatic: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_8/8", moveDeltaX, moveDeltaZ, quadList, "quad_-6_4_0_0", isTerrain: true, drawFoliage: true));
+		yield return base.StartCoroutine(loadAsset("quad_-12_8/9", moveDeltaX, moveDeltaZ, quadList, "DontSplit", isTerrain: false, drawFoliage: false));
 		if (Inputcd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
@@ -256,8 +256,8 @@ public partial class completeStreaming : MonoBehaviour
 		Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
-		yield return base.StartCoroutine(loadAsset("quad_-12_9/8", moveDeltaX, moveDeltaZ, quadList, "quad_-6_4_0_1", setActiveState: true, setStatic: true));
-		yield return base.StartCoroutine(loadAsset("quad_-12_9/9", moveDeltaX, moveDeltaZ, quadList, "DontSplit", setActiveState: false, setStatic: false));
+		yield return base.StartCoroutine(loadAsset("quad_-12_9/8", moveDeltaX, moveDeltaZ, quadList, "quad_-6_4_0_1", isTerrain: true, drawFoliage: true));
+		yield return base.StartCoroutine(loadAsset("quad_-12_9/9", moveDeltaX, moveDeltaZ, quadList, "DontSplit", isTerrain: false, drawFoliage: false));
 		if (Inputcd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
@@ -285,37 +285,37 @@ public partial class completeStreaming : MonoBehaviour
 		quadList.Clear();
 		// Asset indices for this section start at 8 and run without gaps up to 36. Keep the
 		// numbering continuous when adding pieces.
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/8", moveDeltaX, moveDeltaZ, quadList, "quad_-7_-1_1_1", setActiveState: true, setStatic: true));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/9", moveDeltaX, moveDeltaZ, quadList, "CenterpartDOUnnaEast_go0", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/10", moveDeltaX, moveDeltaZ, quadList, "CenterpartDOUnnaEast_go1", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/11", moveDeltaX, moveDeltaZ, quadList, "CenterpartDOUnnaEast_go2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/12", moveDeltaX, moveDeltaZ, quadList, "CenterpartDOUnnaEast_go3", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/13", moveDeltaX, moveDeltaZ, quadList, "CenterpartDOUnnaEast_go3_COLL", setActiveState: false, setStatic: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/8", moveDeltaX, moveDeltaZ, quadList, "quad_-7_-1_1_1", isTerrain: true, drawFoliage: true));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/9", moveDeltaX, moveDeltaZ, quadList, "CenterpartDOUnnaEast_go0", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/10", moveDeltaX, moveDeltaZ, quadList, "CenterpartDOUnnaEast_go1", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/11", moveDeltaX, moveDeltaZ, quadList, "CenterpartDOUnnaEast_go2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/12", moveDeltaX, moveDeltaZ, quadList, "CenterpartDOUnnaEast_go3", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/13", moveDeltaX, moveDeltaZ, quadList, "CenterpartDOUnnaEast_go3_COLL", isTerrain: false, drawFoliage: false));
 		// The EasyTankUnna and R11Company6 groups stop at go2 and have no _COLL entry. Group sizes
 		// differ from one group to the next.
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/14", moveDeltaX, moveDeltaZ, quadList, "EasyTankUnna_go0", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/15", moveDeltaX, moveDeltaZ, quadList, "EasyTankUnna_go1", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/16", moveDeltaX, moveDeltaZ, quadList, "EasyTankUnna_go2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/17", moveDeltaX, moveDeltaZ, quadList, "R11Company6_go0", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/18", moveDeltaX, moveDeltaZ, quadList, "R11Company6_go1", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/19", moveDeltaX, moveDeltaZ, quadList, "R11Company6_go2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/20", moveDeltaX, moveDeltaZ, quadList, "R11DOUnnaEast_go0", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/21", moveDeltaX, moveDeltaZ, quadList, "R11DOUnnaEast_go1", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/22", moveDeltaX, moveDeltaZ, quadList, "R11DOUnnaEast_go2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/23", moveDeltaX, moveDeltaZ, quadList, "R11DOUnnaEast_go3", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/24", moveDeltaX, moveDeltaZ, quadList, "R11DOUnnaEast_go3_COLL", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/25", moveDeltaX, moveDeltaZ, quadList, "ChainlinkFence_-13_-1_go3", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/26", moveDeltaX, moveDeltaZ, quadList, "SpeedTriggers", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/27", moveDeltaX, moveDeltaZ, quadList, "DontSplit", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/28", moveDeltaX, moveDeltaZ, quadList, "FMod", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/29", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-1_1_1", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/30", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-1_1_2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/31", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-1_1_3", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/32", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-1_1_4", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/33", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-1_2_1", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/34", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-1_2_2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/35", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-1_3_1", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-1/36", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-1_3_2", setActiveState: false, setStatic: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/14", moveDeltaX, moveDeltaZ, quadList, "EasyTankUnna_go0", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/15", moveDeltaX, moveDeltaZ, quadList, "EasyTankUnna_go1", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/16", moveDeltaX, moveDeltaZ, quadList, "EasyTankUnna_go2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/17", moveDeltaX, moveDeltaZ, quadList, "R11Company6_go0", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/18", moveDeltaX, moveDeltaZ, quadList, "R11Company6_go1", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/19", moveDeltaX, moveDeltaZ, quadList, "R11Company6_go2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/20", moveDeltaX, moveDeltaZ, quadList, "R11DOUnnaEast_go0", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/21", moveDeltaX, moveDeltaZ, quadList, "R11DOUnnaEast_go1", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/22", moveDeltaX, moveDeltaZ, quadList, "R11DOUnnaEast_go2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/23", moveDeltaX, moveDeltaZ, quadList, "R11DOUnnaEast_go3", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/24", moveDeltaX, moveDeltaZ, quadList, "R11DOUnnaEast_go3_COLL", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/25", moveDeltaX, moveDeltaZ, quadList, "ChainlinkFence_-13_-1_go3", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/26", moveDeltaX, moveDeltaZ, quadList, "SpeedTriggers", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/27", moveDeltaX, moveDeltaZ, quadList, "DontSplit", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/28", moveDeltaX, moveDeltaZ, quadList, "FMod", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/29", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-1_1_1", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/30", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-1_1_2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/31", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-1_1_3", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/32", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-1_1_4", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/33", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-1_2_1", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/34", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-1_2_2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/35", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-1_3_1", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-1/36", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-1_3_2", isTerrain: false, drawFoliage: false));
 		if (Inputcd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
@@ -341,34 +341,34 @@ public partial class completeStreaming : MonoBehaviour
 		Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/8", moveDeltaX, moveDeltaZ, quadList, "quad_-7_-5_1_0", setActiveState: true, setStatic: true));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/9", moveDeltaX, moveDeltaZ, quadList, "A3_I_go0", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/10", moveDeltaX, moveDeltaZ, quadList, "A3_I_go1", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/11", moveDeltaX, moveDeltaZ, quadList, "A3_I_go2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/12", moveDeltaX, moveDeltaZ, quadList, "A3_I_go3", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/13", moveDeltaX, moveDeltaZ, quadList, "A3_I_go3_COLL", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/14", moveDeltaX, moveDeltaZ, quadList, "Centerpart_go0", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/15", moveDeltaX, moveDeltaZ, quadList, "Centerpart_go1", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/16", moveDeltaX, moveDeltaZ, quadList, "Centerpart_go2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/17", moveDeltaX, moveDeltaZ, quadList, "Centerpart_go3", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/18", moveDeltaX, moveDeltaZ, quadList, "Centerpart_go3_COLL", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/19", moveDeltaX, moveDeltaZ, quadList, "Section-01_go0", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/20", moveDeltaX, moveDeltaZ, quadList, "Section-01_go1", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/21", moveDeltaX, moveDeltaZ, quadList, "Section-01_go2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/22", moveDeltaX, moveDeltaZ, quadList, "Section-01_go3", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/23", moveDeltaX, moveDeltaZ, quadList, "Section-01_go3_COLL", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/24", moveDeltaX, moveDeltaZ, quadList, "DontSplit", setActiveState: false, setStatic: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/8", moveDeltaX, moveDeltaZ, quadList, "quad_-7_-5_1_0", isTerrain: true, drawFoliage: true));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/9", moveDeltaX, moveDeltaZ, quadList, "A3_I_go0", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/10", moveDeltaX, moveDeltaZ, quadList, "A3_I_go1", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/11", moveDeltaX, moveDeltaZ, quadList, "A3_I_go2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/12", moveDeltaX, moveDeltaZ, quadList, "A3_I_go3", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/13", moveDeltaX, moveDeltaZ, quadList, "A3_I_go3_COLL", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/14", moveDeltaX, moveDeltaZ, quadList, "Centerpart_go0", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/15", moveDeltaX, moveDeltaZ, quadList, "Centerpart_go1", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/16", moveDeltaX, moveDeltaZ, quadList, "Centerpart_go2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/17", moveDeltaX, moveDeltaZ, quadList, "Centerpart_go3", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/18", moveDeltaX, moveDeltaZ, quadList, "Centerpart_go3_COLL", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/19", moveDeltaX, moveDeltaZ, quadList, "Section-01_go0", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/20", moveDeltaX, moveDeltaZ, quadList, "Section-01_go1", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/21", moveDeltaX, moveDeltaZ, quadList, "Section-01_go2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/22", moveDeltaX, moveDeltaZ, quadList, "Section-01_go3", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/23", moveDeltaX, moveDeltaZ, quadList, "Section-01_go3_COLL", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/24", moveDeltaX, moveDeltaZ, quadList, "DontSplit", isTerrain: false, drawFoliage: false));
 		// The go_Quad entries follow the sequence's own order, and some index pairs are absent.
 		// Match the existing entries rather than filling the gaps.
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/25", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-10_1_1", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/26", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-10_1_2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/27", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-10_1_3", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/28", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-10_1_4", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/29", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-10_2_3", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/30", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-10_2_4", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/31", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-10_3_1", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/32", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-10_3_2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-10/33", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-10_4_1", setActiveState: false, setStatic: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/25", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-10_1_1", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/26", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-10_1_2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/27", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-10_1_3", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/28", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-10_1_4", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/29", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-10_2_3", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/30", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-10_2_4", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/31", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-10_3_1", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/32", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-10_3_2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-10/33", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-10_4_1", isTerrain: false, drawFoliage: false));
 		if (Inputcd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
@@ -394,22 +394,22 @@ public partial class completeStreaming : MonoBehaviour
 		Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
-		yield return base.StartCoroutine(loadAsset("quad_-13_-11/8", moveDeltaX, moveDeltaZ, quadList, "quad_-7_-6_1_1", setActiveState: true, setStatic: true));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-11/9", moveDeltaX, moveDeltaZ, quadList, "A3_I_go0", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-11/10", moveDeltaX, moveDeltaZ, quadList, "A3_I_go1", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-11/11", moveDeltaX, moveDeltaZ, quadList, "A3_I_go2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-11/12", moveDeltaX, moveDeltaZ, quadList, "A3_I_go3", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-11/13", moveDeltaX, moveDeltaZ, quadList, "A3_I_go3_COLL", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-11/14", moveDeltaX, moveDeltaZ, quadList, "A3_II_go0", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-11/15", moveDeltaX, moveDeltaZ, quadList, "A3_II_go1", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-11/16", moveDeltaX, moveDeltaZ, quadList, "A3_II_go2", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-11/17", moveDeltaX, moveDeltaZ, quadList, "A3_II_go3", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-11/18", moveDeltaX, moveDeltaZ, quadList, "A3_II_go3_COLL", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-11/19", moveDeltaX, moveDeltaZ, quadList, "DontSplit", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-11/20", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-11_3_3", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-11/21", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-11_3_4", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-11/22", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-11_4_3", setActiveState: false, setStatic: false));
-		yield return base.StartCoroutine(loadAsset("quad_-13_-11/23", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-11_4_4", setActiveState: false, setStatic: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-11/8", moveDeltaX, moveDeltaZ, quadList, "quad_-7_-6_1_1", isTerrain: true, drawFoliage: true));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-11/9", moveDeltaX, moveDeltaZ, quadList, "A3_I_go0", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-11/10", moveDeltaX, moveDeltaZ, quadList, "A3_I_go1", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-11/11", moveDeltaX, moveDeltaZ, quadList, "A3_I_go2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-11/12", moveDeltaX, moveDeltaZ, quadList, "A3_I_go3", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-11/13", moveDeltaX, moveDeltaZ, quadList, "A3_I_go3_COLL", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-11/14", moveDeltaX, moveDeltaZ, quadList, "A3_II_go0", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-11/15", moveDeltaX, moveDeltaZ, quadList, "A3_II_go1", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-11/16", moveDeltaX, moveDeltaZ, quadList, "A3_II_go2", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-11/17", moveDeltaX, moveDeltaZ, quadList, "A3_II_go3", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-11/18", moveDeltaX, moveDeltaZ, quadList, "A3_II_go3_COLL", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-11/19", moveDeltaX, moveDeltaZ, quadList, "DontSplit", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-11/20", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-11_3_3", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-11/21", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-11_3_4", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-11/22", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-11_4_3", isTerrain: false, drawFoliage: false));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-11/23", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-13_-11_4_4", isTerrain: false, drawFoliage: false));
 		if (Inputcd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
@@ -434,7 +434,7 @@ public partial class completeStreaming : MonoBehaviour
 		Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
-		yield return base.StartCoroutine(loadAsset("quad_-13_-12/6", moveDeltaX, moveDeltaZ, quadList, "quad_-7_-6_1_0", setActiveState: true, setStatic: true));
+		yield return base.StartCoroutine(loadAsset("quad_-13_-12/6", moveDeltaX, moveDeltaZ, quadList, "quad_-7_-6_1_0", isTerrain: true, drawFoliage: true));
 		if (Inputcd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;

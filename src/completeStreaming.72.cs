@@ -12,7 +12,7 @@ public partial class completeStreaming : MonoBehaviour
 	{
 		// The direction decides two things here: which slot's list is filled, and whether the
 		// centre flag is switched around the load.
-		if (cd == GameHelper.CardinalDirection.CENTER)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			// Only a load into the centre slot clears this flag. Loads for other directions leave
 			// it untouched, so it reflects the centre tile alone.
@@ -150,7 +150,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_3_21/116", moveDeltaX, moveDeltaZ, quadList, "go_Quad_3_21_3_1", false, false));
 		yield return StartCoroutine(loadAsset("quad_3_21/117", moveDeltaX, moveDeltaZ, quadList, "go_Quad_3_21_3_3", false, false));
 
-		if (cd == GameHelper.CardinalDirection.CENTER)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			// The flag is set back only after every listed piece has been awaited, so code reading
 			// it sees true only once the whole centre tile has been loaded.
@@ -171,7 +171,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public System.Collections.IEnumerator loadQuad_3_22(GameHelper.CardinalDirection cd)
 	{
-		if (cd == GameHelper.CardinalDirection.CENTER)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;;
 		}
@@ -189,7 +189,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_3_22/8", moveDeltaX, moveDeltaZ, quadList, "go_Quad_3_22_1_3", false, false));
 		yield return StartCoroutine(loadAsset("quad_3_22/9", moveDeltaX, moveDeltaZ, quadList, "go_Quad_3_22_2_3", false, false));
 
-		if (cd == GameHelper.CardinalDirection.CENTER)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;;
 		}
@@ -206,7 +206,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public System.Collections.IEnumerator loadQuad_3_23(GameHelper.CardinalDirection cd)
 	{
-		if (cd == GameHelper.CardinalDirection.CENTER)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;;
 		}
@@ -220,7 +220,7 @@ public partial class completeStreaming : MonoBehaviour
 
 		yield return StartCoroutine(loadAsset("quad_3_23/5", moveDeltaX, moveDeltaZ, quadList, "quad_1_11_1_1", true, true));
 
-		if (cd == GameHelper.CardinalDirection.CENTER)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;;
 		}
@@ -238,7 +238,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public System.Collections.IEnumerator loadQuad_3_5(GameHelper.CardinalDirection cd)
 	{
-		if (cd == GameHelper.CardinalDirection.CENTER)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;;
 		}
@@ -255,7 +255,7 @@ public partial class completeStreaming : MonoBehaviour
 
 		// The flag goes from false to true within the same step, because no yield separates the
 		// two assignments.
-		if (cd == GameHelper.CardinalDirection.CENTER)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;;
 		}
@@ -272,7 +272,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public System.Collections.IEnumerator loadQuad_3_6(GameHelper.CardinalDirection cd)
 	{
-		if (cd == GameHelper.CardinalDirection.CENTER)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;;
 		}
@@ -316,7 +316,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_3_6/37", moveDeltaX, moveDeltaZ, quadList, "go_Quad_3_6_3_2", false, false));
 		yield return StartCoroutine(loadAsset("quad_3_6/38", moveDeltaX, moveDeltaZ, quadList, "go_Quad_3_6_3_3", false, false));
 
-		if (cd == GameHelper.CardinalDirection.CENTER)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;;
 		}
@@ -333,7 +333,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public System.Collections.IEnumerator loadQuad_3_7(GameHelper.CardinalDirection cd)
 	{
-		if (cd == GameHelper.CardinalDirection.CENTER)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;;
 		}
@@ -349,7 +349,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_3_7/8", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
 		yield return StartCoroutine(loadAsset("quad_3_7/9", moveDeltaX, moveDeltaZ, quadList, "go_Quad_3_7_1_2", false, false));
 
-		if (cd == GameHelper.CardinalDirection.CENTER)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;;
 		}
@@ -366,7 +366,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public System.Collections.IEnumerator loadQuad_3_8(GameHelper.CardinalDirection cd)
 	{
-		if (cd == GameHelper.CardinalDirection.CENTER)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;;
 		}
@@ -379,7 +379,7 @@ public partial class completeStreaming : MonoBehaviour
 		quadList.Clear();
 
 
-		if (cd == GameHelper.CardinalDirection.CENTER)
+		if (cd == GameHelper.CardinalDirection.Center)
 		{
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;;
 		}

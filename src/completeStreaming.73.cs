@@ -8,13 +8,13 @@ public partial class completeStreaming : MonoBehaviour {
 
 
 		/// <summary>
-		/// Coroutine that loads every piece of tile (4, -1) one after another. A cd of None means
+		/// Coroutine that loads every piece of tile (4, -1) one after another. A cd of Center means
 		/// the central tile; any other value loads a neighbour and leaves the central flag alone.
 		/// The central flag is true again only once every piece below has finished.
 		/// </summary>
 		public IEnumerator loadQuad_4_n1(CardinalDirection cd) {
 
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = false;
 			}
 
@@ -60,7 +60,7 @@ public partial class completeStreaming : MonoBehaviour {
 
 			// This is set only after the last yield above has returned, so a reader of
 			// loadingComplete_Center never sees true while a central piece is still loading.
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = true;
 			}
 			// This runs for every direction, not only the centre, and passes this tile's own
@@ -86,7 +86,7 @@ public partial class completeStreaming : MonoBehaviour {
 		/// </summary>
 		public IEnumerator loadQuad_4_n2(CardinalDirection cd) {
 
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = false;
 			}
 
@@ -116,7 +116,7 @@ public partial class completeStreaming : MonoBehaviour {
 					yield return StartCoroutine (loadAsset ("quad_4_-2/22", moveDeltaX, moveDeltaZ, quadList, "go_Quad_4_-2_4_3", false, false)); ;
 
 
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = true;
 			}
 			// This signals tile (4, -2). Keep these numbers in step with the method name.
@@ -146,7 +146,7 @@ public partial class completeStreaming : MonoBehaviour {
 		public IEnumerator loadQuad_4_n3(CardinalDirection cd) {
 			
 
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = false;
 			}
 
@@ -161,7 +161,7 @@ public partial class completeStreaming : MonoBehaviour {
 
 			// For an empty central tile the flag goes from false to true within the same frame,
 			// because nothing is yielded in between.
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = true;
 			}
 			Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded (4, -3);
@@ -183,7 +183,7 @@ public partial class completeStreaming : MonoBehaviour {
 		public IEnumerator loadQuad_4_0(CardinalDirection cd) {
 			
 
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = false;
 			}
 
@@ -195,7 +195,7 @@ public partial class completeStreaming : MonoBehaviour {
 			List<GameObject> quadList = Base.script_StreamingHandler.getQuadList (cd);
 			quadList.Clear ();
 
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = true;
 			}
 			Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded (4, 0);
@@ -215,7 +215,7 @@ public partial class completeStreaming : MonoBehaviour {
 		public IEnumerator loadQuad_4_11(CardinalDirection cd) {
 			
 
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = false;
 			}
 
@@ -227,7 +227,7 @@ public partial class completeStreaming : MonoBehaviour {
 			List<GameObject> quadList = Base.script_StreamingHandler.getQuadList (cd);
 			quadList.Clear ();
 
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = true;
 			}
 			Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded (4, 11);
@@ -256,7 +256,7 @@ public partial class completeStreaming : MonoBehaviour {
 		public IEnumerator loadQuad_4_12(CardinalDirection cd) {
 			
 
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = false;
 			}
 
@@ -288,7 +288,7 @@ public partial class completeStreaming : MonoBehaviour {
 					yield return StartCoroutine (loadAsset ("quad_4_12/22", moveDeltaX, moveDeltaZ, quadList, "Chainlinkfence4_12_go3", false, false)); 
 
 
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = true;
 			}
 			Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded (4, 12);
@@ -309,7 +309,7 @@ public partial class completeStreaming : MonoBehaviour {
 		public IEnumerator loadQuad_4_13(CardinalDirection cd) {
 			
 
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = false;
 			}
 
@@ -340,7 +340,7 @@ public partial class completeStreaming : MonoBehaviour {
 			yield return base.StartCoroutine (loadAsset ("quad_4_13/22", moveDeltaX, moveDeltaZ, quadList, "DecoBridge_go3", false, false)); 
 			yield return base.StartCoroutine (loadAsset ("quad_4_13/23", moveDeltaX, moveDeltaZ, quadList, "Chainlinkfence4_13_go3", false, false)); 
 
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = true;
 			}
 			Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded (4, 13);
@@ -359,7 +359,7 @@ public partial class completeStreaming : MonoBehaviour {
 		public IEnumerator loadQuad_4_14(CardinalDirection cd) {
 			
 
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = false;
 			}
 
@@ -371,7 +371,7 @@ public partial class completeStreaming : MonoBehaviour {
 			List<GameObject> quadList = Base.script_StreamingHandler.getQuadList (cd);
 			quadList.Clear ();
 
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = true;
 			}
 			Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded (4, 14);
@@ -390,7 +390,7 @@ public partial class completeStreaming : MonoBehaviour {
 		public IEnumerator loadQuad_4_17(CardinalDirection cd) {
 			
 
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = false;
 			}
 
@@ -407,7 +407,7 @@ public partial class completeStreaming : MonoBehaviour {
 			yield return base.StartCoroutine (loadAsset ("quad_4_17/6", moveDeltaX, moveDeltaZ, quadList, "quad_2_8_0_1", true, true)); 
 			yield return base.StartCoroutine (loadAsset ("quad_4_17/7", moveDeltaX, moveDeltaZ, quadList, "Assets (0)", false, false)); 
 
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = true;
 			}
 			Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded (4, 17);
@@ -426,7 +426,7 @@ public partial class completeStreaming : MonoBehaviour {
 		public IEnumerator loadQuad_4_18(CardinalDirection cd) {
 			
 
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = false;
 			}
 
@@ -463,7 +463,7 @@ public partial class completeStreaming : MonoBehaviour {
 					yield return StartCoroutine (loadAsset ("quad_4_18/29", moveDeltaX, moveDeltaZ, quadList, "go_Quad_4_18_4_1", false, false)); 
 					yield return StartCoroutine (loadAsset ("quad_4_18/30", moveDeltaX, moveDeltaZ, quadList, "go_Quad_4_18_4_2", false, false)); ;
 
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = true;
 			}
 			Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded (4, 18);
@@ -483,7 +483,7 @@ public partial class completeStreaming : MonoBehaviour {
 		public IEnumerator loadQuad_4_19(CardinalDirection cd) {
 			
 
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = false;
 			}
 
@@ -500,7 +500,7 @@ public partial class completeStreaming : MonoBehaviour {
 					yield return StartCoroutine (loadAsset ("quad_4_19/9", moveDeltaX, moveDeltaZ, quadList, "go_Quad_4_19_1_1", false, false)); 
 					yield return StartCoroutine (loadAsset ("quad_4_19/10", moveDeltaX, moveDeltaZ, quadList, "go_Quad_4_19_1_2", false, false)); ;
 
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = true;
 			}
 			Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded (4, 19);
@@ -519,7 +519,7 @@ public partial class completeStreaming : MonoBehaviour {
 		public IEnumerator loadQuad_4_20(CardinalDirection cd) {
 			
 
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = false;
 			}
 
@@ -551,7 +551,7 @@ public partial class completeStreaming : MonoBehaviour {
 			yield return base.StartCoroutine (loadAsset ("quad_4_20/22", moveDeltaX, moveDeltaZ, quadList, "go_Quad_4_20_2_4", false, false)); 
 			yield return base.StartCoroutine (loadAsset ("quad_4_20/23", moveDeltaX, moveDeltaZ, quadList, "go_Quad_4_20_3_4", false, false)); ;
 
-			if (cd == CardinalDirection.None) {
+			if (cd == CardinalDirection.Center) {
 				Base.script_StreamingHandler.loadingComplete_Center = true;
 			}
 			// This signals tile (4, 20), after every piece above has been awaited.

@@ -15,7 +15,7 @@ public partial class completeStreaming : MonoBehaviour
     {
         // The flag is cleared first so that anything polling loadingComplete_Center sees false for
         // the whole load and never sees a stale true from a previous centre tile.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -67,7 +67,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_4_21/33", moveDeltaX, moveDeltaZ, quadList_l, "go_Quad_4_21_4_4", false, false));
         // This point is reached only after the final loadAsset has returned, so true here means
         // every bundle of the tile has been processed.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -85,7 +85,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_4_22(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -100,7 +100,7 @@ public partial class completeStreaming : MonoBehaviour
         quadList_l.Clear();
         // The flag goes from false to true with no yield in between, so a poller never observes
         // this tile as loading.
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -114,7 +114,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_4_5(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -131,7 +131,7 @@ public partial class completeStreaming : MonoBehaviour
         // The object name is passed through exactly as written, spaces and brackets included.
         // Whatever loadAsset does with it has to accept that string.
         yield return StartCoroutine(loadAsset("quad_4_5/7", moveDeltaX, moveDeltaZ, quadList_l, "Missing Prefab (Dummy)", false, false));
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -144,7 +144,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_4_6(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -180,7 +180,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_4_6/26", moveDeltaX, moveDeltaZ, quadList_l, "A2_from_1_3_go3_COLL", false, false));
         yield return StartCoroutine(loadAsset("quad_4_6/27", moveDeltaX, moveDeltaZ, quadList_l, "A2_I_go3_COLL", false, false));
         yield return StartCoroutine(loadAsset("quad_4_6/28", moveDeltaX, moveDeltaZ, quadList_l, "A2_II_go3_COLL", false, false));
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -194,7 +194,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_4_7(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -208,7 +208,7 @@ public partial class completeStreaming : MonoBehaviour
         // The first load passes true, true and is the only call with those flags in this tile.
         yield return StartCoroutine(loadAsset("quad_4_7/7", moveDeltaX, moveDeltaZ, quadList_l, "quad_2_3_0_1", true, true));
         yield return StartCoroutine(loadAsset("quad_4_7/8", moveDeltaX, moveDeltaZ, quadList_l, "DontSplit", false, false));
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -222,7 +222,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_5_n1(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -254,7 +254,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_5_-1/22", moveDeltaX, moveDeltaZ, quadList_l, "go_Quad_5_-1_3_2", false, false));
         yield return StartCoroutine(loadAsset("quad_5_-1/23", moveDeltaX, moveDeltaZ, quadList_l, "go_Quad_5_-1_3_3", false, false));
         yield return StartCoroutine(loadAsset("quad_5_-1/24", moveDeltaX, moveDeltaZ, quadList_l, "go_Quad_5_-1_4_1", false, false));
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -270,7 +270,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_5_n2(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -290,7 +290,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_5_-2/14", moveDeltaX, moveDeltaZ, quadList_l, "go_Quad_5_-2_2_3", false, false));
         yield return StartCoroutine(loadAsset("quad_5_-2/15", moveDeltaX, moveDeltaZ, quadList_l, "go_Quad_5_-2_3_2", false, false));
         yield return StartCoroutine(loadAsset("quad_5_-2/16", moveDeltaX, moveDeltaZ, quadList_l, "go_Quad_5_-2_3_3", false, false));
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -303,7 +303,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_5_n3(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -314,7 +314,7 @@ public partial class completeStreaming : MonoBehaviour
         Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
         List<GameObject> quadList_l = Base.script_StreamingHandler.getQuadList(cd);
         quadList_l.Clear();
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -328,7 +328,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_5_0(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -339,7 +339,7 @@ public partial class completeStreaming : MonoBehaviour
         Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
         List<GameObject> quadList_l = Base.script_StreamingHandler.getQuadList(cd);
         quadList_l.Clear();
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -352,7 +352,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_5_11(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -363,7 +363,7 @@ public partial class completeStreaming : MonoBehaviour
         Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
         List<GameObject> quadList_l = Base.script_StreamingHandler.getQuadList(cd);
         quadList_l.Clear();
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -376,7 +376,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_5_12(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -389,7 +389,7 @@ public partial class completeStreaming : MonoBehaviour
         quadList_l.Clear();
         yield return StartCoroutine(loadAsset("quad_5_12/7", moveDeltaX, moveDeltaZ, quadList_l, "quad_2_6_1_0", true, true));
         yield return StartCoroutine(loadAsset("quad_5_12/8", moveDeltaX, moveDeltaZ, quadList_l, "DontSplit", false, false));
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -403,7 +403,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_5_13(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -443,7 +443,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_5_13/31", moveDeltaX, moveDeltaZ, quadList_l, "R11_VI_go0", false, false));
         yield return StartCoroutine(loadAsset("quad_5_13/32", moveDeltaX, moveDeltaZ, quadList_l, "R11_VII_go0", false, false));
         yield return StartCoroutine(loadAsset("quad_5_13/33", moveDeltaX, moveDeltaZ, quadList_l, "R11_VIII_go0", false, false));
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -456,7 +456,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_5_14(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -467,7 +467,7 @@ public partial class completeStreaming : MonoBehaviour
         Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
         List<GameObject> quadList_l = Base.script_StreamingHandler.getQuadList(cd);
         quadList_l.Clear();
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -480,7 +480,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_5_16(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -491,7 +491,7 @@ public partial class completeStreaming : MonoBehaviour
         Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
         List<GameObject> quadList_l = Base.script_StreamingHandler.getQuadList(cd);
         quadList_l.Clear();
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -504,7 +504,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_5_17(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -517,7 +517,7 @@ public partial class completeStreaming : MonoBehaviour
         quadList_l.Clear();
         yield return StartCoroutine(loadAsset("quad_5_17/6", moveDeltaX, moveDeltaZ, quadList_l, "quad_2_8_1_1", true, true));
         yield return StartCoroutine(loadAsset("quad_5_17/7", moveDeltaX, moveDeltaZ, quadList_l, "DontSplit", false, false));
-        if (cd == GameHelper.CardinalDirection.CENTER)
+        if (cd == GameHelper.CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }

@@ -15,9 +15,9 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_5_18(CardinalDirection cd)
 	{
-        // Only a centre load (NO_DIRECTION) clears the centre flag. Neighbour loads leave the flag
+        // Only a centre load (Center) clears the centre flag. Neighbour loads leave the flag
         // alone, so a neighbour streaming in never makes the centre look unfinished.
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 		var MoveDeltaX = 0;
 		var MoveDeltaZ = 0;
@@ -65,7 +65,7 @@ public partial class completeStreaming : MonoBehaviour
         // This is reached only after every loadAsset above has returned. The centre is therefore
         // marked finished only when all of its pieces are in. If one of those coroutines never
         // ends, the flag stays false and the handler below is never told.
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 			
 		// This is called for every direction, not just the centre. The handler learns about
@@ -81,7 +81,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_5_19(CardinalDirection cd)
 	{
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 		var MoveDeltaX = 0;
 		var MoveDeltaZ = 0;
@@ -95,7 +95,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_5_19/7", MoveDeltaX, MoveDeltaZ, quadList, "quad_2_9_1_1"));
 		yield return StartCoroutine(loadAsset("quad_5_19/8", MoveDeltaX, MoveDeltaZ, quadList, "Assets (0)", false, false));
 
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 			
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(5, 19);
@@ -104,7 +104,7 @@ public partial class completeStreaming : MonoBehaviour
 	}
 	public IEnumerator loadQuad_5_20(CardinalDirection cd)
 	{
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 		var MoveDeltaX = 0;
 		var MoveDeltaZ = 0;
@@ -116,7 +116,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_5_20/7", MoveDeltaX, MoveDeltaZ, quadList, "quad_2_10_1_0"));
 		yield return StartCoroutine(loadAsset("quad_5_20/8", MoveDeltaX, MoveDeltaZ, quadList, "Assets (0)", false, false));
 
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 			
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(5, 20);
@@ -125,7 +125,7 @@ public partial class completeStreaming : MonoBehaviour
 	}
 	public IEnumerator loadQuad_5_21(CardinalDirection cd)
 	{
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 		var MoveDeltaX = 0;
 		var MoveDeltaZ = 0;
@@ -163,7 +163,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_5_21/32", MoveDeltaX, MoveDeltaZ, quadList, "go_Quad_5_21_4_1", false, false));
 		yield return StartCoroutine(loadAsset("quad_5_21/33", MoveDeltaX, MoveDeltaZ, quadList, "go_Quad_5_21_4_2", false, false));
 
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 			
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(5, 21);
@@ -177,7 +177,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_5_22(CardinalDirection cd)
 	{
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 		var MoveDeltaX = 0;
 		var MoveDeltaZ = 0;
@@ -187,7 +187,7 @@ public partial class completeStreaming : MonoBehaviour
 		quadList.Clear();
 				
 
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 			
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(5, 22);
@@ -199,7 +199,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_5_4(CardinalDirection cd)
 	{
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 		var MoveDeltaX = 0;
 		var MoveDeltaZ = 0;
@@ -211,7 +211,7 @@ public partial class completeStreaming : MonoBehaviour
 		// This is the only piece, loaded with loadAsset's default trailing arguments.
 		yield return StartCoroutine(loadAsset("quad_5_4/5", MoveDeltaX, MoveDeltaZ, quadList, "quad_2_2_1_0"));
 
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 			
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(5, 4);
@@ -220,7 +220,7 @@ public partial class completeStreaming : MonoBehaviour
 	}
 	public IEnumerator loadQuad_5_5(CardinalDirection cd)
 	{
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 		var MoveDeltaX = 0;
 		var MoveDeltaZ = 0;
@@ -231,7 +231,7 @@ public partial class completeStreaming : MonoBehaviour
 				
 		yield return StartCoroutine(loadAsset("quad_5_5/6", MoveDeltaX, MoveDeltaZ, quadList, "quad_2_2_1_1"));
 
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 			
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(5, 5);
@@ -240,7 +240,7 @@ public partial class completeStreaming : MonoBehaviour
 	}
 	public IEnumerator loadQuad_5_6(CardinalDirection cd)
 	{
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 		var MoveDeltaX = 0;
 		var MoveDeltaZ = 0;
@@ -293,7 +293,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_5_6/45", MoveDeltaX, MoveDeltaZ, quadList, "Centerpart_go3_COLL", false, false));
 		yield return StartCoroutine(loadAsset("quad_5_6/46", MoveDeltaX, MoveDeltaZ, quadList, "Section-01_go3_COLL", false, false));
 
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 			
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(5, 6);
@@ -302,7 +302,7 @@ public partial class completeStreaming : MonoBehaviour
 	}
 	public IEnumerator loadQuad_5_7(CardinalDirection cd)
 	{
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 		var MoveDeltaX = 0;
 		var MoveDeltaZ = 0;
@@ -313,7 +313,7 @@ public partial class completeStreaming : MonoBehaviour
 				
 		yield return StartCoroutine(loadAsset("quad_5_7/8", MoveDeltaX, MoveDeltaZ, quadList, "quad_2_3_1_1"));
 
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 			
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(5, 7);
@@ -326,7 +326,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_6_n1(CardinalDirection cd)
 	{
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 		var MoveDeltaX = 0;
 		var MoveDeltaZ = 0;
@@ -353,7 +353,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_6_-1/21", MoveDeltaX, MoveDeltaZ, quadList, "go_Quad_6_-1_2_1", false, false));
 		yield return StartCoroutine(loadAsset("quad_6_-1/22", MoveDeltaX, MoveDeltaZ, quadList, "go_Quad_6_-1_4_1", false, false));
 
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 			
 		// The tile is reported with its signed coordinates (6, -1), matching the paths and not the
@@ -368,7 +368,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_6_n2(CardinalDirection cd)
 	{
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 		var MoveDeltaX = 0;
 		var MoveDeltaZ = 0;
@@ -385,7 +385,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_6_-2/12", MoveDeltaX, MoveDeltaZ, quadList, "go_Quad_6_-2_2_1", false, false));
 		yield return StartCoroutine(loadAsset("quad_6_-2/13", MoveDeltaX, MoveDeltaZ, quadList, "go_Quad_6_-2_3_1", false, false));
 
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 			
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(6, -2);
@@ -398,7 +398,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_6_0(CardinalDirection cd)
 	{
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 		var MoveDeltaX = 0;
 		var MoveDeltaZ = 0;
@@ -408,7 +408,7 @@ public partial class completeStreaming : MonoBehaviour
 		quadList.Clear();
 				
 
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 			
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(6, 0);
@@ -421,7 +421,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_6_11(CardinalDirection cd)
 	{
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 		var MoveDeltaX = 0;
 		var MoveDeltaZ = 0;
@@ -431,7 +431,7 @@ public partial class completeStreaming : MonoBehaviour
 		quadList.Clear();
 				
 
-        if (cd == CardinalDirection.NO_DIRECTION)
+        if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 			
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(6, 11);

@@ -16,7 +16,7 @@ public partial class completeStreaming : MonoBehaviour {
 		// The centre flag is lowered before any work starts. Code polling loadingComplete_Center
 		// therefore sees false for the whole time the centre slot is being refilled, and not a
 		// value left over from the tile that was there before.
-		if(cd==CardinalDirection.center){
+		if(cd==CardinalDirection.Center){
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
 		
@@ -68,7 +68,7 @@ public partial class completeStreaming : MonoBehaviour {
 		// The flag is raised only after the last part's coroutine has returned. A reader of
 		// loadingComplete_Center therefore sees true only when every part of the centre tile has
 		// been requested and awaited.
-		if(cd==CardinalDirection.center){
+		if(cd==CardinalDirection.Center){
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		
@@ -88,7 +88,7 @@ public partial class completeStreaming : MonoBehaviour {
 	/// </summary>
 	public IEnumerator loadQuad_6_6(CardinalDirection cd){
 		
-		if(cd==CardinalDirection.center){
+		if(cd==CardinalDirection.Center){
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
 		
@@ -105,7 +105,7 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine(loadAsset("quad_6_6/9",moveDeltaX,moveDeltaZ,quadList,"DontSplit",false,false));
 		yield return StartCoroutine(loadAsset("quad_6_6/10",moveDeltaX,moveDeltaZ,quadList,"go_Quad_6_6_1_1",false,false));
 		yield return StartCoroutine(loadAsset("quad_6_6/11",moveDeltaX,moveDeltaZ,quadList,"go_Quad_6_6_2_1",false,false));
-		if(cd==CardinalDirection.center){
+		if(cd==CardinalDirection.Center){
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		
@@ -120,7 +120,7 @@ public partial class completeStreaming : MonoBehaviour {
 	/// </summary>
 	public IEnumerator loadQuad_6_7(CardinalDirection cd){
 		
-		if(cd==CardinalDirection.center){
+		if(cd==CardinalDirection.Center){
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
 		
@@ -133,7 +133,7 @@ public partial class completeStreaming : MonoBehaviour {
 		quadList.Clear();
 		
 		yield return StartCoroutine(loadAsset("quad_6_7/5",moveDeltaX,moveDeltaZ,quadList,"quad_3_3_0_1",true,true));
-		if(cd==CardinalDirection.center){
+		if(cd==CardinalDirection.Center){
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		
@@ -148,7 +148,7 @@ public partial class completeStreaming : MonoBehaviour {
 	/// </summary>
 	public IEnumerator loadQuad_7_n1(CardinalDirection cd){
 		
-		if(cd==CardinalDirection.center){
+		if(cd==CardinalDirection.Center){
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
 		
@@ -184,7 +184,7 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine(loadAsset("quad_7_-1/27",moveDeltaX,moveDeltaZ,quadList,"go_Quad_7_-1_4_1",false,false));
 		yield return StartCoroutine(loadAsset("quad_7_-1/28",moveDeltaX,moveDeltaZ,quadList,"go_Quad_7_-1_4_3",false,false));
 		yield return StartCoroutine(loadAsset("quad_7_-1/29",moveDeltaX,moveDeltaZ,quadList,"go_Quad_7_-1_4_4",false,false));
-		if(cd==CardinalDirection.center){
+		if(cd==CardinalDirection.Center){
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		
@@ -201,7 +201,7 @@ public partial class completeStreaming : MonoBehaviour {
 	/// </summary>
 	public IEnumerator loadQuad_7_n2(CardinalDirection cd){
 		
-		if(cd==CardinalDirection.center){
+		if(cd==CardinalDirection.Center){
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
 		
@@ -263,7 +263,7 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine(loadAsset("quad_7_-2/55",moveDeltaX,moveDeltaZ,quadList,"go_Quad_7_-2_2_4",false,false));
 		yield return StartCoroutine(loadAsset("quad_7_-2/56",moveDeltaX,moveDeltaZ,quadList,"go_Quad_7_-2_3_2",false,false));
 		yield return StartCoroutine(loadAsset("quad_7_-2/57",moveDeltaX,moveDeltaZ,quadList,"go_Quad_7_-2_3_3",false,false));
-		if(cd==CardinalDirection.center){
+		if(cd==CardinalDirection.Center){
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		
@@ -280,7 +280,7 @@ public partial class completeStreaming : MonoBehaviour {
 	/// </summary>
 	public IEnumerator loadQuad_7_0(CardinalDirection cd){
 		
-		if(cd==CardinalDirection.center){
+		if(cd==CardinalDirection.Center){
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
 		
@@ -297,7 +297,7 @@ public partial class completeStreaming : MonoBehaviour {
 		quadList.Clear();
 		
 		// With nothing awaited in between, the flag goes from false to true within a single frame.
-		if(cd==CardinalDirection.center){
+		if(cd==CardinalDirection.Center){
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		
@@ -312,7 +312,7 @@ public partial class completeStreaming : MonoBehaviour {
 	/// </summary>
 	public IEnumerator loadQuad_7_10(CardinalDirection cd){
 		
-		if(cd==CardinalDirection.center){
+		if(cd==CardinalDirection.Center){
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
 		
@@ -324,7 +324,7 @@ public partial class completeStreaming : MonoBehaviour {
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
 		
-		if(cd==CardinalDirection.center){
+		if(cd==CardinalDirection.Center){
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		
@@ -338,7 +338,7 @@ public partial class completeStreaming : MonoBehaviour {
 	/// </summary>
 	public IEnumerator loadQuad_7_11(CardinalDirection cd){
 		
-		if(cd==CardinalDirection.center){
+		if(cd==CardinalDirection.Center){
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
 		
@@ -350,7 +350,7 @@ public partial class completeStreaming : MonoBehaviour {
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
 		
-		if(cd==CardinalDirection.center){
+		if(cd==CardinalDirection.Center){
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		
@@ -365,7 +365,7 @@ public partial class completeStreaming : MonoBehaviour {
 	/// </summary>
 	public IEnumerator loadQuad_7_12(CardinalDirection cd){
 		
-		if(cd==CardinalDirection.center){
+		if(cd==CardinalDirection.Center){
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
 		
@@ -395,7 +395,7 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine(loadAsset("quad_7_12/21",moveDeltaX,moveDeltaZ,quadList,"FMOD",false,false));
 		yield return StartCoroutine(loadAsset("quad_7_12/22",moveDeltaX,moveDeltaZ,quadList,"go_Quad_7_12_1_4",false,false));
 		yield return StartCoroutine(loadAsset("quad_7_12/23",moveDeltaX,moveDeltaZ,quadList,"go_Quad_7_12_2_4",false,false));
-		if(cd==CardinalDirection.center){
+		if(cd==CardinalDirection.Center){
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		
@@ -409,7 +409,7 @@ public partial class completeStreaming : MonoBehaviour {
 	/// </summary>
 	public IEnumerator loadQuad_7_13(CardinalDirection cd){
 		
-		if(cd==CardinalDirection.center){
+		if(cd==CardinalDirection.Center){
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
 		
@@ -447,7 +447,7 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine(loadAsset("quad_7_13/29",moveDeltaX,moveDeltaZ,quadList,"go_Quad_7_13_4_1",false,false));
 		yield return StartCoroutine(loadAsset("quad_7_13/30",moveDeltaX,moveDeltaZ,quadList,"go_Quad_7_13_4_2",false,false));
 		yield return StartCoroutine(loadAsset("quad_7_13/31",moveDeltaX,moveDeltaZ,quadList,"go_Quad_7_13_4_3",false,false));
-		if(cd==CardinalDirection.center){
+		if(cd==CardinalDirection.Center){
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		

@@ -21,7 +21,7 @@ public partial class completeStreaming : MonoBehaviour {
 		// The centre flag is cleared before anything else, so code polling loadingComplete_Center
 		// sees the centre as not ready for the whole time its pieces are being replaced. Other
 		// directions leave the flag untouched.
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 
 		int moveDeltaX = 0;
@@ -88,7 +88,7 @@ public partial class completeStreaming : MonoBehaviour {
 
 		// Set only after the last piece has been awaited, so true means every piece of this tile
 		// has had its loadAsset call run.
-		if (cd == CardinalDirection.CENTER) 
+		if (cd == CardinalDirection.Center) 
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 
 		// Sent for every direction, not only the centre, and always after the centre flag is set.
@@ -114,7 +114,7 @@ public partial class completeStreaming : MonoBehaviour {
 	
 		// Clearing the flag first keeps the centre marked not ready while its list is emptied and
 		// refilled.
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 
 		int moveDeltaX = 0;
@@ -149,7 +149,7 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine (loadAsset ("quad_8_13/27", moveDeltaX, moveDeltaZ, quadList, "go_Quad_8_13_3_2", false, false));
 
 		// Marked ready only after the last piece has finished loading.
-		if (cd == CardinalDirection.CENTER) 
+		if (cd == CardinalDirection.Center) 
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 
 		// Fired for every direction, after the centre flag is updated.
@@ -169,7 +169,7 @@ public partial class completeStreaming : MonoBehaviour {
 	{		
 	
 		// Clearing the flag first keeps the centre marked not ready during the reload.
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 
 		int moveDeltaX = 0;
@@ -206,7 +206,7 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine (loadAsset ("quad_8_14/29", moveDeltaX, moveDeltaZ, quadList, "go_Quad_8_14_4_4", false, false));
 
 		// Marked ready only after the last piece has finished loading.
-		if (cd == CardinalDirection.CENTER) 
+		if (cd == CardinalDirection.Center) 
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 
 		// Fired for every direction, after the centre flag is updated.
@@ -227,7 +227,7 @@ public partial class completeStreaming : MonoBehaviour {
 	{		
 	
 		// Clearing the flag first keeps the centre marked not ready during the reload.
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 
 		int moveDeltaX = 0;
@@ -246,7 +246,7 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine (loadAsset ("quad_8_15/9", moveDeltaX, moveDeltaZ, quadList, "go_Quad_8_15_4_4", false, false));
 
 		// Marked ready only after the third piece has finished loading.
-		if (cd == CardinalDirection.CENTER) 
+		if (cd == CardinalDirection.Center) 
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 
 		// Fired for every direction, after the centre flag is updated.
@@ -267,7 +267,7 @@ public partial class completeStreaming : MonoBehaviour {
 	{		
 	
 		// Clearing the flag first keeps the centre marked not ready during the reload.
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 
 		int moveDeltaX = 0;
@@ -315,7 +315,7 @@ public partial class completeStreaming : MonoBehaviour {
 		yield return StartCoroutine (loadAsset ("quad_8_16/40", moveDeltaX, moveDeltaZ, quadList, "go_Quad_8_16_4_4", false, false));
 
 		// Marked ready only after the last piece has finished loading.
-		if (cd == CardinalDirection.CENTER) 
+		if (cd == CardinalDirection.Center) 
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 
 		// Fired for every direction, after the centre flag is updated.

@@ -14,7 +14,7 @@ public partial class completeStreaming : MonoBehaviour
         // The centre flag is lowered before any await, so anything polling it sees the centre as
         // not ready for the whole load. Without this, a stale true from the previous centre tile
         // would stay visible while this one is still empty.
-        if (cd == GameHelper.CardinalDirection.center)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 
         // Both deltas start at zero and are filled by the handler for this direction. If the
@@ -196,7 +196,7 @@ public partial class completeStreaming : MonoBehaviour
         #endregion
         // The centre flag is raised only after the last awaited piece has finished, so true means
         // every piece of this tile has been through loadAsset.
-        if (cd == GameHelper.CardinalDirection.center)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         // The coordinates passed here must match the tile this method loads, here (-13, -2). A
         // copied method that keeps the old pair reports the wrong tile as finished.
@@ -215,7 +215,7 @@ public partial class completeStreaming : MonoBehaviour
     {
         // Lowered and raised again in the same frame, because no await sits between the two
         // assignments.
-        if (cd == GameHelper.CardinalDirection.center)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -230,7 +230,7 @@ public partial class completeStreaming : MonoBehaviour
 
         #endregion
         // With nothing to load, this is reached in the same step as the prologue.
-        if (cd == GameHelper.CardinalDirection.center)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         // This is reported even though no piece was loaded, so listeners must accept a finished
         // tile with zero pieces.
@@ -246,7 +246,7 @@ public partial class completeStreaming : MonoBehaviour
     {
         // Like every tile, this must run before the first yield, otherwise the centre could appear
         // ready while still loading.
-        if (cd == GameHelper.CardinalDirection.center)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -383,7 +383,7 @@ public partial class completeStreaming : MonoBehaviour
 
         #endregion
         // Set only after all pieces through index 48 are done.
-        if (cd == GameHelper.CardinalDirection.center)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         // The pair (-13, -5) must match this method's tile.
         GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-13, -5);
@@ -397,7 +397,7 @@ public partial class completeStreaming : MonoBehaviour
     public IEnumerator loadQuad_n13_n6(GameHelper.CardinalDirection cd)
     {
         // Cleared before any yield so the centre is never reported ready early.
-        if (cd == GameHelper.CardinalDirection.center)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -573,7 +573,7 @@ public partial class completeStreaming : MonoBehaviour
 
         #endregion
         // Raised only after the final piece, index 61, has finished.
-        if (cd == GameHelper.CardinalDirection.center)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         // The pair (-13, -6) must match this method's tile.
         GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-13, -6);
@@ -588,7 +588,7 @@ public partial class completeStreaming : MonoBehaviour
     {
         // Lowered before the single await, so the centre reads as not ready until that asset is
         // done.
-        if (cd == GameHelper.CardinalDirection.center)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -605,7 +605,7 @@ public partial class completeStreaming : MonoBehaviour
 
         #endregion
         // The centre is ready as soon as the one asset finishes.
-        if (cd == GameHelper.CardinalDirection.center)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         // The pair (-13, -7) must match this method's tile.
         GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-13, -7);
@@ -618,7 +618,7 @@ public partial class completeStreaming : MonoBehaviour
     public IEnumerator loadQuad_n13_n8(GameHelper.CardinalDirection cd)
     {
         // The flag stays false until the single asset completes.
-        if (cd == GameHelper.CardinalDirection.center)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -635,7 +635,7 @@ public partial class completeStreaming : MonoBehaviour
 
         #endregion
         // Raised after the only awaited load.
-        if (cd == GameHelper.CardinalDirection.center)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         // The pair (-13, -8) must match this method's tile.
         GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-13, -8);

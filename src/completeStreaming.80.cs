@@ -17,7 +17,7 @@ public partial class completeStreaming : MonoBehaviour
     {
         // The centre flag is cleared before any await, so a check made during the first frame of
         // loading already sees the centre as not ready.
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -98,7 +98,7 @@ public partial class completeStreaming : MonoBehaviour
         // The centre flag becomes true only after every asset above has been awaited. Anything
         // that reads loadingComplete_Center therefore sees false for the whole load of a centre
         // tile. It is raised only when cd is CENTER, matching the reset at the start.
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = true;
 
         // This fires for every direction, not only CENTER, and always after the last asset has
@@ -115,7 +115,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_8_18(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -161,7 +161,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset(@"quad_8_18/37", moveDeltaX, moveDeltaZ, quadList, @"go_Quad_8_18_4_4", false, false));
 
         // Raised only after all assets of 8_18 have been awaited.
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = true;
 
         // This fires for every direction; the coordinates must match the quad_8_18 prefix.
@@ -176,7 +176,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_8_19(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -224,7 +224,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset(@"quad_8_19/39", moveDeltaX, moveDeltaZ, quadList, @"go_Quad_8_19_4_4", false, false));
 
         // Raised only after all assets of 8_19 have been awaited.
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = true;
 
         // This fires for every direction; the coordinates must match the quad_8_19 prefix.
@@ -240,7 +240,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_8_2(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -260,7 +260,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset(@"quad_8_2/10", moveDeltaX, moveDeltaZ, quadList, @"go_Quad_8_2_3_4", false, false));
         yield return StartCoroutine(loadAsset(@"quad_8_2/11", moveDeltaX, moveDeltaZ, quadList, @"go_Quad_8_2_4_3", false, false));
 
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = true;
 
         // This fires for every direction; the coordinates must match the quad_8_2 prefix.
@@ -276,7 +276,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_8_20(CardinalDirection cd)
     {
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = false;
 
         int moveDeltaX = 0;
@@ -306,7 +306,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset(@"quad_8_20/22", moveDeltaX, moveDeltaZ, quadList, @"go_Quad_8_20_4_2", false, false));
 
         // Raised only after all assets of 8_20 have been awaited.
-        if (cd == CardinalDirection.CENTER)
+        if (cd == CardinalDirection.Center)
             Base.script_StreamingHandler.loadingComplete_Center = true;
 
         // This fires for every direction; the coordinates must match the quad_8_20 prefix.

@@ -14,7 +14,7 @@ public partial class completeStreaming : MonoBehaviour
 	{
 		// The centre slot alone drives the loadingComplete_Center flag. It is cleared first, so
 		// anything polling it sees false for the whole time the centre tile is being rebuilt.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -28,10 +28,10 @@ public partial class completeStreaming : MonoBehaviour
 		// whatever it held for this slot is dropped from tracking before the new pieces are added.
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
-		// Only the first piece passes sendEvent and setParking as true. The rest use loadAsset's
+		// Only the first piece passes isTerrain and drawFoliage as true. The rest use loadAsset's
 		// defaults, so those two side effects happen once per tile and before any road piece
 		// exists.
-		yield return StartCoroutine(loadAsset("quad_8_21/8", moveDeltaX, moveDeltaZ, quadList, "quad_4_10_0_1", sendEvent: true, setParking: true));
+		yield return StartCoroutine(loadAsset("quad_8_21/8", moveDeltaX, moveDeltaZ, quadList, "quad_4_10_0_1", isTerrain: true, drawFoliage: true));
 		yield return StartCoroutine(loadAsset("quad_8_21/9", moveDeltaX, moveDeltaZ, quadList, "A20_from_3_10_to_Cross_I_go0"));
 		yield return StartCoroutine(loadAsset("quad_8_21/10", moveDeltaX, moveDeltaZ, quadList, "A20_from_3_10_to_Cross_I_go1"));
 		yield return StartCoroutine(loadAsset("quad_8_21/11", moveDeltaX, moveDeltaZ, quadList, "A20_from_3_10_to_Cross_I_go2"));
@@ -91,7 +91,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_8_21/61", moveDeltaX, moveDeltaZ, quadList, "go_Quad_8_21_4_4"));
 		// Set only after the final awaited load. With no early exit, true here means every piece
 		// above has finished for the centre tile.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -109,7 +109,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_8_22(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -118,7 +118,7 @@ public partial class completeStreaming : MonoBehaviour
 		Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
-		yield return StartCoroutine(loadAsset("quad_8_22/8", moveDeltaX, moveDeltaZ, quadList, "quad_4_11_0_0", sendEvent: true, setParking: true));
+		yield return StartCoroutine(loadAsset("quad_8_22/8", moveDeltaX, moveDeltaZ, quadList, "quad_4_11_0_0", isTerrain: true, drawFoliage: true));
 		// The water plane is loaded second, straight after the event piece. It is shifted by the
 		// same deltas as the land, so it lines up with it.
 		yield return StartCoroutine(loadAsset("quad_8_22/9", moveDeltaX, moveDeltaZ, quadList, "AQUAS Waterplane"));
@@ -153,7 +153,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_8_22/33", moveDeltaX, moveDeltaZ, quadList, "A20_from_4_10__go3_COLL"));
 		yield return StartCoroutine(loadAsset("quad_8_22/34", moveDeltaX, moveDeltaZ, quadList, "A22End_go3_COLL"));
 		yield return StartCoroutine(loadAsset("quad_8_22/35", moveDeltaX, moveDeltaZ, quadList, "R11CountryEND_go3_COLL"));
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -167,7 +167,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_8_23(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -176,9 +176,9 @@ public partial class completeStreaming : MonoBehaviour
 		Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
-		yield return StartCoroutine(loadAsset("quad_8_23/5", moveDeltaX, moveDeltaZ, quadList, "quad_4_11_0_1", sendEvent: true, setParking: true));
+		yield return StartCoroutine(loadAsset("quad_8_23/5", moveDeltaX, moveDeltaZ, quadList, "quad_4_11_0_1", isTerrain: true, drawFoliage: true));
 		yield return StartCoroutine(loadAsset("quad_8_23/6", moveDeltaX, moveDeltaZ, quadList, "DontSplit"));
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -193,7 +193,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_8_24(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -204,7 +204,7 @@ public partial class completeStreaming : MonoBehaviour
 		quadList.Clear();
 		// With no load in between, the centre flag goes from false to true with no yield in
 		// between, so nothing polling the flag sees it false for this tile.
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -217,7 +217,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_8_3(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -226,14 +226,14 @@ public partial class completeStreaming : MonoBehaviour
 		Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
-		yield return StartCoroutine(loadAsset("quad_8_3/7", moveDeltaX, moveDeltaZ, quadList, "quad_4_1_0_1", sendEvent: true, setParking: true));
+		yield return StartCoroutine(loadAsset("quad_8_3/7", moveDeltaX, moveDeltaZ, quadList, "quad_4_1_0_1", isTerrain: true, drawFoliage: true));
 		yield return StartCoroutine(loadAsset("quad_8_3/8", moveDeltaX, moveDeltaZ, quadList, "DontSplit"));
 		yield return StartCoroutine(loadAsset("quad_8_3/9", moveDeltaX, moveDeltaZ, quadList, "go_Quad_8_3_1_2"));
 		yield return StartCoroutine(loadAsset("quad_8_3/10", moveDeltaX, moveDeltaZ, quadList, "go_Quad_8_3_2_2"));
 		yield return StartCoroutine(loadAsset("quad_8_3/11", moveDeltaX, moveDeltaZ, quadList, "go_Quad_8_3_2_3"));
 		yield return StartCoroutine(loadAsset("quad_8_3/12", moveDeltaX, moveDeltaZ, quadList, "go_Quad_8_3_3_2"));
 		yield return StartCoroutine(loadAsset("quad_8_3/13", moveDeltaX, moveDeltaZ, quadList, "go_Quad_8_3_3_3"));
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -247,7 +247,7 @@ public partial class completeStreaming : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadQuad_8_4(CardinalDirection cd)
 	{
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -256,7 +256,7 @@ public partial class completeStreaming : MonoBehaviour
 		Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
-		yield return StartCoroutine(loadAsset("quad_8_4/8", moveDeltaX, moveDeltaZ, quadList, "quad_4_2_0_0", sendEvent: true, setParking: true));
+		yield return StartCoroutine(loadAsset("quad_8_4/8", moveDeltaX, moveDeltaZ, quadList, "quad_4_2_0_0", isTerrain: true, drawFoliage: true));
 		yield return StartCoroutine(loadAsset("quad_8_4/9", moveDeltaX, moveDeltaZ, quadList, "A14_nach_Kreuz_go0"));
 		yield return StartCoroutine(loadAsset("quad_8_4/10", moveDeltaX, moveDeltaZ, quadList, "A14_nach_Kreuz_go1"));
 		yield return StartCoroutine(loadAsset("quad_8_4/11", moveDeltaX, moveDeltaZ, quadList, "A14_nach_Kreuz_go2"));
@@ -267,7 +267,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_8_4/16", moveDeltaX, moveDeltaZ, quadList, "go_Quad_8_4_2_3"));
 		yield return StartCoroutine(loadAsset("quad_8_4/17", moveDeltaX, moveDeltaZ, quadList, "go_Quad_8_4_4_3"));
 		yield return StartCoroutine(loadAsset("quad_8_4/18", moveDeltaX, moveDeltaZ, quadList, "go_Quad_8_4_4_4"));
-		if (cd == CardinalDirection.center)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}

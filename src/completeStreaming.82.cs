@@ -15,7 +15,7 @@ public partial class completeStreaming : MonoBehaviour
 		// Only the centre slot has a completion flag. It is cleared before anything else so that
 		// nothing reading it sees true while the centre tile is only partly loaded. Loads for the
 		// other directions leave the flag untouched.
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -124,7 +124,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_8_5/94", moveDeltaX, moveDeltaZ, quadList, "go_Quad_8_5_4_4"));
 		// The flag goes back to true only after the last piece has been awaited. If the coroutine
 		// is stopped part way through, it stays false.
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -146,7 +146,7 @@ public partial class completeStreaming : MonoBehaviour
 	{
 		// Cleared first so that a reader of the flag never sees the centre tile as complete while
 		// its pieces are still arriving.
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -203,7 +203,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_8_6/51", moveDeltaX, moveDeltaZ, quadList, "R11CountryEND_go3_COLL"));
 		yield return StartCoroutine(loadAsset("quad_8_6/52", moveDeltaX, moveDeltaZ, quadList, "A14_nach_Kreuz_go3_COLL"));
 		// Set only after every piece above has been awaited, and only for the centre slot.
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
@@ -218,7 +218,7 @@ public partial class completeStreaming : MonoBehaviour
 	public IEnumerator loadQuad_8_7(CardinalDirection cd)
 	{
 		// Cleared first, as in the other tiles. Only the centre slot is tracked.
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
@@ -267,7 +267,7 @@ public partial class completeStreaming : MonoBehaviour
 		yield return StartCoroutine(loadAsset("quad_8_7/42", moveDeltaX, moveDeltaZ, quadList, "go_Quad_8_7_3_3"));
 		yield return StartCoroutine(loadAsset("quad_8_7/43", moveDeltaX, moveDeltaZ, quadList, "go_Quad_8_7_3_4"));
 		// Set only after every load above has finished, and only when cd is CENTER.
-		if (cd == CardinalDirection.CENTER)
+		if (cd == CardinalDirection.Center)
 		{
 			Base.script_StreamingHandler.loadingComplete_Center = true;
 		}

@@ -18,7 +18,7 @@ public IEnumerator loadQuad_9_23(GameHelper.CardinalDirection cd)
 	// Only the center slot has a progress flag. Loads into other directions leave
 	// loadingComplete_Center untouched, so a neighbour load never marks the center as busy or
 	// done.
-	if (cd == GameHelper.CardinalDirection.directionCenter)
+	if (cd == GameHelper.CardinalDirection.Center)
 	{
 		// The flag is cleared before any yield. Code polling it therefore sees the center as
 		// loading from the first frame of this coroutine until the last part has been awaited.
@@ -87,7 +87,7 @@ public IEnumerator loadQuad_9_23(GameHelper.CardinalDirection cd)
 
 //#################################################
   	
-	if (cd == GameHelper.CardinalDirection.directionCenter)
+	if (cd == GameHelper.CardinalDirection.Center)
 	{
 		// This is reached only after every part above has been awaited. It stays false if the
 		// coroutine is stopped partway through.
@@ -115,7 +115,7 @@ public IEnumerator loadQuad_9_23(GameHelper.CardinalDirection cd)
 public IEnumerator loadQuad_9_24(GameHelper.CardinalDirection cd)
 {
 
-	if (cd == GameHelper.CardinalDirection.directionCenter)
+	if (cd == GameHelper.CardinalDirection.Center)
 	{
 		GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 	} 
@@ -136,7 +136,7 @@ public IEnumerator loadQuad_9_24(GameHelper.CardinalDirection cd)
 
 //#################################################
   	
-	if (cd == GameHelper.CardinalDirection.directionCenter)
+	if (cd == GameHelper.CardinalDirection.Center)
 	{
 		GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 	}
@@ -157,7 +157,7 @@ public IEnumerator loadQuad_9_24(GameHelper.CardinalDirection cd)
 public IEnumerator loadQuad_9_3(GameHelper.CardinalDirection cd)
 {
 
-	if (cd == GameHelper.CardinalDirection.directionCenter)
+	if (cd == GameHelper.CardinalDirection.Center)
 	{
 		GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 	} 
@@ -213,7 +213,7 @@ public IEnumerator loadQuad_9_3(GameHelper.CardinalDirection cd)
 
 //#################################################
   	
-	if (cd == GameHelper.CardinalDirection.directionCenter)
+	if (cd == GameHelper.CardinalDirection.Center)
 	{
 		GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 	}
@@ -237,7 +237,7 @@ public IEnumerator loadQuad_9_3(GameHelper.CardinalDirection cd)
 public IEnumerator loadQuad_9_4(GameHelper.CardinalDirection cd)
 {
 
-	if (cd == GameHelper.CardinalDirection.directionCenter)
+	if (cd == GameHelper.CardinalDirection.Center)
 	{
 		GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 	} 
@@ -370,7 +370,7 @@ public IEnumerator loadQuad_9_4(GameHelper.CardinalDirection cd)
 
 //#################################################
   	
-	if (cd == GameHelper.CardinalDirection.directionCenter)
+	if (cd == GameHelper.CardinalDirection.Center)
 	{
 		// The center is marked loaded only once part 63 has been awaited. Anything that waits on
 		// this flag therefore waits for the whole sequence above.

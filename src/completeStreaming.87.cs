@@ -22,7 +22,7 @@ public partial class completeStreaming : MonoBehaviour {
 		int moveDeltaZ = 0;
 		// Every piece of this tile is shifted by the same X and Z offsets, so the tile keeps its
 		// own layout wherever it is placed.
-		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(out moveDeltaX, out moveDeltaZ, cd);
+		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = GameHelper.Base.script_StreamingHandler.getQuadList(cd);
 		// The list for this direction is emptied before filling, so it holds only the objects this
 		// call creates. Any objects already in it are dropped from the list but not destroyed
@@ -142,7 +142,7 @@ public partial class completeStreaming : MonoBehaviour {
 		}
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
-		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(out moveDeltaX, out moveDeltaZ, cd);
+		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = GameHelper.Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
 		yield return StartCoroutine(loadAsset("quad_9_6/8", moveDeltaX, moveDeltaZ, quadList, "quad_4_3_1_0", true, true));
@@ -167,7 +167,7 @@ public partial class completeStreaming : MonoBehaviour {
 		}
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
-		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(out moveDeltaX, out moveDeltaZ, cd);
+		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = GameHelper.Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
 		yield return StartCoroutine(loadAsset("quad_9_7/8", moveDeltaX, moveDeltaZ, quadList, "quad_4_3_1_1", true, true));
@@ -186,7 +186,7 @@ public partial class completeStreaming : MonoBehaviour {
 		}
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
-		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(out moveDeltaX, out moveDeltaZ, cd);
+		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = GameHelper.Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
 		yield return StartCoroutine(loadAsset("quad_9_8/8", moveDeltaX, moveDeltaZ, quadList, "quad_4_4_1_0", true, true));
@@ -209,7 +209,7 @@ public partial class completeStreaming : MonoBehaviour {
 		}
 		int moveDeltaX = 0;
 		int moveDeltaZ = 0;
-		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(out moveDeltaX, out moveDeltaZ, cd);
+		GameHelper.Base.script_StreamingHandler.getMoveDeltaAtQuadLoading(ref moveDeltaX, ref moveDeltaZ, cd);
 		List<GameObject> quadList = GameHelper.Base.script_StreamingHandler.getQuadList(cd);
 		quadList.Clear();
 		yield return StartCoroutine(loadAsset("quad_9_9/8", moveDeltaX, moveDeltaZ, quadList, "quad_4_4_1_1", true, true));
@@ -269,7 +269,7 @@ public partial class completeStreaming : MonoBehaviour {
 	/// the direction's list. Resources.LoadAsync yields a null asset if the path is missing, and
 	/// then Instantiate throws.
 	/// </summary>
-	public IEnumerator loadAsset(string quad, int moveDeltaX, int moveDeltaZ, List<GameObject> quadList, string goName, bool isTerrain, bool drawFoliage) {
+	public IEnumerator loadAsset(string quad, int moveDeltaX, int moveDeltaZ, List<GameObject> quadList, string goName, bool isTerrain = false, bool drawFoliage = false) {
 		ResourceRequest rr = Resources.LoadAsync<GameObject> (quad);
 		// The load is waited on before the asset is read, because rr.asset is not ready until the
 		// request is done.

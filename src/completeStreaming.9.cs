@@ -14,7 +14,7 @@ public partial class completeStreaming : MonoBehaviour{
 		// The center flag is cleared only when the center cell is requested. Other directions
 		// leave it untouched, so a neighbour loading in parallel never hides the state of the
 		// center. If this coroutine is stopped before the end, the flag stays false.
-		if(cd == GameHelper.CardinalDirection.C) {
+		if(cd == GameHelper.CardinalDirection.Center) {
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
 		// Both deltas start at zero and are filled by reference. They are read once here, so every
@@ -41,7 +41,7 @@ public partial class completeStreaming : MonoBehaviour{
             yield return StartCoroutine(loadAsset("quad_-13_-9/12",moveDeltaX,moveDeltaZ,quadList,"go_Quad_-13_-9_3_1",false,false));
 		// The flag is set true only after every piece above has been awaited. A check of
 		// loadingComplete_Center therefore means the whole center cell is in.
-		if(cd == GameHelper.CardinalDirection.C) {
+		if(cd == GameHelper.CardinalDirection.Center) {
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		// The coordinates are written by hand and must match the method name: n13_n9 reports
@@ -55,7 +55,7 @@ public partial class completeStreaming : MonoBehaviour{
     /// Same sequence as loadQuad_n13_n9, for cell (-13,0). It reports (-13,0) when done.
     /// </summary>
     public IEnumerator loadQuad_n13_0(GameHelper.CardinalDirection cd){
-		if(cd == GameHelper.CardinalDirection.C) {
+		if(cd == GameHelper.CardinalDirection.Center) {
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
 		int moveDeltaX = 0;
@@ -150,7 +150,7 @@ public partial class completeStreaming : MonoBehaviour{
             yield return StartCoroutine(loadAsset("quad_-13_0/85",moveDeltaX,moveDeltaZ,quadList,"go_Quad_-13_0_4_2",false,false));
             yield return StartCoroutine(loadAsset("quad_-13_0/86",moveDeltaX,moveDeltaZ,quadList,"go_Quad_-13_0_4_3",false,false));
             yield return StartCoroutine(loadAsset("quad_-13_0/87",moveDeltaX,moveDeltaZ,quadList,"go_Quad_-13_0_4_4",false,false));
-		if(cd == GameHelper.CardinalDirection.C) {
+		if(cd == GameHelper.CardinalDirection.Center) {
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		// Must stay (-13,0) to match the method name.
@@ -161,7 +161,7 @@ public partial class completeStreaming : MonoBehaviour{
     /// Same sequence for cell (-13,1). It reports (-13,1) when done.
     /// </summary>
     public IEnumerator loadQuad_n13_1(GameHelper.CardinalDirection cd){
-		if(cd == GameHelper.CardinalDirection.C) {
+		if(cd == GameHelper.CardinalDirection.Center) {
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
 		int moveDeltaX = 0;
@@ -223,7 +223,7 @@ public partial class completeStreaming : MonoBehaviour{
             yield return StartCoroutine(loadAsset("quad_-13_1/54",moveDeltaX,moveDeltaZ,quadList,"go_Quad_-13_1_2_2",false,false));
             yield return StartCoroutine(loadAsset("quad_-13_1/55",moveDeltaX,moveDeltaZ,quadList,"go_Quad_-13_1_2_3",false,false));
             yield return StartCoroutine(loadAsset("quad_-13_1/56",moveDeltaX,moveDeltaZ,quadList,"go_Quad_-13_1_2_4",false,false));
-		if(cd == GameHelper.CardinalDirection.C) {
+		if(cd == GameHelper.CardinalDirection.Center) {
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		// Must stay (-13,1) to match the method name.
@@ -234,7 +234,7 @@ public partial class completeStreaming : MonoBehaviour{
     /// Same sequence for cell (-13,2). It reports (-13,2) when done.
     /// </summary>
     public IEnumerator loadQuad_n13_2(GameHelper.CardinalDirection cd){
-		if(cd == GameHelper.CardinalDirection.C) {
+		if(cd == GameHelper.CardinalDirection.Center) {
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
 		int moveDeltaX = 0;
@@ -254,7 +254,7 @@ public partial class completeStreaming : MonoBehaviour{
             yield return StartCoroutine(loadAsset("quad_-13_2/16",moveDeltaX,moveDeltaZ,quadList,"go_Quad_-13_2_1_1",false,false));
             yield return StartCoroutine(loadAsset("quad_-13_2/17",moveDeltaX,moveDeltaZ,quadList,"go_Quad_-13_2_2_1",false,false));
             yield return StartCoroutine(loadAsset("quad_-13_2/18",moveDeltaX,moveDeltaZ,quadList,"go_Quad_-13_2_3_1",false,false));
-		if(cd == GameHelper.CardinalDirection.C) {
+		if(cd == GameHelper.CardinalDirection.Center) {
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		// Must stay (-13,2) to match the method name.
@@ -265,7 +265,7 @@ public partial class completeStreaming : MonoBehaviour{
     /// Same sequence for cell (-13,3). It reports (-13,3) when done.
     /// </summary>
     public IEnumerator loadQuad_n13_3(GameHelper.CardinalDirection cd){
-		if(cd == GameHelper.CardinalDirection.C) {
+		if(cd == GameHelper.CardinalDirection.Center) {
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
 		int moveDeltaX = 0;
@@ -284,7 +284,7 @@ public partial class completeStreaming : MonoBehaviour{
             yield return StartCoroutine(loadAsset("quad_-13_3/12",moveDeltaX,moveDeltaZ,quadList,"go_Quad_-13_3_2_2",false,false));
             yield return StartCoroutine(loadAsset("quad_-13_3/13",moveDeltaX,moveDeltaZ,quadList,"go_Quad_-13_3_2_3",false,false));
             yield return StartCoroutine(loadAsset("quad_-13_3/14",moveDeltaX,moveDeltaZ,quadList,"go_Quad_-13_3_2_4",false,false));
-		if(cd == GameHelper.CardinalDirection.C) {
+		if(cd == GameHelper.CardinalDirection.Center) {
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		// Must stay (-13,3) to match the method name.
@@ -296,7 +296,7 @@ public partial class completeStreaming : MonoBehaviour{
     /// plus the final one before it completes.
     /// </summary>
     public IEnumerator loadQuad_n13_4(GameHelper.CardinalDirection cd){
-		if(cd == GameHelper.CardinalDirection.C) {
+		if(cd == GameHelper.CardinalDirection.Center) {
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
 		}
 		int moveDeltaX = 0;
@@ -309,7 +309,7 @@ public partial class completeStreaming : MonoBehaviour{
         yield return StartCoroutine(loadAsset("quad_-13_4/7",moveDeltaX,moveDeltaZ,quadList,"quad_-7_2_1_0",true,true));
             yield return StartCoroutine(loadAsset("quad_-13_4/8",moveDeltaX,moveDeltaZ,quadList,"DontSplit",false,false));
             yield return StartCoroutine(loadAsset("quad_-13_4/9",moveDeltaX,moveDeltaZ,quadList,"go_Quad_-13_4_4_2",false,false));
-		if(cd == GameHelper.CardinalDirection.C) {
+		if(cd == GameHelper.CardinalDirection.Center) {
 			GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
 		}
 		// Must stay (-13,4) to match the method name.

@@ -14,7 +14,7 @@ public partial class completeStreaming : MonoBehaviour
         // Only the N direction clears and later sets loadingComplete_Center, so for any other
         // direction this flag keeps whatever value it had. The flag stays false from here until
         // every piece below has finished.
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
@@ -44,7 +44,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-7_4/15", moveDeltaX, moveDeltaZ, quadList , "go_Quad_-7_4_4_2", false, false));
         // This is set only after the last awaited load has returned. Code that polls this flag
         // therefore sees true only once every piece of the center tile has been placed.
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         // The coordinates passed here must match the method name and the "quad_-7_4" folder. A
         // mismatch reports the wrong tile as complete. The report is sent for every direction, not
@@ -60,7 +60,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n7_5(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
@@ -101,14 +101,14 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-7_5/35", moveDeltaX, moveDeltaZ, quadList , "go_Quad_-7_5_3_2", false, false));
         yield return StartCoroutine(loadAsset("quad_-7_5/36", moveDeltaX, moveDeltaZ, quadList , "go_Quad_-7_5_3_3", false, false));
         yield return StartCoroutine(loadAsset("quad_-7_5/37", moveDeltaX, moveDeltaZ, quadList , "go_Quad_-7_5_4_3", false, false));
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-7, 5);
         yield return true;
     }
     public IEnumerator loadQuad_n7_6(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
@@ -123,14 +123,14 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-7_6/9", moveDeltaX, moveDeltaZ, quadList , "go_Quad_-7_6_1_1", false, false));
         yield return StartCoroutine(loadAsset("quad_-7_6/10", moveDeltaX, moveDeltaZ, quadList , "go_Quad_-7_6_1_2", false, false));
         yield return StartCoroutine(loadAsset("quad_-7_6/11", moveDeltaX, moveDeltaZ, quadList , "go_Quad_-7_6_2_1", false, false));
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-7, 6);
         yield return true;
     }
     public IEnumerator loadQuad_n7_7(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
@@ -140,7 +140,7 @@ public partial class completeStreaming : MonoBehaviour
         // This tile has a single piece. The flag and the completion report still follow the same
         // order as in the larger tiles.
         yield return StartCoroutine(loadAsset("quad_-7_7/6", moveDeltaX, moveDeltaZ, quadList , "quad_-4_3_1_1", true, true));
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-7, 7);
         yield return true;
@@ -150,7 +150,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n8_n1(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
@@ -162,14 +162,14 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-8_-1/9", moveDeltaX, moveDeltaZ, quadList , "go_Quad_-8_-1_3_3", false, false));
         yield return StartCoroutine(loadAsset("quad_-8_-1/10", moveDeltaX, moveDeltaZ, quadList , "go_Quad_-8_-1_4_2", false, false));
         yield return StartCoroutine(loadAsset("quad_-8_-1/11", moveDeltaX, moveDeltaZ, quadList , "go_Quad_-8_-1_4_3", false, false));
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-8, -1);
         yield return true;
     }
     public IEnumerator loadQuad_n8_n2(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
@@ -180,14 +180,14 @@ public partial class completeStreaming : MonoBehaviour
         // report waits for both.
         yield return StartCoroutine(loadAsset("quad_-8_-2/7", moveDeltaX, moveDeltaZ, quadList , "quad_-4_-1_0_0", true, true));
         yield return StartCoroutine(loadAsset("quad_-8_-2/8", moveDeltaX, moveDeltaZ, quadList , "DontSplit", false, false));
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-8, -2);
         yield return true;
     }
     public IEnumerator loadQuad_n8_0(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
@@ -220,14 +220,14 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-8_0/29", moveDeltaX, moveDeltaZ, quadList , "BridgeGEO_go0", false, false));
         yield return StartCoroutine(loadAsset("quad_-8_0/30", moveDeltaX, moveDeltaZ, quadList , "BridgeGEO_go3", false, false));
         yield return StartCoroutine(loadAsset("quad_-8_0/31", moveDeltaX, moveDeltaZ, quadList , "DontSplit", false, false));
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-8, 0);
         yield return true;
     }
     public IEnumerator loadQuad_n8_1(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
@@ -238,7 +238,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-8_1/8", moveDeltaX, moveDeltaZ, quadList , "go_Quad_-8_1_4_2", false, false));
         yield return StartCoroutine(loadAsset("quad_-8_1/9", moveDeltaX, moveDeltaZ, quadList , "go_Quad_-8_1_4_3", false, false));
         yield return StartCoroutine(loadAsset("quad_-8_1/10", moveDeltaX, moveDeltaZ, quadList , "go_Quad_-8_1_4_4", false, false));
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-8, 1);
         yield return true;
@@ -250,7 +250,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n8_11(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
@@ -259,7 +259,7 @@ public partial class completeStreaming : MonoBehaviour
         quadList.Clear();
         // No load is awaited between the false and true assignments, so no other code can observe
         // the false value from this tile.
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-8, 11);
         // Because nothing above yields, the completion report goes out on the same frame the
@@ -268,7 +268,7 @@ public partial class completeStreaming : MonoBehaviour
     }
     public IEnumerator loadQuad_n8_12(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
@@ -293,7 +293,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-8_12/25", moveDeltaX, moveDeltaZ, quadList , "go_Quad_-8_12_3_3", false, false));
         yield return StartCoroutine(loadAsset("quad_-8_12/26", moveDeltaX, moveDeltaZ, quadList , "go_Quad_-8_12_3_4", false, false));
         yield return StartCoroutine(loadAsset("quad_-8_12/27", moveDeltaX, moveDeltaZ, quadList , "go_Quad_-8_12_4_4", false, false));
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         GameHelper.Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(-8, 12);
         yield return true;
@@ -304,7 +304,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_n8_13(GameHelper.CardinalDirection cd)
     {
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         int moveDeltaX = 0;
         int moveDeltaZ = 0;
@@ -354,7 +354,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return StartCoroutine(loadAsset("quad_-8_13/46", moveDeltaX, moveDeltaZ, quadList , "go_Quad_-8_13_3_1", false, false));
         yield return StartCoroutine(loadAsset("quad_-8_13/47", moveDeltaX, moveDeltaZ, quadList , "go_Quad_-8_13_4_1", false, false));
         yield return StartCoroutine(loadAsset("quad_-8_13/48", moveDeltaX, moveDeltaZ, quadList , "go_Quad_-8_13_4_2", false, false));
-        if (cd == GameHelper.CardinalDirection.N)
+        if (cd == GameHelper.CardinalDirection.Center)
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         // The report comes after the last piece, "go_Quad_-8_13_4_2", has finished loading, so
         // listeners can rely on the full list being present.

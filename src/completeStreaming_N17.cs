@@ -5,13 +5,13 @@ using System.Collections.Generic;
 public partial class completeStreaming : MonoBehaviour
 {
     /** 
- * Lädt das Quad-17- -1 (CD: REGION_CENTER)
+ * Lädt das Quad-17- -1 (CD: Center)
  */
     public IEnumerator loadQuad_n17_n1(GameHelper.CardinalDirection cd)
     {
-// Only a REGION_CENTER load touches loadingComplete_Center. The flag is cleared before any await,
+// Only a Center load touches loadingComplete_Center. The flag is cleared before any await,
 // so for the whole time this coroutine spends yielding, the centre tile reads as not ready.
-if (cd == GameHelper.CardinalDirection.REGION_CENTER)
+if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -52,7 +52,7 @@ if (cd == GameHelper.CardinalDirection.REGION_CENTER)
 // This is reached only after every loadAsset yield above has finished, because each one is awaited
 // in turn. The centre flag therefore turns true only once the terrain and all non-terrain objects
 // are done.
-if(cd == GameHelper.CardinalDirection.REGION_CENTER)
+if(cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -67,13 +67,13 @@ if(cd == GameHelper.CardinalDirection.REGION_CENTER)
     }
 
     /** 
- * Lädt das Quad-17- -10 (CD: REGION_CENTER)
+ * Lädt das Quad-17- -10 (CD: Center)
  */
     public IEnumerator loadQuad_n17_n10(GameHelper.CardinalDirection cd)
     {
 // This is the same start step as in the other tile loaders. It clears the centre flag only when
-// the direction is REGION_CENTER.
-if (cd == GameHelper.CardinalDirection.REGION_CENTER)
+// the direction is Center.
+if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -91,7 +91,7 @@ if (cd == GameHelper.CardinalDirection.REGION_CENTER)
         yield return StartCoroutine(loadAsset("quad_-17_-10/6", moveDeltaX, moveDeltaZ, quadList, "quad_-9_-5_1_0", true, true));
 
 // This tile loads only its terrain asset, so the flag is set right after that single awaited load.
-if(cd == GameHelper.CardinalDirection.REGION_CENTER)
+if(cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -104,13 +104,13 @@ if(cd == GameHelper.CardinalDirection.REGION_CENTER)
     }
 
     /** 
- * Lädt das Quad-17- -2 (CD: REGION_CENTER)
+ * Lädt das Quad-17- -2 (CD: Center)
  */
     public IEnumerator loadQuad_n17_n2(GameHelper.CardinalDirection cd)
     {
 // The centre flag is cleared before the first yield, so that readers see the tile as not ready for
 // the whole load.
-if (cd == GameHelper.CardinalDirection.REGION_CENTER)
+if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -175,7 +175,7 @@ if (cd == GameHelper.CardinalDirection.REGION_CENTER)
         yield return StartCoroutine(loadAsset("quad_-17_-2/48", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-17_-2_2_4", false, false));
 
 // This is set only after all the awaited loads above have completed.
-if(cd == GameHelper.CardinalDirection.REGION_CENTER)
+if(cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -187,12 +187,12 @@ if(cd == GameHelper.CardinalDirection.REGION_CENTER)
     }
 
     /** 
- * Lädt das Quad-17- -3 (CD: REGION_CENTER)
+ * Lädt das Quad-17- -3 (CD: Center)
  */
     public IEnumerator loadQuad_n17_n3(GameHelper.CardinalDirection cd)
     {
-// The centre flag is cleared before the first yield; only REGION_CENTER loads change it.
-if (cd == GameHelper.CardinalDirection.REGION_CENTER)
+// The centre flag is cleared before the first yield; only Center loads change it.
+if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -219,7 +219,7 @@ if (cd == GameHelper.CardinalDirection.REGION_CENTER)
         yield return StartCoroutine(loadAsset("quad_-17_-3/14", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-17_-3_4_2", false, false));
 
 // This is reached only once the terrain and all listed objects have finished their awaited loads.
-if(cd == GameHelper.CardinalDirection.REGION_CENTER)
+if(cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -231,12 +231,12 @@ if(cd == GameHelper.CardinalDirection.REGION_CENTER)
     }
 
     /** 
- * Lädt das Quad-17- -4 (CD: REGION_CENTER)
+ * Lädt das Quad-17- -4 (CD: Center)
  */
     public IEnumerator loadQuad_n17_n4(GameHelper.CardinalDirection cd)
     {
 // The centre flag is cleared before the first yield, so the tile is not reported ready too early.
-if (cd == GameHelper.CardinalDirection.REGION_CENTER)
+if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -264,7 +264,7 @@ if (cd == GameHelper.CardinalDirection.REGION_CENTER)
         yield return StartCoroutine(loadAsset("quad_-17_-4/18", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-17_-4_3_4", false, false));
 
 // The flag is set after every awaited load of this tile.
-if(cd == GameHelper.CardinalDirection.REGION_CENTER)
+if(cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -276,12 +276,12 @@ if(cd == GameHelper.CardinalDirection.REGION_CENTER)
     }
 
     /** 
- * Lädt das Quad-17- -5 (CD: REGION_CENTER)
+ * Lädt das Quad-17- -5 (CD: Center)
  */
     public IEnumerator loadQuad_n17_n5(GameHelper.CardinalDirection cd)
     {
-// The centre flag is cleared before the first yield; only REGION_CENTER loads change it.
-if (cd == GameHelper.CardinalDirection.REGION_CENTER)
+// The centre flag is cleared before the first yield; only Center loads change it.
+if (cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -344,7 +344,7 @@ if (cd == GameHelper.CardinalDirection.REGION_CENTER)
         yield return StartCoroutine(loadAsset("quad_-17_-5/52", moveDeltaX, moveDeltaZ, quadList, "go_Quad_-17_-5_4_1", false, false));
 
 // This is set only once all of this tile's awaited loads have finished.
-if(cd == GameHelper.CardinalDirection.REGION_CENTER)
+if(cd == GameHelper.CardinalDirection.Center)
         {
             GameHelper.Base.script_StreamingHandler.loadingComplete_Center = true;
         }

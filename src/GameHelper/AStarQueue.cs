@@ -53,12 +53,12 @@ namespace GameHelper
 		public static void process()
 		{
 			int count = AStarQueue.listAStarQueueItem.Count;
-			// Meant to be called again and again. The flag keeps a second BeginInvoke from
+			// Meant to be called again and again. The flag keeps a second calculation from
 			// starting until CallbackMethod has cleared it.
 			if (count > 0 && !AStarQueue.isCurrentlyCalculating)
 			{
 				AStarQueue.isCurrentlyCalculating = true;
-				AStarQueue.del.BeginInvoke(AStarQueue.callback, null);
+				System.Threading.Tasks.Task.Run(() => AStarQueue.del()).ContinueWith(t => AStarQueue.callback(t));
 			}
 		}
 
@@ -74,7 +74,7 @@ namespace GameHelper
 		public static void CallbackMethod(IAsyncResult ar)
 		{
 			// This runs on the worker thread, not on Unity's main thread.
-			bool success = AStarQueue.del.EndInvoke(ar);
+			bool success = ((System.Threading.Tasks.Task<bool>)ar).Result;
 			if (success)
 			{
 				List<Vector3> list = new List<Vector3>();

@@ -14,7 +14,7 @@ namespace GameHelper
         static ThreadStart threadStart;
 
         static List<IntersectData> listIntersectData;
-        static bool doAbort;
+        static volatile bool doAbort;
 
         /// <summary>
         /// Must run before addIntersectData, which otherwise hits a null list.
@@ -26,24 +26,27 @@ namespace GameHelper
         }
 
         /// <summary>
-        /// Only stops any running thread and clears the abort flag; no new thread is created here.
+        /// Stops any running thread, clears the abort flag and starts a new one.
         /// </summary>
         public static void startThread()
         {
             abortThread();
 
             doAbort = false;
+            threadStart = new ThreadStart(execIntersectCalculactions);
+            thread = new Thread(threadStart) { IsBackground = true };
+            thread.Start();
         }
 
         /// <summary>
-        /// Sets the flag first so the loops can exit on their own before Thread.Abort is raised.
+        /// Sets the flag so the loops exit on their own, then waits for the thread to end.
         /// </summary>
         public static void abortThread()
         {
             doAbort = true;
             if (thread != null)
             {
-                thread.Abort();
+                thread.Join();
                 thread = null;
             }
         }

@@ -13,7 +13,7 @@ namespace TrafficLights
     {
         public string Desc;
 
-        public TrafficDirectionType trafficDirectionType = TrafficDirectionType.OneLight;
+        public TrafficDirectionType trafficDirectionType = TrafficDirectionType.TwoLight;
         public float initialWaitingTime;
         public float greenTime;
         public float redTime;
@@ -105,7 +105,7 @@ public class Script_TrafficAI_TrafficLightHandler : MonoBehaviour {
             // starts fresh.
             td.currentTimeProgress += deltaTime;
 
-            if (td.trafficDirectionType == TrafficDirectionType.OneLight)
+            if (td.trafficDirectionType == TrafficDirectionType.TwoLight)
             {
                 if (td.isWaiting && td.currentTimeProgress >= td.initialWaitingTime)
                 {
