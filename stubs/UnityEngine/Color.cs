@@ -20,6 +20,12 @@ namespace UnityEngine
         public static Color gray => new Color(0.5f, 0.5f, 0.5f, 1f);
         public static Color clear => new Color(0f, 0f, 0f, 0f);
 
+        // Gamma to linear space, per channel (the sRGB curve).
+        public Color linear => new Color(ToLinear(r), ToLinear(g), ToLinear(b), a);
+
+        private static float ToLinear(float c)
+            => c <= 0.04045f ? c / 12.92f : (float)Math.Pow((c + 0.055f) / 1.055f, 2.4f);
+
         public static Color Lerp(Color a, Color b, float t)
         {
             t = Mathf.Clamp01(t);

@@ -175,6 +175,12 @@ namespace UnityEngine
 
         public Vector3 InverseTransformDirection(Vector3 d) => Quaternion.Inverse(rotation) * d;
 
+        public Vector3 InverseTransformVector(Vector3 v)
+        {
+            Vector3 l = InverseTransformDirection(v), s = lossyScale;
+            return new Vector3(Div(l.x, s.x), Div(l.y, s.y), Div(l.z, s.z));
+        }
+
         public void Translate(Vector3 translation) => Translate(translation, Space.Self);
 
         public void Translate(Vector3 translation, Space relativeTo)
