@@ -117,9 +117,9 @@ public class Script_CompanyTrigger : MonoBehaviour {
             for (int _i = _driver.listAssignments.Count, _m = 0; _m < _i; _m++) {    
                 
                 GamePlay.Assignment _localAssignment = _driver.listAssignments[_m];
-                // Job step: marks the linked delivery as loaded and adds the cargo weight to the
+                // Pickup step: marks the linked delivery as loaded and adds the cargo weight to the
                 // current truck.
-                if (_localAssignment != null && _localAssignment.assignmentType == GameHelper.AssignmentType.Job) {
+                if (_localAssignment != null && _localAssignment.assignmentType == GameHelper.AssignmentType.Pickup) {
                     if (_localAssignment.company != company) {
                         continue;
                     }

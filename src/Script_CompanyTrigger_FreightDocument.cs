@@ -123,7 +123,7 @@ public class Script_CompanyTrigger_FreightDocument : MonoBehaviour
 		for (int i = 0; i < count; i++)
 		{
 			GamePlay.Assignment assignment = driver.listAssignments[i];
-			if (assignment != null && assignment.assignmentType == AssignmentType.PickUp && assignment.company == company && !assignment.isSigned)
+			if (assignment != null && assignment.assignmentType == AssignmentType.Pickup && assignment.company == company && !assignment.isSigned)
 			{
 				Base.script_MsgBox_AssignmentSummary_FreightDocument.listDetailItem.Add(new AssignmentSummaryDetailItem_FreightDocument());
 				AssignmentSummaryDetailItem_FreightDocument assignmentSummaryDetailItem_FreightDocument = Base.script_MsgBox_AssignmentSummary_FreightDocument.listDetailItem[Base.script_MsgBox_AssignmentSummary_FreightDocument.listDetailItem.Count - 1];

@@ -97,7 +97,7 @@ public partial class Script_EcoSimulation : MonoBehaviour
 				// also covers lines with fewer than 2 points.
 				if ((driverPosition - vector).magnitude < 50f || (vector.x == 0f && vector.z == 0f))
 				{
-					if (assignment.assignmentType == AssignmentType.PickUp)
+					if (assignment.assignmentType == AssignmentType.Pickup)
 					{
 						if (assignment.lr_navi != null)
 						{
@@ -109,7 +109,7 @@ public partial class Script_EcoSimulation : MonoBehaviour
 						}
 						// Marks the paired delivery as loaded so it can pay out later.
 						assignment.deliveryAssignment.goodLoaded = true;
-						Base.Profiles.listBoughtTrucks[driver.currentBoughtTruckIndex].loadedWeight += (float)assignment.itemCount * assignment.good.weight;
+						Base.Profiles.listBoughtTrucks[driver.currentBoughtTruckIndex].loadedWeight += assignment.itemCount * assignment.good.weight;
 						driver.listAssignments.RemoveAt(0);
 						assignment = null;
 						num--;
@@ -133,7 +133,7 @@ public partial class Script_EcoSimulation : MonoBehaviour
 						{
 							Object.Destroy(assignment.lr_worldmap.gameObject);
 						}
-						Base.Profiles.listBoughtTrucks[driver.currentBoughtTruckIndex].loadedWeight -= (float)assignment.itemCount * assignment.good.weight;
+						Base.Profiles.listBoughtTrucks[driver.currentBoughtTruckIndex].loadedWeight -= assignment.itemCount * assignment.good.weight;
 						EcoSystem.sendMail(1, true, assignment.company.id, assignment.good.id, (int)assignment.completePrice, 0, (int)assignment.completePrice);
 						driver.listAssignments.RemoveAt(0);
 						assignment = null;

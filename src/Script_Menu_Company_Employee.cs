@@ -60,6 +60,8 @@ public class Script_Menu_Company_Employee : MonoBehaviour
 
     // ListAvailableEmployees
     public Text btn_ListAvailableEmployees_Fire_Text;
+    public Text btn_ListAvailableEmployees_GetDriverLicence_Text;
+    public Image btn_ListAvailableEmployees_GetDriverLicence_Image;
     public Text btn_ListAvailableEmployees_DrivingLicenceID1_Text;
     public Text btn_ListAvailableEmployees_DrivingLicenceID2_Text;
     public Text btn_ListAvailableEmployees_DrivingLicenceID3_Text;
@@ -235,6 +237,7 @@ public class Script_Menu_Company_Employee : MonoBehaviour
 
         text_ListAvailableEmployees_TitleAvailableEmployees_Text.text = languageData.menuCompanyEmployee_text_ListAvailableEmployees_Title;
         btn_ListAvailableEmployees_Fire_Text.text = languageData.menuCompanyEmployee_btn_ListAvailableEmployees_Fire;
+        btn_ListAvailableEmployees_GetDriverLicence_Text.text = languageData.menuCompanyEmployee_btn_ListAvailableEmployees_GetDriverLicence;
 
         text_ListHireEmployees_TitleHireEmployees_Text.text = languageData.menuCompanyEmployee_text_ListHireEmployees_Title;
         btn_ListHireEmployees_Hire_Text.text = languageData.menuCompanyEmployee_btn_ListHireEmployees_Hire;
@@ -423,6 +426,13 @@ public class Script_Menu_Company_Employee : MonoBehaviour
 
     public void btn_ListAvailableEmployees_GetDriverLicence_PointerEnter(int driverLicenceID)
     {
+        // Licence 0 is the one every driver gets when hired, so id 0 marks the button that opens
+        // the whole licence list.
+        if (driverLicenceID == 0)
+        {
+            setActiveTextElement(btn_ListAvailableEmployees_GetDriverLicence_Text, btn_ListAvailableEmployees_GetDriverLicence_Image);
+        }
+
         if (driverLicenceID == 1)
         {
             setActiveTextElement(btn_ListAvailableEmployees_DrivingLicenceID1_Text, btn_ListAvailableEmployees_DrivingLicenceID1_Image);
@@ -620,6 +630,12 @@ public class Script_Menu_Company_Employee : MonoBehaviour
             {
                 Base.script_MsgBox_CanNotFireFirstDriver.show();
             }
+        }
+
+        if (activeTextElement == btn_ListAvailableEmployees_GetDriverLicence_Text)
+        {
+            Base.script_Menu_GetDriverLicence.show();
+            hide();
         }
 
         if (activeTextElement == btn_ListAvailableEmployees_DrivingLicenceID1_Text)

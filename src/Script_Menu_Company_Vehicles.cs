@@ -602,11 +602,11 @@ public class Script_Menu_Company_Vehicles : MonoBehaviour {
 		//*************************************/
 		GameHelper.Economy.EcoSystem.getLevelByReputation(
 			GameHelper.Base.Profiles.Reputation,
-			out nextReachableReputation,
-			out GameHelper.Base.Profiles.level,
-			out GameHelper.Base.Profiles.numMaxAllowedTrucks,
-			out GameHelper.Base.Profiles.numMaxAllowedTrailer,
-			out GameHelper.Base.Profiles.numMaxAllowedEmployees
+			ref nextReachableReputation,
+			ref GameHelper.Base.Profiles.level,
+			ref GameHelper.Base.Profiles.numMaxAllowedTrucks,
+			ref GameHelper.Base.Profiles.numMaxAllowedTrailer,
+			ref GameHelper.Base.Profiles.numMaxAllowedEmployees
 		);
 		//*************************************/
 		changeLook();
@@ -1528,7 +1528,7 @@ public class Script_Menu_Company_Vehicles : MonoBehaviour {
 
 	/// <summary>
 	/// Called directly or from the reputation message box. Each driver loses the int-truncated
-	/// reputation of its InProcess assignments, e.g. 12.7 + 5.2 counts as 12 + 5 = 17. Reputation
+	/// reputation of its Delivery assignments, e.g. 12.7 + 5.2 counts as 12 + 5 = 17. Reputation
 	/// never goes below 0, and all assignments of both drivers are dropped.
 	/// </summary>
 	public void changeDriverFinally(GamePlay.Driver driverThatHasThisTruck, GamePlay.Driver driverToSwitchTo) {
@@ -1553,7 +1553,7 @@ public class Script_Menu_Company_Vehicles : MonoBehaviour {
 			{
 				GamePlay.Assignment assignment = driverThatHasThisTruck.listAssignments[j];
 				
-				if(assignment.assignmentType == GamePlay.Assignment.AssignmentType.InProcess) {
+				if(assignment.assignmentType == GameHelper.AssignmentType.Delivery) {
 					decrementReputation += (int)assignment.reputation;
 				}
 			}
@@ -1599,11 +1599,11 @@ public class Script_Menu_Company_Vehicles : MonoBehaviour {
 			{
 				GamePlay.Assignment assignment = driverToSwitchTo.listAssignments[j];
 				
-				if(assignment.assignmentType == GamePlay.Assignment.AssignmentType.InProcess) {
+				if(assignment.assignmentType == GameHelper.AssignmentType.Delivery) {
 					incrementReputation += (int)assignment.reputation;
 				}
 			}
-			// The incoming driver's in-process reputation is also deducted, not added.
+			// The incoming driver's delivery reputation is also deducted, not added.
 			GameHelper.Base.Profiles.Reputation -= incrementReputation;
 			
 			if(GameHelper.Base.Profiles.Reputation < 0) GameHelper.Base.Profiles.Reputation = 0;

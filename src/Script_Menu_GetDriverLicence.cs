@@ -411,10 +411,15 @@ public class Script_Menu_GetDriverLicence : MonoBehaviour
         float price = GameHelper.Economy.EcoSystem.listDriverLicences[selectedDriverLicenceIndex].price;
         // A price equal to the capital is allowed; the yes/no box asks for confirmation first, and
         // anything above the capital opens the too-little-capital box instead.
-        if (price <= GameHelper.Base.Profiles.Capital)
+        int driverLicenceID = GameHelper.Economy.EcoSystem.listDriverLicences[selectedDriverLicenceIndex].id;
+        if (GameHelper.Base.Profiles.listDrivers[GameHelper.Base.script_Menu_Company_Employee.selectedAvailableEmployeesIndex].listDriverLicences.Exists(d => d.id == driverLicenceID))
+        {
+            GameHelper.Base.script_MsgBox_GetDriverLicenceDriverHasAlreadyLicence.show();
+        }
+        else if (price <= GameHelper.Base.Profiles.Capital)
         {
             // yes, no
-            GameHelper.Base.script_MsgBox_GetDriverLicence.show(1);
+            GameHelper.Base.script_MsgBox_GetDriverLicence.show(driverLicenceID);
         }
         else
         {

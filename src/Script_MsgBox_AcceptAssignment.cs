@@ -120,8 +120,8 @@ public class Script_MsgBox_AcceptAssignment : MonoBehaviour {
 		Text_Price_Value.font = Base.script_Main.UI_Font;
 		Text_Reputation_Value.font = Base.script_Main.UI_Font;
 
-		btn_Yes_Image.gameObject.GetComponent<Button>().transition = Selectable.Transition.Sprite;
-		btn_No_Image.gameObject.GetComponent<Button>().transition = Selectable.Transition.Sprite;
+		btn_Yes_Image.gameObject.GetComponent<Button>().transition = Selectable.Transition.SpriteSwap;
+		btn_No_Image.gameObject.GetComponent<Button>().transition = Selectable.Transition.SpriteSwap;
 
 		btn_Yes_Image.sprite = Base.script_Main.UI_SpriteNormal;
 		btn_No_Image.sprite = Base.script_Main.UI_SpriteNormal;
@@ -239,12 +239,12 @@ public class Script_MsgBox_AcceptAssignment : MonoBehaviour {
         assignment_Pickup.assignmentType = AssignmentType.Pickup;
 		// The pickup goes to the offer's startCompany and the delivery to its endCompany, while
 		// good, reputation, price and itemCount are copied unchanged onto both tasks.
-		assignment_Pickup.company = Economy.EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].startCompany;
-		assignment_Pickup.good = Economy.EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].good;
-		assignment_Pickup.reputation = Economy.EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].reputation;
+		assignment_Pickup.company = EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].startCompany;
+		assignment_Pickup.good = EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].good;
+		assignment_Pickup.reputation = EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].reputation;
 		// The cast to int drops any fraction, so a completePrice of 1250.9 is stored as 1250.
-		assignment_Pickup.completePrice = (int)Economy.EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].completePrice;
-		assignment_Pickup.itemCount = Economy.EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].itemCount;
+		assignment_Pickup.completePrice = (int)EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].completePrice;
+		assignment_Pickup.itemCount = EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].itemCount;
 		// Both halves start unloaded, and the delivery is appended right after its pickup, so in
 		// list order the pickup always comes first.
 		assignment_Pickup.goodLoaded = false;
@@ -253,11 +253,11 @@ public class Script_MsgBox_AcceptAssignment : MonoBehaviour {
 		Assignment assignment_Delivery = driver.listAssignments[driver.listAssignments.Count - 1];
 
         assignment_Delivery.assignmentType = AssignmentType.Delivery;
-		assignment_Delivery.company = Economy.EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].endCompany;
-		assignment_Delivery.good = Economy.EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].good;
-		assignment_Delivery.reputation = Economy.EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].reputation;
-		assignment_Delivery.completePrice = (int)Economy.EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].completePrice;
-		assignment_Delivery.itemCount = Economy.EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].itemCount;
+		assignment_Delivery.company = EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].endCompany;
+		assignment_Delivery.good = EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].good;
+		assignment_Delivery.reputation = EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].reputation;
+		assignment_Delivery.completePrice = (int)EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].completePrice;
+		assignment_Delivery.itemCount = EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].itemCount;
 		assignment_Delivery.goodLoaded = false;
 
 		// Each half points at its partner and leaves the other link null, which lets later code

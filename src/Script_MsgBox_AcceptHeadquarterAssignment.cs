@@ -77,8 +77,8 @@ public class Script_MsgBox_AcceptHeadquarterAssignment : MonoBehaviour {
 		text_Caption.font = Base.script_Main.UI_Font;
 		text_Message.font = Base.script_Main.UI_Font;
 		
-		btn_Yes_Image.gameObject.GetComponent<Button>().transition = Selectable.Transition.Sprite;
-		btn_No_Image.gameObject.GetComponent<Button>().transition = Selectable.Transition.Sprite;
+		btn_Yes_Image.gameObject.GetComponent<Button>().transition = Selectable.Transition.SpriteSwap;
+		btn_No_Image.gameObject.GetComponent<Button>().transition = Selectable.Transition.SpriteSwap;
 		
 		btn_Yes_Image.sprite = Base.script_Main.UI_SpriteNormal;
 		btn_No_Image.sprite = Base.script_Main.UI_SpriteNormal;

@@ -42,10 +42,10 @@ public class Script_Worldmap_CompanyPOI : MonoBehaviour, IPointerClickHandler {
       script_Menu_Company_Logistics.goStandaloneTrailerAssignments.SetActive(false);
       script_Menu_Company_Logistics.goHeadquarterAssignments.SetActive(false);
 
-      // Only NONE shows the accepted-assignments panel and the first assignment buttons. Each
+      // Only NoWarning shows the accepted-assignments panel and the first assignment buttons. Each
       // warning handled below hides the panel and shows that warning instead. Any other warning
       // value leaves the panels as set above.
-      if (warning == Warning.NONE) {
+      if (warning == Warning.NoWarning) {
         script_Menu_Company_Logistics.hide_Warning();
 
         script_Menu_Company_Logistics.goAcceptedAssignments.SetActive(true);
@@ -81,7 +81,7 @@ public class Script_Worldmap_CompanyPOI : MonoBehaviour, IPointerClickHandler {
       script_Menu_Company_Logistics.goStandaloneTrailerAssignments.SetActive(false);
       script_Menu_Company_Logistics.goHeadquarterAssignments.SetActive(false);
 
-      if (warning == Warning.NONE) {
+      if (warning == Warning.NoWarning) {
         script_Menu_Company_Logistics.hide_Warning();
 
         script_Menu_Company_Logistics.goAcceptedAssignments.SetActive(true);

@@ -958,14 +958,11 @@ namespace GameHelper.Economy
                                 }
                             }
 
-                            // The id is passed first, then eco_name, then name. This order differs
-                            // from the other types, so it has to be kept in line with the Region
-                            // constructor when either side changes.
                             listRegion.Add(
                             new Region(
                                 int.Parse(readValue_Region_id),
-                                readValue_Region_eco_name,
                                 readValue_Region_name,
+                                readValue_Region_eco_name,
                                 readValue_Region_desc
                                 ));
 
