@@ -238,7 +238,8 @@ public class Script_Menu_Company_Logistics : MonoBehaviour
     }
 
     /// <summary>
-    /// Up and down step through the shown offers, left and right turn their pages.
+    /// Up and down step through the shown offers, left and right choose the previous or next
+    /// driver whose assignments are shown and given.
     /// </summary>
     public void moveElementUp()
     {
@@ -252,12 +253,12 @@ public class Script_Menu_Company_Logistics : MonoBehaviour
 
     public void moveElementLeft()
     {
-        if (panel_AvailableAssignments.activeInHierarchy) showAvailableAssignmentButtons(currentPage_AvailableAssignment - 1);
+        selectDriver(driverIndex - 1);
     }
 
     public void moveElementRight()
     {
-        if (panel_AvailableAssignments.activeInHierarchy) showAvailableAssignmentButtons(currentPage_AvailableAssignment + 1);
+        selectDriver(driverIndex + 1);
     }
 
     private void moveAvailableAssignmentSelection(int step)
@@ -276,7 +277,14 @@ public class Script_Menu_Company_Logistics : MonoBehaviour
 
     public void valueChanged_Dropdown_Drivers()
     {
-        driverIndex = dropdown_Drivers.value;
+        selectDriver(dropdown_Drivers.value);
+    }
+
+    private void selectDriver(int index)
+    {
+        driverIndex = Mathf.Clamp(index, 0, Base.Profiles.listDrivers.Count - 1);
+        dropdown_Drivers.value = driverIndex;
+        dropdown_Drivers.RefreshShownValue();
         showAcceptedAssignmentButtons(0, true);
     }
 
