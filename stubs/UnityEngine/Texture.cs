@@ -1,10 +1,11 @@
 // Stand-ins for UnityEngine.Texture, Texture2D, Sprite and Font: objects that hold the values set on them
-// and draw nothing. Texture2D keeps its pixels so that code reading them back sees what was written.
+// and draw nothing. Texture2D keeps its pixels so that code reading them back sees what was written;
+// ReadPixels leaves them as they are, since nothing is rendered.
 using System;
 
 namespace UnityEngine
 {
-    public enum TextureFormat { RGBA32 = 4, DXT1 = 10, DXT5 = 12 }
+    public enum TextureFormat { RGB24 = 3, RGBA32 = 4, DXT1 = 10, DXT5 = 12 }
 
     public enum TextureWrapMode { Repeat, Clamp }
 
@@ -55,6 +56,9 @@ namespace UnityEngine
                     if (px >= 0 && py >= 0 && px < m_Width && py < m_Height) Pixels[py * m_Width + px] = colors[j * blockWidth + i];
                 }
         }
+
+        /// <summary>Nothing is rendered, so there is nothing to read: the pixels stay as they are.</summary>
+        public void ReadPixels(Rect source, int destX, int destY) { }
 
         public void Apply() { }
     }
