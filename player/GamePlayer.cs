@@ -56,7 +56,7 @@ namespace Player
                 case "key": Engine.PressKey(arg); Engine.Frame(); return "";
                 case "hold": Engine.HoldKey(arg); Engine.Frame(); return "";
                 case "release": Engine.ReleaseKey(arg); Engine.Frame(); return "";
-                case "action": Rewired.ReInput.PressAction(arg); Engine.Frame(); return "";
+                case "action": Rewired.ReInput.PressButton(arg); Engine.Frame(); return "";
                 case "type": return Type(arg);
                 case "frames": Engine.Frames(int.Parse(arg, CultureInfo.InvariantCulture)); return "";
                 case "wait": Engine.Wait(float.Parse(arg, CultureInfo.InvariantCulture)); return "";
