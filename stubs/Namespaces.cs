@@ -122,3 +122,13 @@ namespace Assets.VirtualKeyboard
 {
     internal static class NamespaceMarker { }
 }
+
+namespace GameHelper.Serializable
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace GameHelper.ColorModularThings
+{
+    internal static class NamespaceMarker { }
+}
