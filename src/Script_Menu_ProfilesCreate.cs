@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.IO;
 using GameHelper;
+using Economy = GameHelper.Economy;
 
 public class Script_Menu_ProfilesCreate : MonoBehaviour
 {

@@ -40,6 +40,9 @@ namespace UnityEngine
     {
         public static string deviceName => Environment.MachineName;
 
+        /// <summary>No graphics device: the stand-in draws nothing.</summary>
+        public static Rendering.GraphicsDeviceType graphicsDeviceType => Rendering.GraphicsDeviceType.Null;
+
         /// <summary>A stable identifier of this machine and user.</summary>
         public static string deviceUniqueIdentifier
         {

@@ -10,6 +10,8 @@ namespace UnityEngine.Rendering
 
     public enum ReflectionProbeTimeSlicingMode { AllFacesAtOnce, IndividualFaces, NoTimeSlicing }
 
+    public enum GraphicsDeviceType { Null = 4 }
+
     public struct RenderTargetIdentifier
     {
         private readonly BuiltinRenderTextureType m_Type;
