@@ -27,10 +27,17 @@ namespace Player
 
         static Assets()
         {
-            RegisterParts();
+            RegisterMenus();
+            RegisterEconomy();
+            RegisterVehicle();
+            RegisterWorld();
         }
 
-        static partial void RegisterParts();
+        // Each part of the game registers its prefab shapes and Resources prefabs in its own file (Assets.<Part>.cs).
+        static partial void RegisterMenus();
+        static partial void RegisterEconomy();
+        static partial void RegisterVehicle();
+        static partial void RegisterWorld();
 
         public static UnityEngine.Object Load(string path, Type type)
         {

@@ -3,6 +3,8 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Text;
 using UnityEngine;
 
@@ -12,13 +14,17 @@ namespace Player
     {
         public static bool Ended => Engine.QuitRequested;
 
+        /// <summary>The game's shipped data (the repository's data/ folder).</summary>
+        public static readonly string DataPath = typeof(GamePlayer).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>()
+            .First(a => a.Key == "DataPath").Value;
+
         /// <summary>Sets the paths, hands the engine the scene and asset tables and loads scene 0.</summary>
         public static void Boot(string persistentDataPath)
         {
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.InvariantCulture;
             CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
             Engine.Reset();
-            Application.dataPath = Path.Combine(AppContext.BaseDirectory, "data");
+            Application.dataPath = DataPath;
             Directory.CreateDirectory(persistentDataPath);
             Application.persistentDataPath = Path.GetFullPath(persistentDataPath);
             // The game opens some of its data files by a relative path, as it runs in its own folder.

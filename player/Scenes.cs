@@ -10,6 +10,8 @@ namespace Player
     {
         public static void Build(int index)
         {
+            // Every scene has its event system, as Unity's UI needs one.
+            new GameObject("EventSystem").AddComponent<UnityEngine.EventSystems.EventSystem>();
             switch (index)
             {
                 case 0: BuildStart(); break;
@@ -48,9 +50,16 @@ namespace Player
             }
         }
 
-        static partial void BuildLevelObjects();
+        // Scene 3 (the level): each part of the game places its world objects in its own file (Scenes.<Part>.cs).
+        private static void BuildLevel()
+        {
+            BuildLevelWorld();
+            BuildLevelEconomy();
+            BuildLevelVehicle();
+        }
 
-        // Scene 3: the level's world objects (see Scenes.Level.cs).
-        private static void BuildLevel() => BuildLevelObjects();
+        static partial void BuildLevelWorld();
+        static partial void BuildLevelEconomy();
+        static partial void BuildLevelVehicle();
     }
 }
