@@ -28,14 +28,18 @@ namespace Player
         static Assets()
         {
             RegisterMenus();
+            RegisterOptions();
             RegisterEconomy();
+            RegisterDelivery();
             RegisterVehicle();
             RegisterWorld();
         }
 
         // Each part of the game registers its prefab shapes and Resources prefabs in its own file (Assets.<Part>.cs).
         static partial void RegisterMenus();
+        static partial void RegisterOptions();
         static partial void RegisterEconomy();
+        static partial void RegisterDelivery();
         static partial void RegisterVehicle();
         static partial void RegisterWorld();
 

@@ -55,11 +55,13 @@ namespace Player
         {
             BuildLevelWorld();
             BuildLevelEconomy();
+            BuildLevelDelivery();
             BuildLevelVehicle();
         }
 
         static partial void BuildLevelWorld();
         static partial void BuildLevelEconomy();
+        static partial void BuildLevelDelivery();
         static partial void BuildLevelVehicle();
     }
 }
