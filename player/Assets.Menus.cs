@@ -10,8 +10,8 @@ namespace Player
     {
         private static readonly string[] MenuPrefabs =
         {
-            "Menu_ProfilesCreate", "Menu_Credits", "Menu_Roadmap", "Menu_Ingame",
-            "Menu_QuickTips", "prefab_Menu_VirtualKeyboard", "MsgBox_QuitApplication", "MsgBox_BackToMainMenu",
+            "Menu_Credits", "Menu_Roadmap", "Menu_Ingame",
+            "Menu_QuickTips", "prefab_Menu_VirtualKeyboard_TabletVersion", "MsgBox_QuitApplication", "MsgBox_BackToMainMenu",
             "MsgBox_ProfileDelete", "MsgBox_ProfilesCreatePlayernameIsEmpty", "MsgBox_ProfilesCreateCompanynameIsEmpty",
             "MsgBox_ProfilesCreatePlayerimageNotSelected", "MsgBox_ProfilesCreateCompanyimageNotSelected",
             "MsgBox_ProfilesCreateTruckBrandNotSelected", "MsgBox_ProfilesCreateHeadquarterNotSelected",
@@ -21,12 +21,49 @@ namespace Player
         {
             ScriptOf["LevelLoadingHandler"] = typeof(Script_frm_LevelLoadingHandler);
             foreach (string f in MenuPrefabs) Shapes[f] = UiShape;
+            // The on-screen keyboard's digit keys are labelled in the prefab (the code labels the letters).
+            Shapes["prefab_Menu_VirtualKeyboard"] = go =>
+            {
+                Script_Menu_VirtualKeyboard keyboard = go.GetComponent<Script_Menu_VirtualKeyboard>();
+                for (int i = 0; i < 10; i++) ((Text)typeof(Script_Menu_VirtualKeyboard).GetField("btn_" + i + "_Text").GetValue(keyboard)).text = i.ToString();
+                UiShape(go);
+            };
             // The changelog's texts, toggle and close button sit on its panel.
             Shapes["Menu_Main"] = go =>
             {
                 Transform panel = go.GetComponent<Script_Menu_Main>().panel_changeLog.transform;
                 foreach (Transform t in go.transform.Cast<Transform>().ToArray())
                     if (t.name.Contains("ChangeLog_") || t.name == "toggle_DoNotShowAgain") t.SetParent(panel, false);
+                UiShape(go);
+            };
+            // The new-profile form: its pickers start closed and keep their first three children (background and
+            // scroll buttons) when they are rebuilt; the truck brands are the two choices of their picker; the base
+            // colour rows have sliders from 0 to 1 and a preview image.
+            Shapes["Menu_ProfilesCreate"] = go =>
+            {
+                Script_Menu_ProfilesCreate form = go.GetComponent<Script_Menu_ProfilesCreate>();
+                form.logoEmpty = Resources.Load<Texture>("Blank/LogoEmpty");
+                Picker(form.subPanel_Portrait, go, "btn_PortraitScrollLeft", "btn_PortraitScrollRight");
+                Picker(form.subPanel_CompanyLogo, go, "btn_CompanyScrollLeft", "btn_CompanyScrollRight");
+                Picker(form.subPanel_Headquarter, go, "btn_HeadquarterScrollLeft", "btn_HeadquarterScrollRight");
+                Picker(form.subPanel_TruckBrand, go);
+                RawImage[] brands = { form.rawImage_TruckBrand_MAN, form.rawImage_TruckBrand_Scania };
+                for (int i = 0; i < brands.Length; i++)
+                {
+                    brands[i].transform.SetParent(form.subPanel_TruckBrand.transform, false);
+                    brands[i].texture = Resources.Load<Texture>("Blank/" + brands[i].name);
+                    brands[i].gameObject.AddComponent<Script_UIEventHandler_Menu_ProfilesCreate_btn_Selection_TruckBrand>().buttonIndex = i;
+                }
+                foreach (GameObject slider in new[] { form.Slider_BasecolorR, form.Slider_BasecolorG, form.Slider_BasecolorB, form.Slider_BasecolorH })
+                {
+                    Slider s = slider.AddComponent<Slider>();
+                    s.minValue = 0f;
+                    s.maxValue = 1f;
+                    s.value = 1f;
+                }
+                form.Panel_BasecolorPreview.AddComponent<Image>();
+                // The generic selection handlers belong on the picker tiles the form builds itself.
+                foreach (Transform t in go.transform.Cast<Transform>().Where(t => t.name.StartsWith("btn_Selection_")).ToArray()) Object.DestroyImmediate(t.gameObject);
                 UiShape(go);
             };
             Shapes["Menu_ProfilesLoad"] = go =>
@@ -50,6 +87,13 @@ namespace Player
                 for (int i = 5; i < 9; i++) Child(go.transform, "rawimage_" + i).gameObject.AddComponent<RawImage>();
                 UiShape(go);
             };
+        }
+
+        private static void Picker(GameObject panel, GameObject form, params string[] buttons)
+        {
+            panel.SetActive(false);
+            Child(panel.transform, "background");
+            foreach (string b in buttons) form.transform.Find(b).SetParent(panel.transform, false);
         }
 
         // Every object of a UI prefab has a RectTransform; a button's image sits on the button itself; the

@@ -1,0 +1,34 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+/// <summary>
+/// Forwards hover and left click on the cancel button to the back-to-main-menu box.
+/// </summary>
+public class Script_UIEventHandler_MsgBox_BackToMainMenu_btn_Cancel : MonoBehaviour, IPointerClickHandler, IEventSystemHandler, IPointerEnterHandler
+{
+    private void LMB()
+    {
+        GameHelper.Base.script_MsgBox_BackToMainMenu.btn_Cancel_PointerLeftClick();
+    }
+
+    private void RMB()
+    {
+    }
+
+    public void OnPointerClick(PointerEventData data)
+    {
+        if (data.button == PointerEventData.InputButton.Left)
+        {
+            this.LMB();
+        }
+        if (data.button == PointerEventData.InputButton.Right)
+        {
+            this.RMB();
+        }
+    }
+
+    public void OnPointerEnter(PointerEventData data)
+    {
+        GameHelper.Base.script_MsgBox_BackToMainMenu.btn_Cancel_PointerEnter();
+    }
+}
