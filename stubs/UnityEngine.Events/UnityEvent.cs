@@ -1,4 +1,5 @@
-// Stand-in for UnityEngine.Events: UnityAction delegates and UnityEvent (runtime listeners only).
+// Stand-in for UnityEngine.Events: UnityAction delegates and UnityEvent. Listeners added to a prefab are its
+// persistent calls: Instantiate copies them onto the copy (see Clone.cs); listeners added at run time are not copied.
 using System;
 using System.Collections.Generic;
 
@@ -11,7 +12,7 @@ namespace UnityEngine.Events
     [Serializable]
     public class UnityEvent
     {
-        [NonSerialized] private readonly List<UnityAction> m_Listeners = new List<UnityAction>();
+        private readonly List<UnityAction> m_Listeners = new List<UnityAction>();
 
         public void AddListener(UnityAction call) => m_Listeners.Add(call);
 
@@ -28,7 +29,7 @@ namespace UnityEngine.Events
     [Serializable]
     public class UnityEvent<T0>
     {
-        [NonSerialized] private readonly List<UnityAction<T0>> m_Listeners = new List<UnityAction<T0>>();
+        private readonly List<UnityAction<T0>> m_Listeners = new List<UnityAction<T0>>();
 
         public void AddListener(UnityAction<T0> call) => m_Listeners.Add(call);
 

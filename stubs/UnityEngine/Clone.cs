@@ -12,6 +12,7 @@ namespace UnityEngine
     public static partial class Engine
     {
         private static readonly object Skip = new object();
+        private static bool s_FromAsset;
         private static readonly Assembly StubAssembly = typeof(Engine).Assembly;
 
         internal static Object Clone(Object original, Transform parent, Vector3? position, Quaternion? rotation)
@@ -26,6 +27,7 @@ namespace UnityEngine
                 return copy;
             }
             Dictionary<object, object> map = new Dictionary<object, object>(ReferenceEqualityComparer.Instance);
+            s_FromAsset = src.m_IsAsset;
             s_Suspend++;
             GameObject root;
             try
@@ -75,6 +77,19 @@ namespace UnityEngine
             return c;
         }
 
+        // A listener set on a prefab is a persistent call of the prefab: the copy calls the copied target.
+        private static Delegate Retarget(Delegate d, Dictionary<object, object> map)
+        {
+            Delegate result = null;
+            foreach (Delegate single in d.GetInvocationList())
+            {
+                object target = single.Target != null && map.TryGetValue(single.Target, out object mapped) ? mapped : single.Target;
+                Delegate copy = target == single.Target ? single : Delegate.CreateDelegate(single.GetType(), target, single.Method);
+                result = Delegate.Combine(result, copy);
+            }
+            return result;
+        }
+
         private static void CopyFields(object src, object dst, Dictionary<object, object> map)
         {
             for (Type t = src.GetType(); t != null && t != typeof(object); t = t.BaseType)
@@ -96,7 +111,8 @@ namespace UnityEngine
             if (value is Object uo) return map.TryGetValue(uo, out object mapped) ? mapped : uo;
             Type t = value.GetType();
             if (t.IsPrimitive || t.IsEnum || value is string) return value;
-            if (value is Delegate || depth > 10) return Skip;
+            if (value is Delegate d) return s_FromAsset ? Retarget(d, map) : Skip;
+            if (depth > 10) return Skip;
             if (t.IsArray)
             {
                 Array a = (Array)value;
@@ -115,7 +131,7 @@ namespace UnityEngine
                 foreach (object e in (IList)value)
                 {
                     object c = CopyValue(e, map, depth + 1, engineType);
-                    list.Add(c == Skip ? null : c);
+                    if (c != Skip) list.Add(c);
                 }
                 return list;
             }
