@@ -10,7 +10,7 @@ namespace Player
     {
         private static readonly string[] MenuPrefabs =
         {
-            "Menu_Credits", "Menu_Roadmap", "Menu_Ingame",
+            "LoadingScreen", "Menu_Credits", "Menu_Roadmap", "Menu_Ingame",
             "Menu_QuickTips", "prefab_Menu_VirtualKeyboard_TabletVersion", "MsgBox_QuitApplication", "MsgBox_BackToMainMenu",
             "MsgBox_ProfileDelete", "MsgBox_ProfilesCreatePlayernameIsEmpty", "MsgBox_ProfilesCreateCompanynameIsEmpty",
             "MsgBox_ProfilesCreatePlayerimageNotSelected", "MsgBox_ProfilesCreateCompanyimageNotSelected",

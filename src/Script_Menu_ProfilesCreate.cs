@@ -903,6 +903,7 @@ public class Script_Menu_ProfilesCreate : MonoBehaviour
 		// two profiles with the same trimmed names share one file.
 		string profileFilename = Application.persistentDataPath + Path.DirectorySeparatorChar + "savegames" + Path.DirectorySeparatorChar + Base.Profiles.PlayerName.Trim() + "_" + Base.Profiles.CompanyName.Trim() + ".sav";
 		Base.profileFilename = profileFilename;
+		Directory.CreateDirectory(Path.GetDirectoryName(profileFilename));
 
 		// The profile is saved first and then reloaded from the file just written, so play
 		// continues from the stored state.
