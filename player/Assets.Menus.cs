@@ -28,12 +28,13 @@ namespace Player
                 for (int i = 0; i < 10; i++) ((Text)typeof(Script_Menu_VirtualKeyboard).GetField("btn_" + i + "_Text").GetValue(keyboard)).text = i.ToString();
                 UiShape(go);
             };
-            // The changelog's texts, toggle and close button sit on its panel.
+            // The changelog's texts, toggle and close button sit on its panel, which starts hidden.
             Shapes["Menu_Main"] = go =>
             {
                 Transform panel = go.GetComponent<Script_Menu_Main>().panel_changeLog.transform;
                 foreach (Transform t in go.transform.Cast<Transform>().ToArray())
                     if (t.name.Contains("ChangeLog_") || t.name == "toggle_DoNotShowAgain") t.SetParent(panel, false);
+                panel.gameObject.SetActive(false);
                 UiShape(go);
             };
             // The new-profile form: its pickers start closed and keep their first three children (background and
