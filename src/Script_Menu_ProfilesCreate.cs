@@ -839,12 +839,10 @@ public class Script_Menu_ProfilesCreate : MonoBehaviour
 		Base.Profiles.CompanyTexturePath = listCompanyImages[CompanyimageIndex].filename;
 		Base.Profiles.headquarter = Economy.EcoSystem.listHeadquarter[SelectedHeadquarterIndex];
 		Base.Profiles.truckBrandImageIndex = SelectedTruckBrandIndex;
-		// The stored base colour is the preview colour multiplied by H again. The preview already
-		// holds R*H, G*H and B*H, so each channel ends up as channel * H * H. For example, R 0.8
-		// and H 0.5 store 0.2.
-		Base.Profiles.BaseColor_R = Panel_BasecolorPreview.GetComponent<Image>().color.r * Slider_BasecolorH.GetComponent<Slider>().value;
-		Base.Profiles.BaseColor_G = Panel_BasecolorPreview.GetComponent<Image>().color.g * Slider_BasecolorH.GetComponent<Slider>().value;
-		Base.Profiles.BaseColor_B = Panel_BasecolorPreview.GetComponent<Image>().color.b * Slider_BasecolorH.GetComponent<Slider>().value;
+		// The stored base colour is the preview colour, which already holds R*H, G*H and B*H.
+		Base.Profiles.BaseColor_R = Panel_BasecolorPreview.GetComponent<Image>().color.r;
+		Base.Profiles.BaseColor_G = Panel_BasecolorPreview.GetComponent<Image>().color.g;
+		Base.Profiles.BaseColor_B = Panel_BasecolorPreview.GetComponent<Image>().color.b;
 		Base.Profiles.Reputation = s.GameplaySettings_General.ReputationAtStart;
 		Base.Profiles.Capital = s.GameplaySettings_General.CapitalAtStart;
 
