@@ -3,13 +3,15 @@ using System;
 using FMODUnity;
 
 /// <summary>
-/// currentAdBlue is only stored. Process does not read or change it.
+/// AdBlue supply: the engine uses AdBlue at a share of the diesel it burns.
 /// </summary>
 [Serializable]
 public class TruckFeature_AdBlueVorrat : TruckFeature
 {
     [HideInInspector] public Script_TruckFeatures script_TruckFeatures; 
     [HideInInspector] public float currentAdBlue;
+    private const float shareOfDiesel = 0.05f;
+    private float lastFuel;
 
 
     public void Update ()
@@ -19,7 +21,12 @@ public class TruckFeature_AdBlueVorrat : TruckFeature
 
     public void Process()
     {
-
+        float fuel = script_TruckFeatures.DieselVorrat.fuelTank.currentFuel;
+        if (fuel < lastFuel)
+        {
+            currentAdBlue = Mathf.Max(0f, currentAdBlue - (lastFuel - fuel) * shareOfDiesel);
+        }
+        lastFuel = fuel;
     }
     
 }

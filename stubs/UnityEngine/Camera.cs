@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.Camera: it holds the values set on it and draws nothing. Camera.main is the
-// first live, enabled camera tagged "MainCamera"; Render() renders nothing.
+// first live, enabled camera tagged "MainCamera"; Render() draws nothing but sends the render messages.
 using System.Collections.Generic;
 using UnityEngine.Rendering;
 
@@ -47,7 +47,20 @@ namespace UnityEngine
 
         public void SetReplacementShader(Shader shader, string replacementTag) { }
 
-        public void Render() { }
+        /// <summary>Draws nothing; the camera's scripts get OnPreRender and OnPostRender around it, as in Unity.</summary>
+        public void Render()
+        {
+            onPreRender?.Invoke(this);
+            Engine.SendMessage(gameObject, "OnPreRender");
+            Engine.SendMessage(gameObject, "OnPostRender");
+        }
+
+        /// <summary>The render step of a frame (called by the engine loop after LateUpdate): every live, enabled camera renders.</summary>
+        public static void RenderAll()
+        {
+            foreach (Object o in Engine.FindAll(typeof(Camera), false))
+                if (((Camera)o).enabled) ((Camera)o).Render();
+        }
 
         public void AddCommandBuffer(CameraEvent evt, CommandBuffer buffer) => m_CommandBuffers.Add((evt, buffer));
 
