@@ -22,8 +22,7 @@ public class Script_RepairShopTrigger : MonoBehaviour
     {
         if (truckFeature_Repair != null)
         {
-            // The cast to int truncates first, so the "0.0" format always shows a zero decimal.
-            GameHelper.Base.script_Hint_RepairShop.text_damageInPercent.text = ((int)truckFeature_Repair.damageInPercent).ToString("0.0") + " %";
+            GameHelper.Base.script_Hint_RepairShop.text_damageInPercent.text = truckFeature_Repair.damageInPercent.ToString("0.0") + " %";
         }
     }
 
