@@ -1334,6 +1334,7 @@ public class Script_Menu_Options_Controller : MonoBehaviour
 		temp_steerDamping												= GameHelper.Controller.steerDamping;
 		temp_automaticSteerReleaseAtForward								= GameHelper.Controller.automaticSteerReleaseAtForward;
 		temp_automaticSteerReleaseAtReverse								= GameHelper.Controller.automaticSteerReleaseAtReverse;
+		temp_ffbEnabled												= GameHelper.Controller.ffbEnabled;
 		temp_ffbConstantForce											= GameHelper.Controller.ffbConstantForce;
 		temp_ffbEffectStrength											= GameHelper.Controller.ffbEffectStrength;
 	}
@@ -1352,6 +1353,7 @@ public class Script_Menu_Options_Controller : MonoBehaviour
 		GameHelper.Controller.steerDamping								= temp_steerDamping;
 		GameHelper.Controller.automaticSteerReleaseAtForward			= temp_automaticSteerReleaseAtForward;
 		GameHelper.Controller.automaticSteerReleaseAtReverse			= temp_automaticSteerReleaseAtReverse;
+		GameHelper.Controller.ffbEnabled								= temp_ffbEnabled;
 		GameHelper.Controller.ffbConstantForce							= temp_ffbConstantForce;
 		GameHelper.Controller.ffbEffectStrength							= temp_ffbEffectStrength;
 	}

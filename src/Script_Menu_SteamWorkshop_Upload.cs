@@ -351,8 +351,8 @@ public class Script_Menu_SteamWorkshop_Upload : MonoBehaviour {
 
 			go.transform.GetChild(1).gameObject.GetComponent<UnityEngine.UI.Text>().text = GameHelper.Repaint.listRepaintContent[i].name;
 
-			string path_Paintings_Entry = GameHelper.Core.path_Paintings + "\\" + GameHelper.Repaint.listRepaintContent[i].nameOfFolder;
-			string path_Paintings_Entry_Preview = path_Paintings_Entry + "\\" + "preview.jpg";
+			string path_Paintings_Entry = GameHelper.Core.path_Paintings + GameHelper.Core.path_DirectorySeparator + GameHelper.Repaint.listRepaintContent[i].nameOfFolder;
+			string path_Paintings_Entry_Preview = path_Paintings_Entry + GameHelper.Core.path_DirectorySeparator + "preview.jpg";
 			if (File.Exists(path_Paintings_Entry_Preview) == true) {
 				// Loads the preview through a file URL. Entries without preview.jpg keep the
 				// prefab's default image.
@@ -370,8 +370,8 @@ public class Script_Menu_SteamWorkshop_Upload : MonoBehaviour {
 		GameHelper.Base.script_SteamWorkshop.upload_modDesc = inputField_Desc.text;
 		// The paths are written to script_SteamWorkshop before validation. They are therefore
 		// overwritten even when the checks below reject the input.
-		GameHelper.Base.script_SteamWorkshop.upload_PathFolder = GameHelper.Core.path_Paintings + "\\" + GameHelper.Repaint.listRepaintContent[selectedRepaintButtonIndex].nameOfFolder;
-		GameHelper.Base.script_SteamWorkshop.upload_PathPreviewImage = GameHelper.Core.path_Paintings + "\\" + GameHelper.Repaint.listRepaintContent[selectedRepaintButtonIndex].nameOfFolder + "\\preview.jpg";
+		GameHelper.Base.script_SteamWorkshop.upload_PathFolder = GameHelper.Core.path_Paintings + GameHelper.Core.path_DirectorySeparator + GameHelper.Repaint.listRepaintContent[selectedRepaintButtonIndex].nameOfFolder;
+		GameHelper.Base.script_SteamWorkshop.upload_PathPreviewImage = GameHelper.Core.path_Paintings + GameHelper.Core.path_DirectorySeparator + GameHelper.Repaint.listRepaintContent[selectedRepaintButtonIndex].nameOfFolder + GameHelper.Core.path_DirectorySeparator + "preview.jpg";
 
 		// A title made only of whitespace is rejected. The text itself is sent untrimmed.
 		if (GameHelper.Base.script_SteamWorkshop.upload_modTitle.Trim() == string.Empty) {
@@ -402,8 +402,8 @@ public class Script_Menu_SteamWorkshop_Upload : MonoBehaviour {
 
 		GameHelper.Base.script_SteamWorkshop.upload_modTitle = inputField_TitleAsUpdate.text;
 		GameHelper.Base.script_SteamWorkshop.upload_modDesc = inputField_DescAsUpdate.text;
-		GameHelper.Base.script_SteamWorkshop.upload_PathFolder = GameHelper.Core.path_Paintings + "\\" + GameHelper.Repaint.listRepaintContent[selectedRepaintButtonIndex].nameOfFolder;
-		GameHelper.Base.script_SteamWorkshop.upload_PathPreviewImage = GameHelper.Core.path_Paintings + "\\" + GameHelper.Repaint.listRepaintContent[selectedRepaintButtonIndex].nameOfFolder + "\\preview.jpg";
+		GameHelper.Base.script_SteamWorkshop.upload_PathFolder = GameHelper.Core.path_Paintings + GameHelper.Core.path_DirectorySeparator + GameHelper.Repaint.listRepaintContent[selectedRepaintButtonIndex].nameOfFolder;
+		GameHelper.Base.script_SteamWorkshop.upload_PathPreviewImage = GameHelper.Core.path_Paintings + GameHelper.Core.path_DirectorySeparator + GameHelper.Repaint.listRepaintContent[selectedRepaintButtonIndex].nameOfFolder + GameHelper.Core.path_DirectorySeparator + "preview.jpg";
 
 		if (GameHelper.Base.script_SteamWorkshop.upload_modTitle.Trim() == string.Empty) {
 			showPanel_ErrorMessage(currentLanguageData.menuSteamWorkshop_Upload_text_ErrorMessage_TitleCanNotBeBlank);

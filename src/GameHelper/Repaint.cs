@@ -261,7 +261,7 @@ namespace GameHelper
                         theCheckFile = Core.path_Paintings + "/" + tempRepaintContent.nameOfFolder + "/MAN_TGX_2016.png";
                         if (File.Exists(theCheckFile))
                         {
-                            WWW www1 = new WWW(theCheckFile);
+                            WWW www1 = new WWW("file:///" + theCheckFile);
                             Debug.LogError("Hasi " + theCheckFile);
                             Debug.LogError("nameOfFolder: + " + tempRepaintContent.nameOfFolder);
                             www1.LoadImageIntoTexture(Base.script_Main.tex_MAN_TGX_2016);
@@ -271,14 +271,14 @@ namespace GameHelper
                             theCheckFile = Core.path_TempUnpackMod + "/MAN_TGX_2016.png";
                             if (File.Exists(theCheckFile))
                             {
-                                WWW www1 = new WWW(Core.path_TempUnpackMod + "/MAN_TGX_2016.png");
+                                WWW www1 = new WWW("file:///" + Core.path_TempUnpackMod + "/MAN_TGX_2016.png");
                                 www1.LoadImageIntoTexture(Base.script_Main.tex_MAN_TGX_2016);
                             }
                         }
                         theCheckFile = Core.path_Paintings + "/" + tempRepaintContent.nameOfFolder + "/Scania_R_2013.png";
                         if (File.Exists(theCheckFile))
                         {
-                            WWW www2 = new WWW(theCheckFile);
+                            WWW www2 = new WWW("file:///" + theCheckFile);
                             www2.LoadImageIntoTexture(Base.script_Main.tex_Scania_R_2013);
                         }
                         else
@@ -286,7 +286,7 @@ namespace GameHelper
                             theCheckFile = Core.path_TempUnpackMod + "/Scania_R_2013.png";
                             if (File.Exists(theCheckFile))
                             {
-                                WWW www2 = new WWW(Core.path_TempUnpackMod + "/Scania_R_2013.png");
+                                WWW www2 = new WWW("file:///" + Core.path_TempUnpackMod + "/Scania_R_2013.png");
                                 www2.LoadImageIntoTexture(Base.script_Main.tex_Scania_R_2013);
                             }
                         }
@@ -294,7 +294,7 @@ namespace GameHelper
                         theCheckFile = Core.path_Paintings + "/" + tempRepaintContent.nameOfFolder + "/Superstructure-01.png";
                         if (File.Exists(theCheckFile))
                         {
-                            WWW www3 = new WWW(theCheckFile);
+                            WWW www3 = new WWW("file:///" + theCheckFile);
                             www3.LoadImageIntoTexture(Base.script_Main.tex_Superstructure);
                         }
                         else
@@ -302,7 +302,7 @@ namespace GameHelper
                             theCheckFile = Core.path_TempUnpackMod + "/Superstructure-01.png";
                             if (File.Exists(theCheckFile))
                             {
-                                WWW www3 = new WWW(Core.path_TempUnpackMod + "/Superstructure-01.png");
+                                WWW www3 = new WWW("file:///" + Core.path_TempUnpackMod + "/Superstructure-01.png");
                                 www3.LoadImageIntoTexture(Base.script_Main.tex_Superstructure);
                             }
                         }

@@ -310,6 +310,9 @@ namespace GameHelper {
 					} else if(header == "controller_automaticSteerReleaseAtReverse") {
 						string value = Crypt.decryptText(read.ReadString());
 						Controller.automaticSteerReleaseAtReverse = bool.Parse(value); continue;
+					} else if(header == "controller_ffbEnabled") {
+						string value = Crypt.decryptText(read.ReadString());
+						Controller.ffbEnabled = bool.Parse(value); continue;
 					} else if(header == "controller_ffbConstantForce") {
 						string value = Crypt.decryptText(read.ReadString());
 						Controller.ffbConstantForce = float.Parse(value);
