@@ -56,6 +56,7 @@ namespace Player
             Child(go.transform, "Cabin").gameObject.AddComponent<TruckCabinPhysicsSimulator>();
             Trigger(go, "Trigger_Driver", new Vector3(-2f, 1f, 2.5f), new Vector3(1.5f, 3f, 2f), 0).gameObject.AddComponent<Script_TruckDriver_Trigger>();
             Trigger(go, "Trigger_AttachTrailer", new Vector3(0f, 1.5f, -3.5f), new Vector3(3f, 2f, 1f), UseTriggerLayer);
+            Trigger(go, "Trigger_FrontCrash", new Vector3(0f, 1.5f, 4f), new Vector3(2.6f, 2.5f, 0.3f), 0).gameObject.AddComponent<ForceFeedbackCrashTrigger>();
             foreach (Type t in GameAssembly.GetTypes().Where(t => t.Name.StartsWith("Script_FMOD_Truck_") || t.Name.StartsWith("Script_TruckGUI_")).OrderBy(t => t.Name))
                 Child(go.transform, t.Name.Substring(7)).gameObject.AddComponent(t);
             Script_TruckFeatures features = go.AddComponent<Script_TruckFeatures>();
@@ -70,6 +71,9 @@ namespace Player
             features.Lichttest.Duration = 1f;
             features.DieselVorrat.maxZRotation = 180f;
             features.Hupe.studioEventEmitter.gameObject.SetActive(false);
+            Script_FMOD_Truck_EngineSound engine = go.GetComponentInChildren<Script_FMOD_Truck_EngineSound>();
+            engine.maxFMOD_RPM = 2500f;
+            engine.throttleIdleMiddle = 0.2f;
             return go;
         }
 
