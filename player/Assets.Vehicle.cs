@@ -26,7 +26,10 @@ namespace Player
         {
             string eco = Path.Combine(GamePlayer.DataPath, "Economy", "EconomyData.xml");
             foreach (Match m in Regex.Matches(File.Exists(eco) ? File.ReadAllText(eco) : "", @"Vehicles/(Truck|Trailer)_[\w\-]+"))
-                ResourcePrefabs[m.Value] = m.Groups[1].Value == "Truck" ? (Func<GameObject>)Truck : Trailer;
+            {
+                bool body = !m.Value.EndsWith("DrawbarDrawbar") && !m.Value.EndsWith("DrawbarFrontaxle");
+                ResourcePrefabs[m.Value] = m.Groups[1].Value == "Truck" ? (Func<GameObject>)Truck : () => Trailer(body);
+            }
             Shapes["TruckDriver"] = go =>
             {
                 go.tag = "Player";
@@ -55,7 +58,7 @@ namespace Player
             Child(mirrors.transform, "MirrorCam").gameObject.AddComponent<Camera>().gameObject.AddComponent<MirrorCam>();
             Child(go.transform, "Cabin").gameObject.AddComponent<TruckCabinPhysicsSimulator>();
             Trigger(go, "Trigger_Driver", new Vector3(-2f, 1f, 2.5f), new Vector3(1.5f, 3f, 2f), 0).gameObject.AddComponent<Script_TruckDriver_Trigger>();
-            Trigger(go, "Trigger_AttachTrailer", new Vector3(0f, 1.5f, -3.5f), new Vector3(3f, 2f, 1f), UseTriggerLayer);
+            Trigger(go, "Trigger_AttachTrailer", new Vector3(0f, 1.5f, -3.5f), new Vector3(3f, 4f, 1f), UseTriggerLayer);
             Trigger(go, "Trigger_FrontCrash", new Vector3(0f, 1.5f, 4f), new Vector3(2.6f, 2.5f, 0.3f), 0).gameObject.AddComponent<ForceFeedbackCrashTrigger>();
             foreach (Type t in GameAssembly.GetTypes().Where(t => t.Name.StartsWith("Script_FMOD_Truck_") || t.Name.StartsWith("Script_TruckGUI_")).OrderBy(t => t.Name))
                 Child(go.transform, t.Name.Substring(7)).gameObject.AddComponent(t);
@@ -77,20 +80,25 @@ namespace Player
             return go;
         }
 
-        private static GameObject Trailer()
+        // A trailer part: the body (drawBar) carries the lights and the supports, the drawbar and front-axle
+        // parts of a drawbar trailer hang on it by their hinges.
+        private static GameObject Trailer(bool body)
         {
             GameObject go = Vehicle("Trailer", new Vector3(2.5f, 4f, 12f), new Vector3(0f, 2f, 0f), "ColliderTrailer");
             go.AddComponent<HingeJoint>();
-            Trigger(go, "Trigger_MoveUpDownTrailerSupport", new Vector3(-1.5f, 1f, 3f), new Vector3(1f, 2f, 1.5f), UseTriggerLayer);
             foreach (Wheel w in go.GetComponentsInChildren<Wheel>()) w.gameObject.AddComponent<Script_TrailerWheelBraker>();
             go.AddComponent<Script_TrailerFeatures>();
-            Script_TrailerSupports supports = go.AddComponent<Script_TrailerSupports>();
             go.AddComponent<Script_AttachPoints>();
             go.AddComponent<Trailer_AvoidFolding>();
+            if (body)
+            {
+                Trigger(go, "Trigger_MoveUpDownTrailerSupport", new Vector3(-0.5f, 1.5f, 3f), new Vector3(1.5f, 4f, 1.5f), UseTriggerLayer);
+                Script_TrailerSupports supports = go.AddComponent<Script_TrailerSupports>();
+                supports.moveDistance = 0.4f;
+                supports.moveSpeed = 0.4f;
+            }
             SerializeAll(go, null);
             go.GetComponent<Script_AttachPoints>().attachPoint_Trailer.transform.localPosition = new Vector3(0f, 1.2f, 5f);
-            supports.moveDistance = 0.4f;
-            supports.moveSpeed = 0.4f;
             return go;
         }
 
