@@ -76,6 +76,13 @@ namespace Player
             main.UI_color_transparent = Color.clear;
             main.UI_color_highlight = Color.yellow;
             main.UI_color_pointerclick = Color.red;
+            main.GrassDensityMesh_Low = Resources.Load<Mesh>("Vegetation/GrassPatch_Low");
+            main.GrassDensityMesh_Medium = Resources.Load<Mesh>("Vegetation/GrassPatch_Medium");
+            main.GrassDensityMesh_High = Resources.Load<Mesh>("Vegetation/GrassPatch_High");
+            main.lightIntensityDistance_StreetLight = 300f;
+            main.lightIntensityDistance_TrafficLight = 200f;
+            main.lightIntensityDistance_AIVehicleLight = 150f;
+            main.lightIntensitySpeedChange = 1f;
             FillBlanks(main);
         }
 
@@ -133,6 +140,8 @@ namespace Player
         {
             GameObject go = new GameObject(name);
             go.transform.SetParent(parent, false);
+            // Every object of a UI prefab has a RectTransform (the screens read it to place rows and markers).
+            go.AddComponent<RectTransform>();
             return go.transform;
         }
 
@@ -156,6 +165,8 @@ namespace Player
                 object value = t == typeof(GameObject) ? child.gameObject
                     : t == typeof(Transform) ? child
                     : (object)(child.gameObject.GetComponent(t) ?? child.gameObject.AddComponent(t));
+                // A button's image sits on the button itself: the screens set the button's transition through it.
+                if (t == typeof(UnityEngine.UI.Image) && child.GetComponent<UnityEngine.UI.Button>() == null) child.gameObject.AddComponent<UnityEngine.UI.Button>();
                 f.SetValue(script, value);
             }
         }

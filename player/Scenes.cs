@@ -26,7 +26,11 @@ namespace Player
             GameObject go = new GameObject("Main");
             Script_Main main = go.AddComponent<Script_Main>();
             Assets.FillMain(main);
+            BuildStartOptions();
         }
+
+        // Scene 0's other objects: a part that needs one places it in its own file (Scenes.<Part>.cs).
+        static partial void BuildStartOptions();
 
         // Scene 1: the splash screens, shown in turn while scene 2 loads.
         private static void BuildSplash()

@@ -77,7 +77,12 @@ namespace UnityEngine
         public Coroutine StartCoroutine(string methodName, object value)
         {
             System.Reflection.MethodInfo m = Engine.FindMethod(GetType(), methodName);
-            if (m == null) throw new ArgumentException("Coroutine '" + methodName + "' couldn't be started!");
+            if (m == null)
+            {
+                // As in Unity: a coroutine name that no method has is logged, and the caller goes on.
+                Debug.LogError("Coroutine '" + methodName + "' couldn't be started!");
+                return null;
+            }
             object[] args = m.GetParameters().Length == 0 ? null : new[] { value };
             return Engine.StartCoroutine(this, (IEnumerator)m.Invoke(this, args), methodName);
         }

@@ -31,15 +31,16 @@ namespace UnityEngine
 
         private static void BeginInputFrame()
         {
+            // A tap of the frame before is released first, so the same key tapped again is down again.
+            foreach (string k in s_PendingRelease)
+                if (Input.s_Held.Remove(k)) Input.s_Up.Add(k);
+            s_PendingRelease.Clear();
             foreach (string k in s_PendingPress)
             {
                 if (!Input.s_Held.Contains(k)) Input.s_Down.Add(k);
                 Input.s_Held.Add(k);
             }
             s_PendingPress.Clear();
-            foreach (string k in s_PendingRelease)
-                if (Input.s_Held.Remove(k)) Input.s_Up.Add(k);
-            s_PendingRelease.Clear();
         }
 
         private static void EndInputFrame()
