@@ -1,5 +1,8 @@
 // Shared steps through the menus, as the player takes them: the one way tests get into the level.
+using System;
+using System.Reflection;
 using GameHelper;
+using Player;
 using Xunit;
 
 namespace Game.Tests
@@ -14,13 +17,12 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// Boots to the main menu, creates a profile through the New game screen (names typed on the on-screen
-        /// keyboard, the first player image, company logo and headquarters, the MAN truck) and waits until the
-        /// level is loaded and driving input is on.
+        /// From the main menu, fills the New game screen (names typed on the on-screen keyboard, the first player
+        /// image, company logo and headquarters, the MAN truck) and accepts it, which saves the profile and loads
+        /// the level.
         /// </summary>
-        public static void StartNewProfile(GameRun game, string player = "Anna", string company = "Cargo")
+        public static void CreateProfile(GameRun game, string player = "Anna", string company = "Cargo")
         {
-            ReachMainMenu(game);
             foreach (string command in new[]
             {
                 "click btn_NewGame", "click btn_Playername", "type " + player, "click btn_Accept",
@@ -32,8 +34,32 @@ namespace Game.Tests
             {
                 Assert.Equal("", game.Run(command));
             }
+        }
+
+        /// <summary>
+        /// Boots to the main menu, creates a profile through the New game screen and waits until the level is
+        /// loaded and driving input is on.
+        /// </summary>
+        public static void StartNewProfile(GameRun game, string player = "Anna", string company = "Cargo")
+        {
+            ReachMainMenu(game);
+            CreateProfile(game, player, company);
             for (int i = 0; i < 300 && Base.script_Manager_Input.currentActionMap != ActionMap.DuringGaming; i++) game.Wait(0.1f);
             Assert.Equal(ActionMap.DuringGaming, Base.script_Manager_Input.currentActionMap);
+        }
+
+        /// <summary>
+        /// Starts the game again on the same persistent-data folder, as a new run of the program would (which starts
+        /// with no static event handlers of the run before), and waits for the main menu.
+        /// </summary>
+        public static void Restart(GameRun game)
+        {
+            foreach (Type t in typeof(Script_Main).Assembly.GetTypes())
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+                    if (typeof(Delegate).IsAssignableFrom(f.FieldType) && !f.IsLiteral && !f.IsInitOnly && !t.ContainsGenericParameters)
+                        f.SetValue(null, null);
+            GamePlayer.Boot(game.PersistentPath);
+            ReachMainMenu(game);
         }
     }
 }
