@@ -67,6 +67,12 @@ namespace Player
                 foreach (Transform t in go.transform.Cast<Transform>().Where(t => t.name.StartsWith("btn_Selection_")).ToArray()) Object.DestroyImmediate(t.gameObject);
                 UiShape(go);
             };
+            // The older headquarters page (nothing opens it) has no rows in its prefab.
+            Shapes["Menu_SelectionHeadquarter"] = go =>
+            {
+                go.GetComponent<Script_Menu_SelectionHeadquarter>().listHeadquarterButtons = new HeadquarterButtons[0];
+                UiShape(go);
+            };
             Shapes["Menu_ProfilesLoad"] = go =>
             {
                 go.GetComponent<Script_Menu_ProfilesLoad>().listProfileButtons = new ProfileButtons[0];

@@ -43,7 +43,13 @@ namespace Game.Tests
                 Assert.Contains("Choose a saved game.", game.Show());
                 Run(game, "key Escape", "click btn_NewGame");
                 Assert.Contains("Player name", game.Show());
-                Run(game, "key Escape", "key UpArrow", "key Return");
+                Run(game, "key Escape", "click btn_Options");
+                Assert.True(Base.script_Menu_Options_Game.gameObject.activeSelf);
+                Run(game, "key Escape", "click btn_SteamWorkshop_Overview");
+                Assert.True(Base.script_Menu_SteamWorkshop_Overview.gameObject.activeSelf);
+                Run(game, "key Escape");
+                Assert.False(Base.script_Menu_SteamWorkshop_Overview.gameObject.activeSelf);
+                Run(game, "key UpArrow", "key Return");
                 Assert.Contains("Do you really want to quit the game?", game.Show());
                 Run(game, "key Escape");
                 Assert.DoesNotContain("Do you really want to quit the game?", game.Show());
