@@ -11,7 +11,7 @@ namespace Player
         private static readonly string[] MenuPrefabs =
         {
             "LoadingScreen", "Menu_Credits", "Menu_Roadmap", "Menu_Ingame",
-            "Menu_QuickTips", "prefab_Menu_VirtualKeyboard_TabletVersion", "MsgBox_QuitApplication", "MsgBox_BackToMainMenu",
+            "Menu_QuickTips", "MsgBox_QuitApplication", "MsgBox_BackToMainMenu",
             "MsgBox_ProfileDelete", "MsgBox_ProfilesCreatePlayernameIsEmpty", "MsgBox_ProfilesCreateCompanynameIsEmpty",
             "MsgBox_ProfilesCreatePlayerimageNotSelected", "MsgBox_ProfilesCreateCompanyimageNotSelected",
             "MsgBox_ProfilesCreateTruckBrandNotSelected", "MsgBox_ProfilesCreateHeadquarterNotSelected",
@@ -21,13 +21,16 @@ namespace Player
         {
             ScriptOf["LevelLoadingHandler"] = typeof(Script_frm_LevelLoadingHandler);
             foreach (string f in MenuPrefabs) Shapes[f] = UiShape;
-            // The on-screen keyboard's digit keys are labelled in the prefab (the code labels the letters).
-            Shapes["prefab_Menu_VirtualKeyboard"] = go =>
+            // The on-screen keyboards' digit keys are labelled in the prefab (the code labels the letters).
+            foreach (string f in new[] { "prefab_Menu_VirtualKeyboard", "prefab_Menu_VirtualKeyboard_TabletVersion" })
             {
-                Script_Menu_VirtualKeyboard keyboard = go.GetComponent<Script_Menu_VirtualKeyboard>();
-                for (int i = 0; i < 10; i++) ((Text)typeof(Script_Menu_VirtualKeyboard).GetField("btn_" + i + "_Text").GetValue(keyboard)).text = i.ToString();
-                UiShape(go);
-            };
+                Shapes[f] = go =>
+                {
+                    MonoBehaviour keyboard = go.GetComponent<MonoBehaviour>();
+                    for (int i = 0; i < 10; i++) ((Text)keyboard.GetType().GetField("btn_" + i + "_Text").GetValue(keyboard)).text = i.ToString();
+                    UiShape(go);
+                };
+            }
             // The changelog's texts, toggle and close button sit on its panel, which starts hidden.
             Shapes["Menu_Main"] = go =>
             {

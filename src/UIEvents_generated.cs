@@ -1556,3 +1556,345 @@ public class Script_UIEventHandler_Menu_VirtualKeyboard_btn_Caps : MonoBehaviour
 }
 
 //</Script_UIEventHandler_Menu_VirtualKeyboard_btn_Caps
+
+//>Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_A
+public class Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_A : MonoBehaviour, IPointerEnterHandler, IPointerClickHandler {
+	public void OnPointerEnter(PointerEventData data) {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_A_PointerEnter();
+	}
+	
+	public void OnPointerClick(PointerEventData data) {
+		if (data.button == PointerEventData.InputButton.Left) {
+			LMB();
+		}
+	}
+	
+	void LMB() {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_A_PointerLeftClick();
+	}
+}
+
+//</Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_A
+
+//>Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_B
+public class Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_B : MonoBehaviour, IPointerEnterHandler, IPointerClickHandler {
+	public void OnPointerEnter(PointerEventData data) {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_B_PointerEnter();
+	}
+	
+	public void OnPointerClick(PointerEventData data) {
+		if (data.button == PointerEventData.InputButton.Left) {
+			LMB();
+		}
+	}
+	
+	void LMB() {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_B_PointerLeftClick();
+	}
+}
+
+//</Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_B
+
+//>Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_C
+public class Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_C : MonoBehaviour, IPointerEnterHandler, IPointerClickHandler {
+	public void OnPointerEnter(PointerEventData data) {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_C_PointerEnter();
+	}
+	
+	public void OnPointerClick(PointerEventData data) {
+		if (data.button == PointerEventData.InputButton.Left) {
+			LMB();
+		}
+	}
+	
+	void LMB() {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_C_PointerLeftClick();
+	}
+}
+
+//</Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_C
+
+//>Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_D
+public class Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_D : MonoBehaviour, IPointerEnterHandler, IPointerClickHandler {
+	public void OnPointerEnter(PointerEventData data) {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_D_PointerEnter();
+	}
+	
+	public void OnPointerClick(PointerEventData data) {
+		if (data.button == PointerEventData.InputButton.Left) {
+			LMB();
+		}
+	}
+	
+	void LMB() {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_D_PointerLeftClick();
+	}
+}
+
+//</Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_D
+
+//>Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_0
+public class Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_0 : MonoBehaviour, IPointerEnterHandler, IPointerClickHandler {
+	public void OnPointerEnter(PointerEventData data) {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_0_PointerEnter();
+	}
+	
+	public void OnPointerClick(PointerEventData data) {
+		if (data.button == PointerEventData.InputButton.Left) {
+			LMB();
+		}
+	}
+	
+	void LMB() {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_0_PointerLeftClick();
+	}
+}
+
+//</Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_0
+
+//>Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_1
+public class Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_1 : MonoBehaviour, IPointerEnterHandler, IPointerClickHandler {
+	public void OnPointerEnter(PointerEventData data) {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_1_PointerEnter();
+	}
+	
+	public void OnPointerClick(PointerEventData data) {
+		if (data.button == PointerEventData.InputButton.Left) {
+			LMB();
+		}
+	}
+	
+	void LMB() {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_1_PointerLeftClick();
+	}
+}
+
+//</Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_1
+
+//>Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_2
+public class Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_2 : MonoBehaviour, IPointerEnterHandler, IPointerClickHandler {
+	public void OnPointerEnter(PointerEventData data) {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_2_PointerEnter();
+	}
+	
+	public void OnPointerClick(PointerEventData data) {
+		if (data.button == PointerEventData.InputButton.Left) {
+			LMB();
+		}
+	}
+	
+	void LMB() {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_2_PointerLeftClick();
+	}
+}
+
+//</Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_2
+
+//>Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_3
+public class Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_3 : MonoBehaviour, IPointerEnterHandler, IPointerClickHandler {
+	public void OnPointerEnter(PointerEventData data) {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_3_PointerEnter();
+	}
+	
+	public void OnPointerClick(PointerEventData data) {
+		if (data.button == PointerEventData.InputButton.Left) {
+			LMB();
+		}
+	}
+	
+	void LMB() {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_3_PointerLeftClick();
+	}
+}
+
+//</Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_3
+
+//>Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_4
+public class Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_4 : MonoBehaviour, IPointerEnterHandler, IPointerClickHandler {
+	public void OnPointerEnter(PointerEventData data) {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_4_PointerEnter();
+	}
+	
+	public void OnPointerClick(PointerEventData data) {
+		if (data.button == PointerEventData.InputButton.Left) {
+			LMB();
+		}
+	}
+	
+	void LMB() {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_4_PointerLeftClick();
+	}
+}
+
+//</Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_4
+
+//>Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_5
+public class Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_5 : MonoBehaviour, IPointerEnterHandler, IPointerClickHandler {
+	public void OnPointerEnter(PointerEventData data) {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_5_PointerEnter();
+	}
+	
+	public void OnPointerClick(PointerEventData data) {
+		if (data.button == PointerEventData.InputButton.Left) {
+			LMB();
+		}
+	}
+	
+	void LMB() {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_5_PointerLeftClick();
+	}
+}
+
+//</Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_5
+
+//>Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_6
+public class Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_6 : MonoBehaviour, IPointerEnterHandler, IPointerClickHandler {
+	public void OnPointerEnter(PointerEventData data) {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_6_PointerEnter();
+	}
+	
+	public void OnPointerClick(PointerEventData data) {
+		if (data.button == PointerEventData.InputButton.Left) {
+			LMB();
+		}
+	}
+	
+	void LMB() {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_6_PointerLeftClick();
+	}
+}
+
+//</Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_6
+
+//>Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_7
+public class Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_7 : MonoBehaviour, IPointerEnterHandler, IPointerClickHandler {
+	public void OnPointerEnter(PointerEventData data) {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_7_PointerEnter();
+	}
+	
+	public void OnPointerClick(PointerEventData data) {
+		if (data.button == PointerEventData.InputButton.Left) {
+			LMB();
+		}
+	}
+	
+	void LMB() {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_7_PointerLeftClick();
+	}
+}
+
+//</Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_7
+
+//>Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_8
+public class Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_8 : MonoBehaviour, IPointerEnterHandler, IPointerClickHandler {
+	public void OnPointerEnter(PointerEventData data) {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_8_PointerEnter();
+	}
+	
+	public void OnPointerClick(PointerEventData data) {
+		if (data.button == PointerEventData.InputButton.Left) {
+			LMB();
+		}
+	}
+	
+	void LMB() {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_8_PointerLeftClick();
+	}
+}
+
+//</Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_8
+
+//>Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_9
+public class Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_9 : MonoBehaviour, IPointerEnterHandler, IPointerClickHandler {
+	public void OnPointerEnter(PointerEventData data) {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_9_PointerEnter();
+	}
+	
+	public void OnPointerClick(PointerEventData data) {
+		if (data.button == PointerEventData.InputButton.Left) {
+			LMB();
+		}
+	}
+	
+	void LMB() {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_9_PointerLeftClick();
+	}
+}
+
+//</Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_9
+
+//>Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_Accept
+public class Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_Accept : MonoBehaviour, IPointerEnterHandler, IPointerClickHandler {
+	public void OnPointerEnter(PointerEventData data) {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_Accept_PointerEnter();
+	}
+	
+	public void OnPointerClick(PointerEventData data) {
+		if (data.button == PointerEventData.InputButton.Left) {
+			LMB();
+		}
+	}
+	
+	void LMB() {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_Accept_PointerLeftClick();
+	}
+}
+
+//</Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_Accept
+
+//>Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_Cancel
+public class Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_Cancel : MonoBehaviour, IPointerEnterHandler, IPointerClickHandler {
+	public void OnPointerEnter(PointerEventData data) {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_Cancel_PointerEnter();
+	}
+	
+	public void OnPointerClick(PointerEventData data) {
+		if (data.button == PointerEventData.InputButton.Left) {
+			LMB();
+		}
+	}
+	
+	void LMB() {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_Cancel_PointerLeftClick();
+	}
+}
+
+//</Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_Cancel
+
+//>Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_Delete
+public class Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_Delete : MonoBehaviour, IPointerEnterHandler, IPointerClickHandler {
+	public void OnPointerEnter(PointerEventData data) {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_Delete_PointerEnter();
+	}
+	
+	public void OnPointerClick(PointerEventData data) {
+		if (data.button == PointerEventData.InputButton.Left) {
+			LMB();
+		}
+	}
+	
+	void LMB() {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_Delete_PointerLeftClick();
+	}
+}
+
+//</Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_Delete
+
+//>Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_Caps
+public class Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_Caps : MonoBehaviour, IPointerEnterHandler, IPointerClickHandler {
+	public void OnPointerEnter(PointerEventData data) {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_Caps_PointerEnter();
+	}
+	
+	public void OnPointerClick(PointerEventData data) {
+		if (data.button == PointerEventData.InputButton.Left) {
+			LMB();
+		}
+	}
+	
+	void LMB() {
+		GameHelper.Base.script_Menu_VirtualKeyboard_TabletVersion.btn_Caps_PointerLeftClick();
+	}
+}
+
+//</Script_UIEventHandler_Menu_VirtualKeyboard_TabletVersion_btn_Caps
