@@ -41,8 +41,13 @@ namespace Player
             {
                 OptionsUi(go);
                 Script_Menu_SteamWorkshop_Upload upload = go.GetComponent<Script_Menu_SteamWorkshop_Upload>();
-                OptionsButton(upload.btn_UploadItem_Image.gameObject, upload, "showPanel_DataForm");
-                OptionsButton(upload.btn_UpdateItem_Image.gameObject, upload, "showPanel_DataFormAsUpdate");
+                foreach ((string button, string method) in new[] { ("btn_UploadItem", "showPanel_DataForm"), ("btn_UpdateItem", "showPanel_DataFormAsUpdate") })
+                {
+                    GameObject image = go.transform.Find(button + "_Image").gameObject;
+                    image.name = button;
+                    OptionsMove(go, button, button + "_Text");
+                    OptionsButton(image, upload, method);
+                }
                 OptionsButton(upload.panel_ErrorMessage, upload, "hidePanel_ErrorMessage");
                 OptionsButton(upload.panel_UploadDone, upload, "hidePanel_UploadDone");
                 OptionsMove(go, "panel_DataForm", "panel_DataForm_RepaintName", "text_DataForm_text_Title", "text_DataForm_text_Description",

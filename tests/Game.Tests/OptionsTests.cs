@@ -1,0 +1,176 @@
+// The options pages, the internal console, repaints and the Workshop screens, driven from the main menu.
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using GameHelper;
+using Player;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Game.Tests
+{
+    public class OptionsTests
+    {
+        [Fact]
+        public void WorkshopListsItemsSubscribesDownloadsAndUploadsARepaintAsANewItem()
+        {
+            using (GameRun game = new GameRun())
+            {
+                WorkshopItem(game, 7, "Red stripes", "A red truck", 5);
+                WriteRepaint(game, "MyRepaint", true);
+                Restart(game);
+                Run(game, "click btn_SteamWorkshop_Overview", "wait 0.5");
+                Assert.Contains("Red stripes", Lines(game));
+                Assert.Contains("Download", Lines(game));
+                Run(game, "click btn_Download", "wait 0.5");
+                Assert.DoesNotContain("Download", Lines(game));
+                Run(game, "click btn_Subscribe", "wait 0.5");
+                Assert.Contains("Unsubscribe", Lines(game));
+                Run(game, "click btn_Unsubscribe", "wait 0.5");
+                Assert.Contains("Subscribe", Lines(game));
+                Assert.Contains("Download", Lines(game));
+
+                Run(game, "click btn_Upload");
+                ClickRow("MyRepaint");
+                Run(game, "click btn_UploadItem");
+                Base.script_Menu_SteamWorkshop_Upload.inputField_Title.text = "Blue";
+                Base.script_Menu_SteamWorkshop_Upload.inputField_Desc.text = "A blue truck";
+                Run(game, "click btn_UploadItemToSteam", "wait 0.5");
+                Assert.Contains("Upload done", Lines(game));
+                string item = Path.Combine(game.PersistentPath, "workshop", "items", "8");
+                Assert.Contains("\"Title\":\"Blue\"", File.ReadAllText(Path.Combine(item, "item.json")));
+                Assert.True(File.Exists(Path.Combine(item, "content", "MAN_TGX_2016.png")));
+            }
+        }
+
+        [Fact]
+        public void WorkshopUpdateGoesOnlyToTheItemNamedByTheRepaintsFolder()
+        {
+            using (GameRun game = new GameRun())
+            {
+                WorkshopItem(game, 3, "Green", "Old text", 76561197960265729UL);
+                WriteRepaint(game, "3", true);
+                WriteRepaint(game, "Unpublished", true);
+                Restart(game);
+                Run(game, "click btn_SteamWorkshop_Overview", "wait 0.5", "click btn_Upload");
+                ClickRow("Unpublished");
+                Run(game, "click btn_UpdateItem");
+                Assert.Contains("There is no Workshop item of this repaint to update.", Lines(game));
+                Run(game, "click panel_ErrorMessage");
+                ClickRow("3");
+                Run(game, "click btn_UpdateItem");
+                Assert.Equal("Old text", Base.script_Menu_SteamWorkshop_Upload.inputField_DescAsUpdate.text);
+                Base.script_Menu_SteamWorkshop_Upload.inputField_DescAsUpdate.text = "New text";
+                Run(game, "click btn_UploadItemToSteamAsUpdate", "wait 0.5");
+                Assert.Contains("Upload done", Lines(game));
+                Assert.Contains("\"Description\":\"New text\"", File.ReadAllText(Path.Combine(game.PersistentPath, "workshop", "items", "3", "item.json")));
+            }
+        }
+
+        [Fact]
+        public void UploadRefusesABlankTitleOrDescriptionAndARepaintWithoutPreview()
+        {
+            using (GameRun game = new GameRun())
+            {
+                WriteRepaint(game, "NoPreview", false);
+                Restart(game);
+                Run(game, "click btn_SteamWorkshop_Overview", "wait 0.5", "click btn_Upload");
+                ClickRow("NoPreview");
+                Run(game, "click btn_UploadItem", "click btn_UploadItemToSteam");
+                Assert.Contains("The title can not be blank.", Lines(game));
+                Base.script_Menu_SteamWorkshop_Upload.inputField_Title.text = "Title";
+                Run(game, "click panel_ErrorMessage", "click btn_UploadItemToSteam");
+                Assert.Contains("The description can not be blank.", Lines(game));
+                Base.script_Menu_SteamWorkshop_Upload.inputField_Desc.text = "Text";
+                Run(game, "click panel_ErrorMessage", "click btn_UploadItemToSteam", "wait 0.5");
+                Assert.Contains(Lines(game), l => l.StartsWith("The repaint folder needs a preview image"));
+                Assert.False(Directory.Exists(Path.Combine(game.PersistentPath, "workshop", "items")));
+            }
+        }
+
+        [Fact]
+        public void WithoutTheSteamClientTheWorkshopButtonShowsABoxThatLeadsBackToTheMainMenu()
+        {
+            using (GameRun game = new GameRun())
+            {
+                MenuSteps.ReachMainMenu(game);
+                SteamManager.Initialized = false;
+                Run(game, "click btn_SteamWorkshop_Overview");
+                Assert.Contains("Steam is not initialized. Start Steam to use the Workshop.", Lines(game));
+                Run(game, "click btn_OK");
+                Assert.False(Base.script_MsgBox_SteamNotInitialized.gameObject.activeSelf);
+                Assert.False(Base.script_Menu_SteamWorkshop_Overview.gameObject.activeSelf);
+                Assert.Equal(ActionMap.Menu_Main, Base.script_Manager_Input.currentActionMap);
+            }
+        }
+
+        // ---- helpers ----
+
+        private static void Run(GameRun game, params string[] commands)
+        {
+            foreach (string command in commands) Assert.Equal("", game.Run(command));
+        }
+
+        // A Workshop item stored by the stand-in's local Workshop, as another player (or this one) uploaded it.
+        private static void WorkshopItem(GameRun game, ulong id, string title, string description, ulong owner)
+        {
+            string dir = Path.Combine(game.PersistentPath, "workshop", "items", id.ToString());
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "item.json"), "{\"Id\":" + id + ",\"Title\":\"" + title + "\",\"Description\":\"" + description
+                + "\",\"Owner\":" + owner + ",\"TimeCreated\":1000,\"TimeUpdated\":1000,\"Revision\":1}");
+        }
+
+        // A repaint folder in the paintings folder: the three truck and superstructure images (4 x 2 pixels each).
+        private static void WriteRepaint(GameRun game, string folder, bool withPreview)
+        {
+            string dir = Path.Combine(game.PersistentPath, "paintings", folder);
+            Directory.CreateDirectory(dir);
+            foreach (string image in new[] { "MAN_TGX_2016.png", "Scania_R_2013.png", "Superstructure-01.png" }) File.WriteAllBytes(Path.Combine(dir, image), Png(4, 2));
+            if (withPreview) File.WriteAllBytes(Path.Combine(dir, "preview.jpg"), new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 });
+        }
+
+        // The header of a PNG image of that size (all the stand-in reads of it).
+        private static byte[] Png(int width, int height)
+        {
+            byte[] png = { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A, 0, 0, 0, 13, 0x49, 0x48, 0x44, 0x52, 0, 0, 0, 0, 0, 0, 0, 0 };
+            png[18] = (byte)(width >> 8); png[19] = (byte)width; png[22] = (byte)(height >> 8); png[23] = (byte)height;
+            return png;
+        }
+
+        // Clicks the row of a list that shows this text: the rows of a list share one object name.
+        private static void ClickRow(string text)
+        {
+            GameObject row = Engine.LiveObjects().First(go => go.activeInHierarchy && go.GetComponent<Text>()?.text == text).transform.parent.gameObject;
+            foreach (IPointerClickHandler handler in row.GetComponents<IPointerClickHandler>())
+                handler.OnPointerClick(new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Left });
+            Engine.Frame();
+        }
+
+        private static float Volume(string vca)
+        {
+            FMODUnity.RuntimeManager.GetVCA(vca).getVolume(out float volume);
+            return volume;
+        }
+
+        private static string[] Lines(GameRun game) => game.Show().Split('\n').Select(l => l.Trim()).ToArray();
+
+        /// <summary>
+        /// Starts the program again on the same persistent-data folder, to the main menu, as a new process would:
+        /// no static handlers of the run before, and the settings that only a new process starts afresh.
+        /// </summary>
+        private static void Restart(GameRun game)
+        {
+            typeof(GameRun).GetMethod("ForgetStaticHandlers", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            Optionsfile.showTrigger = true;
+            GameHelper.Controller.steeringDevice = SteeringDevice.Keyboard;
+            GameHelper.Controller.ffbEnabled = true;
+            Screen.SetResolution(1920, 1080, true);
+            GamePlayer.Boot(game.PersistentPath);
+            MenuSteps.ReachMainMenu(game);
+        }
+    }
+}
