@@ -108,11 +108,39 @@ namespace Game.Tests
             }
         }
 
+        [Fact]
+        public void ACorruptOptionsValueFallsBackOrEndsTheLoadAsItsEntryReadsIt()
+        {
+            using (GameRun game = new GameRun())
+            {
+                // A flag or number read with TryParse falls back to its default and the load goes on.
+                WriteOptions(game, "game_showTutorial", "maybe", "game_showTrigger", "False", "controller_steerRange", "40");
+                Restart(game);
+                Assert.True(Optionsfile.showTutorial);
+                Assert.False(Optionsfile.showTrigger);
+                Assert.Equal(40, GameHelper.Controller.steerRange);
+
+                // One read with Parse ends the load there: the entries after it keep their defaults.
+                WriteOptions(game, "game_showTrigger", "False", "controller_steerRange", "much", "game_showWarning", "False");
+                Restart(game);
+                Assert.False(Optionsfile.showTrigger);
+                Assert.True(Optionsfile.showWarning);
+            }
+        }
+
         // ---- helpers ----
 
         private static void Run(GameRun game, params string[] commands)
         {
             foreach (string command in commands) Assert.Equal("", game.Run(command));
+        }
+
+        // An options file as the game writes it: header and value strings in turn, each through Crypt.
+        private static void WriteOptions(GameRun game, params string[] entries)
+        {
+            Directory.CreateDirectory(Path.Combine(game.PersistentPath, "options"));
+            using (BinaryWriter writer = new BinaryWriter(File.Create(Path.Combine(game.PersistentPath, "options", "options.dat")), Encoding.UTF8))
+                foreach (string entry in entries) writer.Write(Crypt.encryptText(entry));
         }
 
         // A Workshop item stored by the stand-in's local Workshop, as another player (or this one) uploaded it.
