@@ -237,54 +237,28 @@ public class Script_Menu_Company_Logistics : MonoBehaviour
         this.hide();
     }
 
-    /// <summary>
-    /// Up and down step through the shown offers, left and right choose the previous or next
-    /// driver whose assignments are shown and given.
-    /// </summary>
     public void moveElementUp()
     {
-        moveAvailableAssignmentSelection(-1);
     }
 
     public void moveElementDown()
     {
-        moveAvailableAssignmentSelection(1);
     }
 
     public void moveElementLeft()
     {
-        selectDriver(driverIndex - 1);
     }
 
     public void moveElementRight()
     {
-        selectDriver(driverIndex + 1);
     }
 
-    private void moveAvailableAssignmentSelection(int step)
-    {
-        // From any element outside the offers, down picks the first offer.
-        int next = step;
-        for (int i = 0; i < listAvailableAssignmentButtons.Length; i++)
-        {
-            if (activeTextElement == listAvailableAssignmentButtons[i].btn_Assignment_Text) next = i + step;
-        }
-        if (next >= 0 && next < listAvailableAssignmentButtons.Length && listAvailableAssignmentButtons[next].parent.activeInHierarchy)
-        {
-            setActiveTextElement(listAvailableAssignmentButtons[next].btn_Assignment_Text);
-        }
-    }
-
+    /// <summary>
+    /// The driver chosen in the dropdown is the one whose assignments are shown and given.
+    /// </summary>
     public void valueChanged_Dropdown_Drivers()
     {
-        selectDriver(dropdown_Drivers.value);
-    }
-
-    private void selectDriver(int index)
-    {
-        driverIndex = Mathf.Clamp(index, 0, Base.Profiles.listDrivers.Count - 1);
-        dropdown_Drivers.value = driverIndex;
-        dropdown_Drivers.RefreshShownValue();
+        driverIndex = dropdown_Drivers.value;
         showAcceptedAssignmentButtons(0, true);
     }
 
