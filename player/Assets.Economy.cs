@@ -1,5 +1,5 @@
 // The company menus' prefabs (overview, logistics, employees, vehicles, finance, hire driver, driver
-// licences, the tablet keyboard) and their message boxes: the shapes the code reads beyond the scripts' fields.
+// licences) and their message boxes: the shapes the code reads beyond the scripts' fields.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -13,7 +13,7 @@ namespace Player
         private static readonly string[] EconomyPrefabs =
         {
             "Menu_Company_Overview", "Menu_Company_Logistics", "Menu_Company_Employee", "Menu_Company_Vehicles",
-            "Menu_Company_Finance", "Menu_HireDriver", "Menu_GetDriverLicence", "prefab_Menu_VirtualKeyboard_TabletVersion",
+            "Menu_Company_Finance", "Menu_HireDriver", "Menu_GetDriverLicence",
             "MsgBox_AcceptAssignment", "MsgBox_AcceptHeadquarterAssignment", "MsgBox_AcceptStandaloneTrailerAssignment",
             "MsgBox_AbortAssignment", "MsgBox_AbortHeadquarterAssignment", "MsgBox_AbortStandaloneTrailerAssignment",
             "MsgBox_BuyTruck", "MsgBox_BuyTrailer", "MsgBox_BuyTruckTooLessCapital", "MsgBox_BuyTrailerTooLessCapital",
@@ -80,8 +80,8 @@ namespace Player
         }
 
         // A screen's button without a handler script is wired in its prefab: a click calls the screen's
-        // btn_X_PointerEnter and btn_X_PointerLeftClick (or btn_X_Click). Every object has a RectTransform,
-        // and a button's image sits on the button itself.
+        // btn_X_PointerEnter and btn_X_PointerLeftClick (or btn_X_Click); a dropdown's change calls its
+        // valueChanged_Dropdown_X. Then the shape every UI prefab has (UiShape).
         private static void CompanyUi(GameObject go)
         {
             MonoBehaviour screen = go.GetComponents<MonoBehaviour>().First();
@@ -110,9 +110,7 @@ namespace Player
                 call.click = changed.Name;
                 ((Dropdown)f.GetValue(screen)).onValueChanged.AddListener(call.Invoke);
             }
-            foreach (Transform t in go.GetComponentsInChildren<Transform>(true)) t.gameObject.AddComponent<RectTransform>();
-            foreach (Image image in go.GetComponentsInChildren<Image>(true))
-                if (image.GetComponent<Button>() == null) image.gameObject.AddComponent<Button>();
+            UiShape(go);
         }
 
         // A screen's element: the child named element, holding the screen's parts named element_*.
