@@ -56,6 +56,8 @@ namespace Player
             Child(go.transform, "Cabin").gameObject.AddComponent<TruckCabinPhysicsSimulator>();
             Trigger(go, "Trigger_Driver", new Vector3(-2f, 1f, 2.5f), new Vector3(1.5f, 3f, 2f), 0).gameObject.AddComponent<Script_TruckDriver_Trigger>();
             Trigger(go, "Trigger_AttachTrailer", new Vector3(0f, 1.5f, -3.5f), new Vector3(3f, 2f, 1f), UseTriggerLayer);
+            Trigger(go, "GasStation_Trigger_On_Truck", new Vector3(-2f, 1f, -0.5f), new Vector3(1.5f, 3f, 1.5f), 0).gameObject.AddComponent<Script_GasStation_Trigger_On_Truck>();
+            Trigger(go, "RepairShop_Trigger_On_House", new Vector3(3.5f, 1f, -3.5f), new Vector3(4f, 4f, 4f), 0).gameObject.AddComponent<Script_RepairShop_Trigger_On_House>();
             foreach (Type t in GameAssembly.GetTypes().Where(t => t.Name.StartsWith("Script_FMOD_Truck_") || t.Name.StartsWith("Script_TruckGUI_")).OrderBy(t => t.Name))
                 Child(go.transform, t.Name.Substring(7)).gameObject.AddComponent(t);
             Script_TruckFeatures features = go.AddComponent<Script_TruckFeatures>();
