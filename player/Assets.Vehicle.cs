@@ -77,6 +77,11 @@ namespace Player
             Script_FMOD_Truck_EngineSound engine = go.GetComponentInChildren<Script_FMOD_Truck_EngineSound>();
             engine.maxFMOD_RPM = 2500f;
             engine.throttleIdleMiddle = 0.2f;
+            Script_FMOD_Truck_SuspensionSound suspension = go.GetComponentInChildren<Script_FMOD_Truck_SuspensionSound>();
+            suspension.listWheels = go.GetComponentsInChildren<Wheel>();
+            suspension.maxForce = Enumerable.Repeat(0.5f, suspension.listWheels.Length).ToArray();
+            Script_Truck_InnerCamRotate look = cockpit.GetComponent<Script_Truck_InnerCamRotate>();
+            look.rotSpeedH = look.rotSpeedV = 60f;
             return go;
         }
 
