@@ -1,9 +1,9 @@
-// The world's assets: the level loading and streaming handlers (quads of 1200 x 1200 around the origin,
-// completeStreaming's tile coroutines beside the streaming handler, no control object before a
-// level is loaded), the streamed tile pieces (Resources "quad_X_Z/N") and the navigation tiles
-// ("_NaviPrefabs/navi_quad_X_Z"), all blank placeholders. The Resources folder holds a piece for every
-// path the tile coroutines of completeStreaming name (read from the game library's string literals) and a
-// navigation tile for every tile that has a coroutine.
+// The world's assets: the streaming handler (quads of 1200 x 1200 around the origin, completeStreaming's
+// tile coroutines beside it, no control object before a level is loaded), the streamed tile pieces
+// (Resources "quad_X_Z/N") and the navigation tiles ("_NaviPrefabs/navi_quad_X_Z"). The Resources folder
+// holds a piece for every path the tile coroutines of completeStreaming name (read from the game library's
+// string literals) and a navigation tile for every tile that has a coroutine: blank placeholders, but for
+// the two crossings of the road grid near the first headquarters (one with traffic lights, one give-way).
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -19,7 +19,6 @@ namespace Player
     {
         static partial void RegisterWorld()
         {
-            ScriptOf["LevelLoadingHandler"] = typeof(Script_frm_LevelLoadingHandler);
             Shapes["StreamingHandler"] = go =>
             {
                 go.AddComponent<completeStreaming>();
@@ -40,11 +39,75 @@ namespace Player
                     if (Regex.IsMatch(path, @"^quad_-?\d+_-?\d+/\d+$")) ResourcePrefabs[path] = () => new GameObject(path);
                 }
             }
+            ResourcePrefabs["quad_5_5/6"] = () => Crossing("quad_5_5/6", true);
+            ResourcePrefabs["quad_6_5/8"] = () => Crossing("quad_6_5/8", false);
             foreach (MethodInfo m in typeof(completeStreaming).GetMethods().Where(m => m.Name.StartsWith("loadQuad_")))
             {
                 string path = "_NaviPrefabs/navi_quad_" + m.Name.Substring("loadQuad_".Length).Replace('n', '-');
                 ResourcePrefabs[path] = () => new GameObject(path);
             }
         }
+    
+        // A crossing of the road grid at the centre knot of its tile (the piece is laid out from the tile's
+        // corner): a trigger with its hold line 10 m out on each of the four lanes that end there (from the
+        // east, west, north and south) and a street light. With lights, the east-west and the north-south
+        // approaches take turns at green (22 s cycle); without, the north and south approaches give way to
+        // the east-west road.
+        private static GameObject Crossing(string name, bool lights)
+        {
+            GameObject go = new GameObject(name);
+            go.transform.position = new Vector3(600f, 0f, 600f);
+            Vector3[] from = { Vector3.right, Vector3.left, Vector3.forward, Vector3.back };
+            GameObject[] approaches = new GameObject[4];
+            for (int i = 0; i < 4; i++)
+            {
+                approaches[i] = Child(go.transform, "Approach" + i).gameObject;
+                approaches[i].transform.localPosition = from[i] * 22f;
+                approaches[i].transform.localRotation = Quaternion.LookRotation(-from[i]);
+                BoxCollider box = approaches[i].AddComponent<BoxCollider>();
+                box.isTrigger = true;
+                box.size = new Vector3(24f, 4f, 24f);
+                Transform holdLine = Child(go.transform, "HoldLine" + i);
+                holdLine.localPosition = from[i] * 10f;
+                if (lights) approaches[i].AddComponent<Script_TrafficAI_TrafficLight_Trigger>().holdLine = holdLine.gameObject;
+                else approaches[i].AddComponent<Script_TrafficAI_RightOfWay_Trigger>().holdLine = holdLine.gameObject;
+            }
+            if (lights)
+            {
+                go.AddComponent<Script_TrafficAI_TrafficLightHandler>().trafficLightDirections = new TrafficLights.TrafficLightDirections
+                {
+                    Desc = "east-west, north-south",
+                    listTrafficDirections = new[]
+                    {
+                        Direction(go, "EastWest", 1f, 11f, approaches[0], approaches[1]),
+                        Direction(go, "NorthSouth", 12f, 0f, approaches[2], approaches[3]),
+                    },
+                };
+            }
+            else
+            {
+                Script_TrafficAI_RightOfWay_Trigger[] road = { approaches[0].GetComponent<Script_TrafficAI_RightOfWay_Trigger>(), approaches[1].GetComponent<Script_TrafficAI_RightOfWay_Trigger>() };
+                road[0].listRightOfWayTrigger_Targets = road[1].listRightOfWayTrigger_Targets = new Script_TrafficAI_RightOfWay_Trigger[0];
+                approaches[2].GetComponent<Script_TrafficAI_RightOfWay_Trigger>().listRightOfWayTrigger_Targets = road;
+                approaches[3].GetComponent<Script_TrafficAI_RightOfWay_Trigger>().listRightOfWayTrigger_Targets = road;
+            }
+            GameObject lamp = Child(go.transform, "StreetLight").gameObject;
+            lamp.AddComponent<Light>();
+            lamp.AddComponent<Script_LightIntensityChanger_AddLightToList>().lightType = GameHelper.LightType.StreetLight;
+            return go;
+        }
+
+        private static TrafficLights.TrafficDirection Direction(GameObject crossing, string name, float wait, float red, params GameObject[] triggers)
+            => new TrafficLights.TrafficDirection
+            {
+                Desc = name,
+                trafficDirectionType = TrafficLights.TrafficDirectionType.TwoLight,
+                initialWaitingTime = wait,
+                greenTime = 10f,
+                redTime = red,
+                greenLight = Child(crossing.transform, name + "Green").gameObject,
+                redLight = Child(crossing.transform, name + "Red").gameObject,
+                listTrigger = triggers,
+            };
     }
 }

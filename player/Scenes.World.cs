@@ -1,4 +1,6 @@
-// Scene 3, the world's objects: the sky dome with its clock, the traffic handler with the lanes and the
+// Scene 3, the world's objects: the sky dome with its clock and weather, the lights and lit windows that
+// follow the clock (bright from 18:00 to 6:00) and the season's foliage texture; the post-processing volume,
+// reflection probe and vegetation that the graphics options reach; the traffic handler with the lanes and the
 // pool of traffic vehicles, the navigation (A*) handler and the simulation of the hired drivers.
 using System.Collections.Generic;
 using System.IO;
@@ -6,6 +8,7 @@ using System.Linq;
 using GameHelper;
 using TrafficAI;
 using UnityEngine;
+using UnityEngine.Rendering.PostProcessing;
 
 namespace Player
 {
@@ -17,6 +20,76 @@ namespace Player
             TOD_Sky tod = sky.AddComponent<TOD_Sky>();
             sky.AddComponent<TOD_Time>();
             sky.AddComponent<Script_registerSkyDome>();
+            WeatherManager weather = sky.AddComponent<WeatherManager>();
+            weather.todSkyObject = tod;
+            weather.rain = new BaseWeather();
+            weather.snow = new BaseWeather();
+            weather.storm = new StormWeather();
+            weather.month = Enumerable.Range(1, 12).Select(m => new WeatherMonth
+            {
+                dayTemperature = 20f - 2f * Mathf.Abs(m - 7),
+                nightTemperature = 10f - 2f * Mathf.Abs(m - 7),
+                rain = new WeatherProbability { probability = 0.3f },
+                storm = new WeatherProbability { probability = m >= 5 && m <= 8 ? 0.1f : 0f },
+                snow = new WeatherProbability { probability = m <= 2 || m == 12 ? 0.3f : 0f },
+            }).ToArray();
+            sky.AddComponent<Script_LightIntensityChanger>().lightIntensityData = new[]
+            {
+                new LightIntensityChanger.LightIntensityData
+                {
+                    Desc = "night", month_from = 1, day_from = 1, hour_from = 18, month_to = 12, day_to = 31, hour_to = 6,
+                    maxLightIntensity_StreetLight = 2f, minLightIntensity_TrafficLight = 1f, maxLightIntensity_TrafficLight = 1f,
+                    maxLightIntensity_VehicleAILight = 1f, minLightRange = 20f, maxLightRange = 20f, minLightColor = Color.white, maxLightColor = Color.white,
+                },
+            };
+            sky.AddComponent<Script_EmissiveValueChanger>().materialList = new[]
+            {
+                new EmissiveValueChanger.materialList
+                {
+                    Desc = "lit windows",
+                    material = Resources.Load<Material>("Buildings/Windows"),
+                    emissiveValueData = new[]
+                    {
+                        new EmissiveValueChanger.EmissiveValueData
+                        {
+                            Desc = "night", month_from = 1, day_from = 1, hour_from = 18, month_to = 12, day_to = 31, hour_to = 6,
+                            minEmissiveColor = Color.black, maxEmissiveValue = 1f, maxEmissiveColor = new Color(1f, 0.9f, 0.6f),
+                        },
+                    },
+                },
+            };
+            sky.AddComponent<Script_SeasonMaterialChanger>().seasonData = new[]
+            {
+                new SeasonMaterialChanger.SeasonData
+                {
+                    Desc = "foliage",
+                    material = Resources.Load<Material>("Vegetation/Foliage"),
+                    textureSpring = Resources.Load<Texture>("Vegetation/Foliage_Spring"),
+                    textureSummer = Resources.Load<Texture>("Vegetation/Foliage_Summer"),
+                    textureAutumn = Resources.Load<Texture>("Vegetation/Foliage_Autumn"),
+                    textureWinter = Resources.Load<Texture>("Vegetation/Foliage_Winter"),
+                },
+            };
+
+            PostProcessProfile profile = new PostProcessProfile { name = "Level" };
+            profile.settings.AddRange(new PostProcessEffectSettings[] { new AutoExposure(), new ColorGrading(), new Vignette(), new Bloom() });
+            GameObject post = new GameObject("PostProcessVolume");
+            PostProcessVolume volume = post.AddComponent<PostProcessVolume>();
+            volume.profile = profile;
+            Script_PostProcessingHandler postHandler = post.AddComponent<Script_PostProcessingHandler>();
+            postHandler.tod_Sky = tod;
+            postHandler.postProcessVolume = volume;
+            post.AddComponent<Script_ImageEffectHandler_EnableDisable>().postProcessProfile = new[] { profile };
+
+            GameObject probe = new GameObject("ReflectionProbe");
+            Script_ReflectionProbeHandler probeHandler = probe.AddComponent<Script_ReflectionProbeHandler>();
+            probeHandler.reflectionProbe = probe.AddComponent<ReflectionProbe>();
+            probeHandler.layerMask_low = 1;
+            probeHandler.layerMask_medium = 1 | 1 << 4;
+            probeHandler.layerMask_high = -1;
+
+            VegetationManager vegetation = new GameObject("VegetationManager").AddComponent<VegetationManager>();
+            vegetation.PatchMesh = Resources.Load<Mesh>("Vegetation/GrassPatch");
 
             Script_TrafficAIHandler traffic = new GameObject("TrafficAIHandler").AddComponent<Script_TrafficAIHandler>();
             traffic.tod_Sky = tod;
