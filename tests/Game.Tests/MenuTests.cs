@@ -233,5 +233,33 @@ namespace Game.Tests
                 Assert.Contains("New game", game.Show());
             }
         }
+    
+
+        [Fact]
+        public void InGameMenuPausesResumesOpensItsPagesAndGoesBackToTheMainMenu()
+        {
+            using (GameRun game = new GameRun())
+            {
+                MenuSteps.StartNewProfile(game);
+                Run(game, "key Escape");
+                Assert.Equal(0f, Time.timeScale);
+                Assert.Contains("Resume", game.Show());
+                Run(game, "click btn_QuickTips");
+                Assert.Contains("Tab opens the company, M the logistics, Esc this menu.", game.Show());
+                Run(game, "click btn_Back", "click btn_Resume");
+                Assert.Equal(1f, Time.timeScale);
+                Assert.Equal(ActionMap.DuringGaming, Base.script_Manager_Input.currentActionMap);
+                Run(game, "key Escape", "click btn_Company");
+                Assert.True(Base.script_Menu_Company_Overview.gameObject.activeSelf);
+                Run(game, "key Tab", "key Escape", "click btn_Options");
+                Assert.True(Base.script_Menu_Options_Game.gameObject.activeSelf);
+                Run(game, "key Escape", "click btn_Quit");
+                Assert.Contains("Go back to the main menu?", game.Show());
+                Run(game, "key LeftArrow", "key Return");
+                Assert.Equal(2, SceneManager.GetActiveScene().buildIndex);
+                Assert.Equal(1f, Time.timeScale);
+                Assert.Contains("New game", game.Show());
+            }
+        }
     }
 }
