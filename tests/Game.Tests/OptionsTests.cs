@@ -16,6 +16,26 @@ namespace Game.Tests
     public class OptionsTests
     {
         [Fact]
+        public void CancelKeepsTheStoredOptionsAndPutsBackTheVolumesTriedOut()
+        {
+            using (GameRun game = new GameRun())
+            {
+                MenuSteps.ReachMainMenu(game);
+                bool showTrigger = Optionsfile.showTrigger;
+                string file = Path.Combine(game.PersistentPath, "options", "options.dat");
+                byte[] stored = File.ReadAllBytes(file);
+                Run(game, "click btn_Options", "click btn_showTrigger", "click btn_Audio", "click btn_MasterVolume right", "click btn_MasterVolume right");
+                Assert.Equal(0.5f * 0.48f, Volume("vca:/AmbientVolume"), 4);
+                Run(game, "click btn_Cancel");
+                Assert.Equal(0.25f, Volume("vca:/AmbientVolume"), 4);
+                Assert.Equal(50, Audio.masterVolume);
+                Assert.Equal(showTrigger, Optionsfile.showTrigger);
+                Assert.Equal(stored, File.ReadAllBytes(file));
+                Assert.True(Base.script_Menu_Main.gameObject.activeSelf);
+            }
+        }
+
+        [Fact]
         public void WorkshopListsItemsSubscribesDownloadsAndUploadsARepaintAsANewItem()
         {
             using (GameRun game = new GameRun())
