@@ -60,6 +60,8 @@ namespace Player
             Trigger(go, "Trigger_Driver", new Vector3(-2f, 1f, 2.5f), new Vector3(1.5f, 3f, 2f), 0).gameObject.AddComponent<Script_TruckDriver_Trigger>();
             Trigger(go, "Trigger_AttachTrailer", new Vector3(0f, 1.5f, -3.5f), new Vector3(3f, 4f, 1f), UseTriggerLayer);
             Trigger(go, "Trigger_FrontCrash", new Vector3(0f, 1.5f, 4f), new Vector3(2.6f, 2.5f, 0.3f), 0).gameObject.AddComponent<ForceFeedbackCrashTrigger>();
+            Trigger(go, "GasStation_Trigger_On_Truck", new Vector3(-2f, 1f, -0.5f), new Vector3(1.5f, 3f, 1.5f), 0).gameObject.AddComponent<Script_GasStation_Trigger_On_Truck>();
+            Trigger(go, "RepairShop_Trigger_On_House", new Vector3(3.5f, 1f, -3.5f), new Vector3(4f, 4f, 4f), 0).gameObject.AddComponent<Script_RepairShop_Trigger_On_House>();
             foreach (Type t in GameAssembly.GetTypes().Where(t => t.Name.StartsWith("Script_FMOD_Truck_") || t.Name.StartsWith("Script_TruckGUI_")).OrderBy(t => t.Name))
                 Child(go.transform, t.Name.Substring(7)).gameObject.AddComponent(t);
             Script_TruckFeatures features = go.AddComponent<Script_TruckFeatures>();
@@ -77,6 +79,11 @@ namespace Player
             Script_FMOD_Truck_EngineSound engine = go.GetComponentInChildren<Script_FMOD_Truck_EngineSound>();
             engine.maxFMOD_RPM = 2500f;
             engine.throttleIdleMiddle = 0.2f;
+            Script_FMOD_Truck_SuspensionSound suspension = go.GetComponentInChildren<Script_FMOD_Truck_SuspensionSound>();
+            suspension.listWheels = go.GetComponentsInChildren<Wheel>();
+            suspension.maxForce = Enumerable.Repeat(0.5f, suspension.listWheels.Length).ToArray();
+            Script_Truck_InnerCamRotate look = cockpit.GetComponent<Script_Truck_InnerCamRotate>();
+            look.rotSpeedH = look.rotSpeedV = 60f;
             return go;
         }
 
