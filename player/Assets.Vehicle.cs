@@ -31,6 +31,7 @@ namespace Player
             {
                 go.tag = "Player";
                 go.layer = DriverLayer;
+                go.AddComponent<Rigidbody>().isKinematic = true;
                 Script_TruckDriver driver = go.GetComponent<Script_TruckDriver>();
                 driver.m_MouseLook = new Script_TruckDriver.MouseLook();
                 driver.layerMask_AttachTrailer = 1 << UseTriggerLayer;
