@@ -26,7 +26,7 @@ namespace Game.Tests
         {
             foreach (Type t in typeof(Script_Main).Assembly.GetTypes())
                 foreach (FieldInfo f in t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
-                    if (typeof(Delegate).IsAssignableFrom(f.FieldType) && !f.IsLiteral && !f.IsInitOnly && !t.ContainsGenericParameters)
+                    if ((typeof(Delegate).IsAssignableFrom(f.FieldType) || typeof(UnityEngine.Object).IsAssignableFrom(f.FieldType)) && !f.IsLiteral && !f.IsInitOnly && !t.ContainsGenericParameters)
                         f.SetValue(null, null);
         }
 
