@@ -16,6 +16,43 @@ namespace Game.Tests
     public class OptionsTests
     {
         [Fact]
+        public void OptionsAcceptedOnEachPageAreWrittenAndReadBackOnTheNextStart()
+        {
+            using (GameRun game = new GameRun())
+            {
+                MenuSteps.ReachMainMenu(game);
+                Run(game, "click btn_Options", "click btn_showTrigger", "click btn_Accept");
+                Run(game, "click btn_Options", "click btn_Audio", "click btn_MasterVolume", "click btn_Volume_VCA_AI right", "click btn_Accept");
+                Run(game, "click btn_Options", "click btn_Graphics", "click btn_Resolution", "click btn_Shadows", "click btn_Bloom", "click btn_Accept");
+                Run(game, "click btn_Options", "click btn_Controller", "click btn_steerDevice", "click btn_ffbEnabled", "click btn_Accept");
+                Run(game, "click btn_Options", "click btn_Controller", "click btn_Input");
+                Assert.True(Base.script_controlMapper.isOpen);
+                Run(game, "action UICancel", "frames 1");
+                Assert.True(Base.script_Menu_Options_Controller.gameObject.activeSelf);
+                Run(game, "click btn_Cancel");
+                Assert.Equal(0.49f * 0.51f, Volume("vca:/AIVolume"), 4);
+                Assert.Equal(1280, Screen.width);
+                Assert.Equal(ShadowQuality.All, QualitySettings.shadows);
+
+                Restart(game);
+                Run(game, "click btn_Options");
+                Assert.Contains("No", Lines(game));
+                Assert.False(Optionsfile.showTrigger);
+                Run(game, "click btn_Audio");
+                Assert.Contains("51", Lines(game));
+                Assert.Contains("49", Lines(game));
+                Assert.Equal(0.49f * 0.51f, Volume("vca:/AIVolume"), 4);
+                Run(game, "click btn_Controller");
+                Assert.Contains("Gamepad", Lines(game));
+                Assert.False(GameHelper.Controller.ffbEnabled);
+                Run(game, "click btn_Graphics");
+                Assert.Contains("1280x720 (16:9) @60Hz", Lines(game));
+                Assert.Contains("Soft", Lines(game));
+                Assert.False(GameHelper.Graphics.bloom);
+            }
+        }
+
+        [Fact]
         public void CancelKeepsTheStoredOptionsAndPutsBackTheVolumesTriedOut()
         {
             using (GameRun game = new GameRun())
