@@ -73,6 +73,33 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TheInternalConsoleShowsTheLogAndRunsItsCommands()
+        {
+            using (GameRun game = new GameRun())
+            {
+                MenuSteps.StartNewProfile(game);
+                Run(game, "key AltGr");
+                Assert.Contains("initialize audio... <color=#35A500FF>done</color>", Lines(game));
+                Assert.Equal(0f, Time.timeScale);
+                Assert.True(Engine.TypeText("settime 5"));
+                Run(game, "key Return");
+                Assert.Contains("setting time... done", Lines(game));
+                Assert.Equal(5f, Base.SkyDome.GetComponent<TOD_Sky>().Cycle.Hour);
+                Engine.TypeText("settime late");
+                Run(game, "key Return");
+                Assert.Single(Lines(game), "setting time... done");
+                Assert.NotEqual(0, ActiveTrafficVehicles());
+                Engine.TypeText("reset_ai");
+                Run(game, "key Return");
+                Assert.Contains("reset AI... done", Lines(game));
+                Assert.Equal(0, ActiveTrafficVehicles());
+                Run(game, "key AltGr");
+                Assert.Equal(ActionMap.DuringGaming, Base.script_Manager_Input.currentActionMap);
+                Assert.Equal(1f, Time.timeScale);
+            }
+        }
+
+        [Fact]
         public void WorkshopListsItemsSubscribesDownloadsAndUploadsARepaintAsANewItem()
         {
             using (GameRun game = new GameRun())
@@ -234,6 +261,9 @@ namespace Game.Tests
                 handler.OnPointerClick(new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Left });
             Engine.Frame();
         }
+
+        private static int ActiveTrafficVehicles() => Base.script_TrafficAIHandler.Spawning.spawningData
+            .Sum(d => d.vehicleContainer.GetComponentsInChildren<Transform>().Count(t => t.parent == d.vehicleContainer.transform));
 
         private static float Volume(string vca)
         {
