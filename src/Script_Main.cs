@@ -311,9 +311,10 @@ public class Script_Main : MonoBehaviour
         Optionsfile.load();
 
         // load one time "default" to initialize all repaints
+        string repaintName = Repaint.currentRepaintName;
         Repaint.setCurrentRepaint("default");
         // If the saved name is itself "default", this second call only repeats the first one.
-        Repaint.setCurrentRepaint(Repaint.currentRepaintName);
+        Repaint.setCurrentRepaint(repaintName);
 
 
         // Build index 1 is the next scene. Everything that must survive the switch has to be

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    public class OptionsTests
+    public class OptionsTests : IDisposable
     {
         [Fact]
         public void OptionsAcceptedOnEachPageAreWrittenAndReadBackOnTheNextStart()
@@ -60,14 +60,14 @@ namespace Game.Tests
                 MenuSteps.ReachMainMenu(game);
                 bool showTrigger = Optionsfile.showTrigger;
                 string file = Path.Combine(game.PersistentPath, "options", "options.dat");
-                byte[] stored = File.ReadAllBytes(file);
+                byte[] stored = File.Exists(file) ? File.ReadAllBytes(file) : null;
                 Run(game, "click btn_Options", "click btn_showTrigger", "click btn_Audio", "click btn_MasterVolume right", "click btn_MasterVolume right");
                 Assert.Equal(0.5f * 0.48f, Volume("vca:/AmbientVolume"), 4);
                 Run(game, "click btn_Cancel");
                 Assert.Equal(0.25f, Volume("vca:/AmbientVolume"), 4);
                 Assert.Equal(50, Audio.masterVolume);
                 Assert.Equal(showTrigger, Optionsfile.showTrigger);
-                Assert.Equal(stored, File.ReadAllBytes(file));
+                Assert.Equal(stored, File.Exists(file) ? File.ReadAllBytes(file) : null);
                 Assert.True(Base.script_Menu_Main.gameObject.activeSelf);
             }
         }
@@ -96,6 +96,29 @@ namespace Game.Tests
                 Run(game, "key AltGr");
                 Assert.Equal(ActionMap.DuringGaming, Base.script_Manager_Input.currentActionMap);
                 Assert.Equal(1f, Time.timeScale);
+            }
+        }
+
+        [Fact]
+        public void RepaintFoldersAndModPackagesAreListedAndTheOneChosenIsAppliedAndKept()
+        {
+            using (GameRun game = new GameRun())
+            {
+                WriteRepaint(game, "Sunset", false);
+                WriteMod(game, "pack", "Nacht über Köln", 8, 6);
+                Restart(game);
+                MenuSteps.StartNewProfile(game);
+                Run(game, "key Tab", "click btn_Vehicles", "click btn_ListTrucksOwn_Customize");
+                Assert.Contains("Sunset", Lines(game));
+                Assert.Contains("Nacht über Köln", Lines(game));
+                ClickRow("Sunset");
+                Assert.Equal(4, Base.script_Main.tex_MAN_TGX_2016.width);
+                ClickRow("Nacht über Köln");
+                Assert.Equal((8, 6), (Base.script_Main.tex_Scania_R_2013.width, Base.script_Main.tex_Scania_R_2013.height));
+                Assert.False(Directory.EnumerateFiles(Path.Combine(game.PersistentPath, "temp", "unpackMod")).Any());
+
+                Restart(game);
+                Assert.Equal("Nacht über Köln", Repaint.currentRepaintName);
             }
         }
 
@@ -245,6 +268,23 @@ namespace Game.Tests
             if (withPreview) File.WriteAllBytes(Path.Combine(dir, "preview.jpg"), new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 });
         }
 
+        // A repaint package: its folder holds otr.mod, the texts then the three images, each as its tag, length and bytes.
+        private static void WriteMod(GameRun game, string folder, string title, int width, int height)
+        {
+            string dir = Path.Combine(game.PersistentPath, "paintings", folder);
+            Directory.CreateDirectory(dir);
+            using (BinaryWriter writer = new BinaryWriter(File.Create(Path.Combine(dir, "otr.mod"))))
+            {
+                foreach (string text in new[] { "str_modHeader", "OTR", "str_modTitle", title, "str_modDesc", "A package" }) writer.Write(Crypt.encryptText(text));
+                foreach (string image in new[] { "MAN_TGX_2016", "Scania_R_2013", "Superstructure-01" })
+                {
+                    writer.Write(Crypt.encryptText("modTypePainting_" + image));
+                    writer.Write(Png(width, height).Length);
+                    writer.Write(Png(width, height));
+                }
+            }
+        }
+
         // The header of a PNG image of that size (all the stand-in reads of it).
         private static byte[] Png(int width, int height)
         {
@@ -253,12 +293,15 @@ namespace Game.Tests
             return png;
         }
 
-        // Clicks the row of a list that shows this text: the rows of a list share one object name.
+        // Points at and clicks the row of a list that shows this text, as the click command does (the rows of a list
+        // share one object name, which the command cannot tell apart).
         private static void ClickRow(string text)
         {
-            GameObject row = Engine.LiveObjects().First(go => go.activeInHierarchy && go.GetComponent<Text>()?.text == text).transform.parent.gameObject;
-            foreach (IPointerClickHandler handler in row.GetComponents<IPointerClickHandler>())
-                handler.OnPointerClick(new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Left });
+            Transform row = Engine.LiveObjects().First(go => go.activeInHierarchy && go.GetComponent<Text>()?.text == text).transform.parent;
+            PointerEventData data = new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Left };
+            for (Transform t = row; t != null; t = t.parent)
+                foreach (IPointerEnterHandler handler in t.GetComponents<IPointerEnterHandler>()) handler.OnPointerEnter(data);
+            foreach (IPointerClickHandler handler in row.GetComponents<IPointerClickHandler>()) handler.OnPointerClick(data);
             Engine.Frame();
         }
 
@@ -277,15 +320,23 @@ namespace Game.Tests
         /// Starts the program again on the same persistent-data folder, to the main menu, as a new process would:
         /// no static handlers of the run before, and the settings that only a new process starts afresh.
         /// </summary>
-        private static void Restart(GameRun game)
+        private void Restart(GameRun game)
         {
             typeof(GameRun).GetMethod("ForgetStaticHandlers", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
-            Optionsfile.showTrigger = true;
-            GameHelper.Controller.steeringDevice = SteeringDevice.Keyboard;
-            GameHelper.Controller.ffbEnabled = true;
-            Screen.SetResolution(1920, 1080, true);
+            Dispose();
             GamePlayer.Boot(game.PersistentPath);
             MenuSteps.ReachMainMenu(game);
+        }
+
+        /// <summary>Puts back the settings these tests change that only a new process starts afresh.</summary>
+        public void Dispose()
+        {
+            Optionsfile.showTrigger = Optionsfile.showTutorial = Optionsfile.showWarning = true;
+            GameHelper.Controller.steeringDevice = SteeringDevice.Keyboard;
+            GameHelper.Controller.steerRange = 100;
+            GameHelper.Controller.ffbEnabled = true;
+            Repaint.currentRepaintName = string.Empty;
+            Screen.SetResolution(1920, 1080, true);
         }
     }
 }
