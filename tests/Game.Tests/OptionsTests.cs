@@ -13,8 +13,45 @@ using Xunit;
 
 namespace Game.Tests
 {
-    public class OptionsTests
+    public class OptionsTests : IDisposable
     {
+        [Fact]
+        public void OptionsAcceptedOnEachPageAreWrittenAndReadBackOnTheNextStart()
+        {
+            using (GameRun game = new GameRun())
+            {
+                MenuSteps.ReachMainMenu(game);
+                Run(game, "click btn_Options", "click btn_showTrigger", "click btn_Accept");
+                Run(game, "click btn_Options", "click btn_Audio", "click btn_MasterVolume", "click btn_Volume_VCA_AI right", "click btn_Accept");
+                Run(game, "click btn_Options", "click btn_Graphics", "click btn_Resolution", "click btn_Shadows", "click btn_Bloom", "click btn_Accept");
+                Run(game, "click btn_Options", "click btn_Controller", "click btn_steerDevice", "click btn_ffbEnabled", "click btn_Accept");
+                Run(game, "click btn_Options", "click btn_Controller", "click btn_Input");
+                Assert.True(Base.script_controlMapper.isOpen);
+                Run(game, "action UICancel", "frames 1");
+                Assert.True(Base.script_Menu_Options_Controller.gameObject.activeSelf);
+                Run(game, "click btn_Cancel");
+                Assert.Equal(0.49f * 0.51f, Volume("vca:/AIVolume"), 4);
+                Assert.Equal(1280, Screen.width);
+                Assert.Equal(ShadowQuality.All, QualitySettings.shadows);
+
+                Restart(game);
+                Run(game, "click btn_Options");
+                Assert.Contains("No", Lines(game));
+                Assert.False(Optionsfile.showTrigger);
+                Run(game, "click btn_Audio");
+                Assert.Contains("51", Lines(game));
+                Assert.Contains("49", Lines(game));
+                Assert.Equal(0.49f * 0.51f, Volume("vca:/AIVolume"), 4);
+                Run(game, "click btn_Controller");
+                Assert.Contains("Gamepad", Lines(game));
+                Assert.False(GameHelper.Controller.ffbEnabled);
+                Run(game, "click btn_Graphics");
+                Assert.Contains("1280x720 (16:9) @60Hz", Lines(game));
+                Assert.Contains("Soft", Lines(game));
+                Assert.False(GameHelper.Graphics.bloom);
+            }
+        }
+
         [Fact]
         public void CancelKeepsTheStoredOptionsAndPutsBackTheVolumesTriedOut()
         {
@@ -23,15 +60,65 @@ namespace Game.Tests
                 MenuSteps.ReachMainMenu(game);
                 bool showTrigger = Optionsfile.showTrigger;
                 string file = Path.Combine(game.PersistentPath, "options", "options.dat");
-                byte[] stored = File.ReadAllBytes(file);
+                byte[] stored = File.Exists(file) ? File.ReadAllBytes(file) : null;
                 Run(game, "click btn_Options", "click btn_showTrigger", "click btn_Audio", "click btn_MasterVolume right", "click btn_MasterVolume right");
                 Assert.Equal(0.5f * 0.48f, Volume("vca:/AmbientVolume"), 4);
                 Run(game, "click btn_Cancel");
                 Assert.Equal(0.25f, Volume("vca:/AmbientVolume"), 4);
                 Assert.Equal(50, Audio.masterVolume);
                 Assert.Equal(showTrigger, Optionsfile.showTrigger);
-                Assert.Equal(stored, File.ReadAllBytes(file));
+                Assert.Equal(stored, File.Exists(file) ? File.ReadAllBytes(file) : null);
                 Assert.True(Base.script_Menu_Main.gameObject.activeSelf);
+            }
+        }
+
+        [Fact]
+        public void TheInternalConsoleShowsTheLogAndRunsItsCommands()
+        {
+            using (GameRun game = new GameRun())
+            {
+                MenuSteps.StartNewProfile(game);
+                Run(game, "key AltGr");
+                Assert.Contains("initialize audio... <color=#35A500FF>done</color>", Lines(game));
+                Assert.Equal(0f, Time.timeScale);
+                Assert.True(Engine.TypeText("settime 5"));
+                Run(game, "key Return");
+                Assert.Contains("setting time... done", Lines(game));
+                Assert.Equal(5f, Base.SkyDome.GetComponent<TOD_Sky>().Cycle.Hour);
+                Engine.TypeText("settime late");
+                Run(game, "key Return");
+                Assert.Single(Lines(game), "setting time... done");
+                Assert.NotEqual(0, ActiveTrafficVehicles());
+                Engine.TypeText("reset_ai");
+                Run(game, "key Return");
+                Assert.Contains("reset AI... done", Lines(game));
+                Assert.Equal(0, ActiveTrafficVehicles());
+                Run(game, "key AltGr");
+                Assert.Equal(ActionMap.DuringGaming, Base.script_Manager_Input.currentActionMap);
+                Assert.Equal(1f, Time.timeScale);
+            }
+        }
+
+        [Fact]
+        public void RepaintFoldersAndModPackagesAreListedAndTheOneChosenIsAppliedAndKept()
+        {
+            using (GameRun game = new GameRun())
+            {
+                WriteRepaint(game, "Sunset", false);
+                WriteMod(game, "pack", "Nacht über Köln", 8, 6);
+                Restart(game);
+                MenuSteps.StartNewProfile(game);
+                Run(game, "key Tab", "click btn_Vehicles", "click btn_ListTrucksOwn_Customize");
+                Assert.Contains("Sunset", Lines(game));
+                Assert.Contains("Nacht über Köln", Lines(game));
+                ClickRow("Sunset");
+                Assert.Equal(4, Base.script_Main.tex_MAN_TGX_2016.width);
+                ClickRow("Nacht über Köln");
+                Assert.Equal((8, 6), (Base.script_Main.tex_Scania_R_2013.width, Base.script_Main.tex_Scania_R_2013.height));
+                Assert.False(Directory.EnumerateFiles(Path.Combine(game.PersistentPath, "temp", "unpackMod")).Any());
+
+                Restart(game);
+                Assert.Equal("Nacht über Köln", Repaint.currentRepaintName);
             }
         }
 
@@ -181,6 +268,23 @@ namespace Game.Tests
             if (withPreview) File.WriteAllBytes(Path.Combine(dir, "preview.jpg"), new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 });
         }
 
+        // A repaint package: its folder holds otr.mod, the texts then the three images, each as its tag, length and bytes.
+        private static void WriteMod(GameRun game, string folder, string title, int width, int height)
+        {
+            string dir = Path.Combine(game.PersistentPath, "paintings", folder);
+            Directory.CreateDirectory(dir);
+            using (BinaryWriter writer = new BinaryWriter(File.Create(Path.Combine(dir, "otr.mod"))))
+            {
+                foreach (string text in new[] { "str_modHeader", "OTR", "str_modTitle", title, "str_modDesc", "A package" }) writer.Write(Crypt.encryptText(text));
+                foreach (string image in new[] { "MAN_TGX_2016", "Scania_R_2013", "Superstructure-01" })
+                {
+                    writer.Write(Crypt.encryptText("modTypePainting_" + image));
+                    writer.Write(Png(width, height).Length);
+                    writer.Write(Png(width, height));
+                }
+            }
+        }
+
         // The header of a PNG image of that size (all the stand-in reads of it).
         private static byte[] Png(int width, int height)
         {
@@ -189,14 +293,20 @@ namespace Game.Tests
             return png;
         }
 
-        // Clicks the row of a list that shows this text: the rows of a list share one object name.
+        // Points at and clicks the row of a list that shows this text, as the click command does (the rows of a list
+        // share one object name, which the command cannot tell apart).
         private static void ClickRow(string text)
         {
-            GameObject row = Engine.LiveObjects().First(go => go.activeInHierarchy && go.GetComponent<Text>()?.text == text).transform.parent.gameObject;
-            foreach (IPointerClickHandler handler in row.GetComponents<IPointerClickHandler>())
-                handler.OnPointerClick(new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Left });
+            Transform row = Engine.LiveObjects().First(go => go.activeInHierarchy && go.GetComponent<Text>()?.text == text).transform.parent;
+            PointerEventData data = new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Left };
+            for (Transform t = row; t != null; t = t.parent)
+                foreach (IPointerEnterHandler handler in t.GetComponents<IPointerEnterHandler>()) handler.OnPointerEnter(data);
+            foreach (IPointerClickHandler handler in row.GetComponents<IPointerClickHandler>()) handler.OnPointerClick(data);
             Engine.Frame();
         }
+
+        private static int ActiveTrafficVehicles() => Base.script_TrafficAIHandler.Spawning.spawningData
+            .Sum(d => d.vehicleContainer.GetComponentsInChildren<Transform>().Count(t => t.parent == d.vehicleContainer.transform));
 
         private static float Volume(string vca)
         {
@@ -210,15 +320,23 @@ namespace Game.Tests
         /// Starts the program again on the same persistent-data folder, to the main menu, as a new process would:
         /// no static handlers of the run before, and the settings that only a new process starts afresh.
         /// </summary>
-        private static void Restart(GameRun game)
+        private void Restart(GameRun game)
         {
             typeof(GameRun).GetMethod("ForgetStaticHandlers", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
-            Optionsfile.showTrigger = true;
-            GameHelper.Controller.steeringDevice = SteeringDevice.Keyboard;
-            GameHelper.Controller.ffbEnabled = true;
-            Screen.SetResolution(1920, 1080, true);
+            Dispose();
             GamePlayer.Boot(game.PersistentPath);
             MenuSteps.ReachMainMenu(game);
+        }
+
+        /// <summary>Puts back the settings these tests change that only a new process starts afresh.</summary>
+        public void Dispose()
+        {
+            Optionsfile.showTrigger = Optionsfile.showTutorial = Optionsfile.showWarning = true;
+            GameHelper.Controller.steeringDevice = SteeringDevice.Keyboard;
+            GameHelper.Controller.steerRange = 100;
+            GameHelper.Controller.ffbEnabled = true;
+            Repaint.currentRepaintName = string.Empty;
+            Screen.SetResolution(1920, 1080, true);
         }
     }
 }
