@@ -35,7 +35,7 @@ namespace Player
         {
             foreach (string f in EconomyPrefabs) Shapes[f] = CompanyUi;
             foreach (string f in EntryPrefabs) Shapes[f] = Entry;
-            // The logistics screen: four offer rows in the offers panel, four accepted-job rows, the
+            // The logistics screen: the world map's view, four offer rows in the offers panel, four accepted-job rows, the
             // headquarters and trailer job rows, each panel holding its title and page buttons.
             Shapes["Menu_Company_Logistics"] = go =>
             {
@@ -50,6 +50,12 @@ namespace Player
                 s.listAcceptedAssignmentButtons = Enumerable.Range(0, 4).Select(i => Holder<AcceptedAssignmentButtons>(accepted, "AcceptedAssignment" + i)).ToArray();
                 s.headquarterAssignmentButtons = Holder<HeadquarterAssignmentButtons>(s.goHeadquarterAssignments.transform, "HeadquarterAssignment");
                 s.standaloneTrailerAssignmentButtons = Holder<StandaloneTrailerAssignmentButtons>(s.goStandaloneTrailerAssignments.transform, "StandaloneTrailerAssignment");
+                // The world map's view on the screen: drag pans, scroll zooms, and it keeps the map's markers placed.
+                GameObject view = Child(go.transform, "Worldmap_View").gameObject;
+                view.AddComponent<RawImage>();
+                Script_WorldmapLogistics_EventHandler map = view.AddComponent<Script_WorldmapLogistics_EventHandler>();
+                map.minPOIScale = map.maxPOIScale = 1f;
+                map.maxPosX = map.maxPosZ = 10000f;
                 CompanyUi(go);
             };
             Shapes["Menu_Company_Overview"] = go =>
@@ -69,6 +75,17 @@ namespace Player
                         .AddComponent<Script_UIEventHandler_Menu_Company_Employees_btn_ListAvailableEmployees_GetDriverLicence>().driverLicenceID = id;
                 CompanyUi(go);
             };
+            // The vehicles screen's seven lists, each holding its buttons, texts, rows and info.
+            Shapes["Menu_Company_Vehicles"] = go =>
+            {
+                CompanyUi(go);
+                string[] lists = { "ListTrucksOwn", "ListTrailerOwn", "ListTrucksBuyable", "ListTrailerBuyable", "ListChangeTrailer", "ListChangeDriver", "ListRepaints" };
+                string[] panels = { "OwnTrucks", "OwnTrailer", "BuyableTrucks", "BuyableTrailer", "ChangeTrailer", "ChangeDriver", "Repaints" };
+                for (int i = 0; i < lists.Length; i++)
+                    foreach (Transform t in go.transform.Cast<Transform>().Where(t => t.name != lists[i] && (t.name.Contains(lists[i]) || t.name == "panel_" + panels[i])).ToList())
+                        t.SetParent(go.transform.Find(lists[i]), false);
+            };
+            Shapes["MsgBox_BuyTruck"] = Shapes["MsgBox_BuyTrailer"] = PurchaseAgreement;
             Shapes["Menu_GetDriverLicence"] = go =>
             {
                 Script_Menu_GetDriverLicence s = go.GetComponent<Script_Menu_GetDriverLicence>();
@@ -111,6 +128,28 @@ namespace Player
                 ((Dropdown)f.GetValue(screen)).onValueChanged.AddListener(call.Invoke);
             }
             UiShape(go);
+        }
+
+        // A purchase agreement: the signature field (painted while Fire1 is held with the pointer inside it,
+        // 100-500 x 100-300 on the screen), and its error panel with the message and the OK button that closes it.
+        private static void PurchaseAgreement(GameObject go)
+        {
+            MonoBehaviour box = go.GetComponents<MonoBehaviour>().First();
+            Transform panel = Element(go, "panel_ErrorMessage");
+            Transform ok = Element(go, "btn_ErrorMessage_Accept");
+            ok.SetParent(panel, false);
+            PrefabCall call = ok.gameObject.AddComponent<PrefabCall>();
+            call.screen = box;
+            call.click = "hidePanel_ErrorMessage";
+            ok.gameObject.AddComponent<Button>().onClick.AddListener(call.Invoke);
+            Script_PaintOnTexture paint = go.AddComponent<Script_PaintOnTexture>();
+            paint.rawImage = Child(go.transform, "rawImage_Signature").gameObject.AddComponent<RawImage>();
+            paint.rectTransform = paint.rawImage.GetComponent<RectTransform>();
+            paint.rectTransform.position = new Vector3(100f, 100f, 0f);
+            paint.rectTransform.sizeDelta = new Vector2(400f, 200f);
+            paint.texBrush = new Texture2D(8, 8);
+            paint.texBrush.SetPixels(Enumerable.Repeat(Color.black, 64).ToArray());
+            CompanyUi(go);
         }
 
         // A screen's element: the child named element, holding the screen's parts named element_*.
