@@ -58,13 +58,25 @@ namespace Player
                 map.maxPosX = map.maxPosZ = 10000f;
                 CompanyUi(go);
             };
+            // The overview: a click on the company or owner name renames it, on the portrait or logo opens its
+            // picker (three fixed children, then the pictures), which starts closed.
             Shapes["Menu_Company_Overview"] = go =>
             {
-                go.GetComponent<Script_Menu_Company_Overview>().selectedMailBlock_CompanyLogo.AddComponent<Image>();
+                Script_Menu_Company_Overview s = go.GetComponent<Script_Menu_Company_Overview>();
+                s.selectedMailBlock_CompanyLogo.AddComponent<Image>();
+                Wire(s.text_ProfileSettings_CompanyName.gameObject, s, "changeCompanyName_Click");
+                Wire(s.text_ProfileSettings_OwnerName.gameObject, s, "changePlayerName_Click");
+                Wire(s.rawImage_PlayerLogo.gameObject, s, "showSubPanel_Portrait");
+                Wire(s.rawImage_CompanyLogo.gameObject, s, "showSubPanel_CompanyLogo");
+                foreach (GameObject panel in new[] { s.subPanel_Portrait, s.subPanel_CompanyLogo })
+                {
+                    foreach (string n in new[] { "background", "scrollLeft", "scrollRight" }) Child(panel.transform, n);
+                    panel.SetActive(false);
+                }
                 CompanyUi(go);
             };
             // The employee screen's handlers are named Employees: fire, hire, back, and the licence buttons
-            // (0 opens the licence list, 1-4 buy that licence for the selected driver).
+            // (0 opens the licence list, 1-4 buy that licence for the selected driver); its two lists.
             Shapes["Menu_Company_Employee"] = go =>
             {
                 Element(go, "btn_ListAvailableEmployees_Fire").gameObject.AddComponent<Script_UIEventHandler_Menu_Company_Employees_btn_ListAvailableEmployees_Fire>();
@@ -74,6 +86,8 @@ namespace Player
                     Element(go, id == 0 ? "btn_ListAvailableEmployees_GetDriverLicence" : "btn_ListAvailableEmployees_DrivingLicenceID" + id).gameObject
                         .AddComponent<Script_UIEventHandler_Menu_Company_Employees_btn_ListAvailableEmployees_GetDriverLicence>().driverLicenceID = id;
                 CompanyUi(go);
+                Group(go, "ListAvailableEmployees", "AvailableEmployees");
+                Group(go, "ListHireEmployees", "HireEmployees");
             };
             // The vehicles screen's seven lists, each holding its buttons, texts, rows and info.
             Shapes["Menu_Company_Vehicles"] = go =>
@@ -81,9 +95,7 @@ namespace Player
                 CompanyUi(go);
                 string[] lists = { "ListTrucksOwn", "ListTrailerOwn", "ListTrucksBuyable", "ListTrailerBuyable", "ListChangeTrailer", "ListChangeDriver", "ListRepaints" };
                 string[] panels = { "OwnTrucks", "OwnTrailer", "BuyableTrucks", "BuyableTrailer", "ChangeTrailer", "ChangeDriver", "Repaints" };
-                for (int i = 0; i < lists.Length; i++)
-                    foreach (Transform t in go.transform.Cast<Transform>().Where(t => t.name != lists[i] && (t.name.Contains(lists[i]) || t.name == "panel_" + panels[i])).ToList())
-                        t.SetParent(go.transform.Find(lists[i]), false);
+                for (int i = 0; i < lists.Length; i++) Group(go, lists[i], lists[i], "panel_" + panels[i]);
             };
             Shapes["MsgBox_BuyTruck"] = Shapes["MsgBox_BuyTrailer"] = PurchaseAgreement;
             Shapes["Menu_GetDriverLicence"] = go =>
@@ -109,12 +121,7 @@ namespace Player
                 if (element == null || (m.Name.EndsWith("_Click") && screen.GetType().GetMethod(element + "_PointerLeftClick") != null)) continue;
                 Transform button = go.transform.Find(element);
                 if (button != null && button.GetComponents<MonoBehaviour>().Length > 0) continue;
-                button = Element(go, element);
-                PrefabCall call = button.gameObject.AddComponent<PrefabCall>();
-                call.screen = screen;
-                call.enter = screen.GetType().GetMethod(element + "_PointerEnter", Type.EmptyTypes)?.Name;
-                call.click = m.Name;
-                button.gameObject.AddComponent<Button>().onClick.AddListener(call.Invoke);
+                Wire(Element(go, element).gameObject, screen, m.Name, screen.GetType().GetMethod(element + "_PointerEnter", Type.EmptyTypes)?.Name);
             }
             // A dropdown's onValueChanged calls the screen's valueChanged_Dropdown_X.
             foreach (FieldInfo f in screen.GetType().GetFields().Where(f => f.FieldType == typeof(Dropdown)))
@@ -122,10 +129,11 @@ namespace Player
                 string name = "valueChanged_" + char.ToUpper(f.Name[0]) + f.Name.Substring(1);
                 MethodInfo changed = screen.GetType().GetMethod(name, Type.EmptyTypes) ?? screen.GetType().GetMethod(name + "s", Type.EmptyTypes);
                 if (changed == null) continue;
-                PrefabCall call = ((Dropdown)f.GetValue(screen)).gameObject.AddComponent<PrefabCall>();
+                Dropdown dropdown = (Dropdown)f.GetValue(screen);
+                PrefabCall call = dropdown.gameObject.AddComponent<PrefabCall>();
                 call.screen = screen;
                 call.click = changed.Name;
-                ((Dropdown)f.GetValue(screen)).onValueChanged.AddListener(call.Invoke);
+                dropdown.onValueChanged.AddListener(call.Invoke);
             }
             UiShape(go);
         }
@@ -138,10 +146,7 @@ namespace Player
             Transform panel = Element(go, "panel_ErrorMessage");
             Transform ok = Element(go, "btn_ErrorMessage_Accept");
             ok.SetParent(panel, false);
-            PrefabCall call = ok.gameObject.AddComponent<PrefabCall>();
-            call.screen = box;
-            call.click = "hidePanel_ErrorMessage";
-            ok.gameObject.AddComponent<Button>().onClick.AddListener(call.Invoke);
+            Wire(ok.gameObject, box, "hidePanel_ErrorMessage");
             Script_PaintOnTexture paint = go.AddComponent<Script_PaintOnTexture>();
             paint.rawImage = Child(go.transform, "rawImage_Signature").gameObject.AddComponent<RawImage>();
             paint.rectTransform = paint.rawImage.GetComponent<RectTransform>();
@@ -150,6 +155,23 @@ namespace Player
             paint.texBrush = new Texture2D(8, 8);
             paint.texBrush.SetPixels(Enumerable.Repeat(Color.black, 64).ToArray());
             CompanyUi(go);
+        }
+
+        // A list of a screen: the object named list holds the screen's parts whose names contain one of the keys.
+        private static void Group(GameObject go, string list, params string[] keys)
+        {
+            foreach (Transform t in go.transform.Cast<Transform>().Where(t => t.name != list && keys.Any(t.name.Contains)).ToList())
+                t.SetParent(go.transform.Find(list), false);
+        }
+
+        // A button on the object whose click calls the screen's method (after its pointer-enter method).
+        private static void Wire(GameObject button, MonoBehaviour screen, string click, string enter = null)
+        {
+            PrefabCall call = button.AddComponent<PrefabCall>();
+            call.screen = screen;
+            call.click = click;
+            call.enter = enter;
+            (button.GetComponent<Button>() ?? button.AddComponent<Button>()).onClick.AddListener(call.Invoke);
         }
 
         // A screen's element: the child named element, holding the screen's parts named element_*.

@@ -371,6 +371,8 @@ public class Script_Menu_HireDriver : MonoBehaviour {
 
         // 新增行駛員
         GameHelper.Base.Profiles.AddDriver(selectedEmployeeId, 0, false);
+        // The name typed in the dialog names the driver; without one he keeps the employee's name.
+        if (text_Drivername_Value.text.Trim().Length > 0) GameHelper.Base.Profiles.listDrivers[GameHelper.Base.Profiles.listDrivers.Count - 1].name = text_Drivername_Value.text.Trim();
 
         // 設定物流世界切入點
         Script_StreamingHandler streamingHandler = GameHelper.Base.script_StreamingHandler;

@@ -440,7 +440,7 @@ namespace GamePlay
                 // driver_name must be the first key of each driver, because on load it is the key
                 // that appends a new Driver.
                 bw.Write(GameHelper.Crypt.encryptText("driver_name"));
-                bw.Write(GameHelper.Crypt.encryptText(driver.employee.name));
+                bw.Write(GameHelper.Crypt.encryptText(driver.name));
 
                 
                 bw.Write(GameHelper.Crypt.encryptText("driver_ID"));
@@ -1148,17 +1148,12 @@ namespace GamePlay
                 }
                 else if (myString == "driver_ID")
                 {
-                    // Id 0 is the player's employee. For id > 0 the employee's own name replaces
-                    // the saved name, so renaming a hired employee is not kept through a save.
+                    // Id 0 is the player's employee; a hired driver keeps the name saved for him.
                     int id = int.Parse(GameHelper.Crypt.decryptText(br.ReadString()));
 
                     Driver driver = listDrivers[listDrivers.Count - 1];
                     driver.ID = id;
                     driver.employee = GameHelper.Economy.EcoSystem.getEmployeeByID(id);
-                    if (id > 0)
-                    {
-                        driver.name = driver.employee.name;
-                    }
                 }
                 else if (myString == "driver_playerImageIndex")
                 {

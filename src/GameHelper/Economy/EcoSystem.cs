@@ -46,9 +46,8 @@ namespace GameHelper.Economy
             // the company with an empty offer list, never the previous one.
             company.listOfAvailableAssignments = new List<AvailableAssignment>();
 
-            // Offers are always built for the driver at index 0 of the profile, whichever driver
-            // is selected elsewhere. An empty driver list throws here.
-            Driver driver = Base.Profiles.listDrivers[0];
+            // Offers are built for the driver chosen in the logistics menu, who gets the accepted job.
+            Driver driver = Base.Profiles.listDrivers[Base.script_Menu_Company_Logistics.driverIndex];
 
             // check for no trucks and trailer bought
             if (driver.currentBoughtTruckIndex < 0)
