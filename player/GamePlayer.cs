@@ -71,13 +71,22 @@ namespace Player
             }
         }
 
-        /// <summary>Types a text on the on-screen keyboard that is open, one key click per character.</summary>
+        /// <summary>
+        /// Types a text on the on-screen keyboard that is open, one key click per character; without an open
+        /// keyboard, into the input field that has the focus.
+        /// </summary>
         private static string Type(string text)
         {
-            foreach (char ch in text)
+            for (int i = 0; i < text.Length; i++)
             {
-                string key = ch == ' ' ? "Whitespace" : char.ToUpperInvariant(ch).ToString();
-                if (!Engine.Click("btn_" + key)) return "no key " + key + " on an open keyboard";
+                string key = text[i] == ' ' ? "Whitespace" : char.ToUpperInvariant(text[i]).ToString();
+                if (!Engine.Click("btn_" + key))
+                {
+                    if (i > 0) return "no key " + key + " on the open keyboard";
+                    if (!Engine.TypeText(text)) return "no open keyboard and no input field with the focus";
+                    Engine.Frame();
+                    return "";
+                }
                 Engine.Frame();
             }
             return "";

@@ -65,10 +65,14 @@ namespace UnityEngine
             foreach (Transform child in go.transform.m_Children) CollectTexts(child.gameObject, texts);
         }
 
+        // "NAME#N" is the N-th active object of that name (from 1), for rows that share one name.
         private static GameObject FindActiveObject(string name)
         {
+            int hash = name.LastIndexOf('#'), n = 1;
+            if (hash > 0 && int.TryParse(name.Substring(hash + 1), out n)) name = name.Substring(0, hash);
+            else n = 1;
             foreach (GameObject go in LiveObjects())
-                if (go.name == name && go.activeInHierarchy) return go;
+                if (go.name == name && go.activeInHierarchy && --n == 0) return go;
             return null;
         }
 

@@ -1,10 +1,12 @@
 // Stand-in for UnityEngine.UI.InputField: holds its text. ActivateInputField gives it the keyboard focus
-// (one field at a time); the player's typed text goes to the focused field (Engine.TypeText).
+// (one field at a time), as a left click on it does; the player's typed text goes to the focused field
+// (Engine.TypeText).
 using System;
+using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-    public class InputField : Selectable
+    public class InputField : Selectable, IPointerClickHandler
     {
         [SerializeField] private string m_Text = "";
         [NonSerialized] internal bool m_Focused;
@@ -20,6 +22,11 @@ namespace UnityEngine.UI
             if (!isActiveAndEnabled || !IsInteractable()) return;
             foreach (InputField other in FindObjectsOfType<InputField>()) other.m_Focused = false;
             m_Focused = true;
+        }
+
+        public void OnPointerClick(PointerEventData eventData)
+        {
+            if (eventData.button == PointerEventData.InputButton.Left) ActivateInputField();
         }
 
         protected virtual void OnDisable()
