@@ -68,9 +68,9 @@ namespace Game.Tests
                 foreach (string text in new[] { "cargo", "anna", "Depot North", "LVL 1", "Welcome to the valley", "Welcome! Your company is registered. Open the logistics map to accept your first delivery." })
                     Assert.Contains(text, shown);
                 Run(game, "click rawImage_PlayerLogo");
-                ClickNth(game, "New Game Object", 3);
+                Run(game, "click New Game Object#4");
                 Run(game, "click rawImage_CompanyLogo");
-                ClickNth(game, "New Game Object", 2);
+                Run(game, "click New Game Object#3");
                 Assert.Equal(3, Base.Profiles.PlayerImageIndex);
                 Assert.Equal(2, Base.Profiles.CompanyImageIndex);
                 Run(game, "click text_ProfileSettings_CompanyName", "type Rest", "click btn_Accept");
@@ -393,22 +393,13 @@ namespace Game.Tests
             Run(game, "hold Fire1", "frames 2", "release Fire1");
         }
 
-        // Clicks the nth active object of that name (the rows of a list share one name), as the pointer would.
-        private static void ClickNth(GameRun game, string name, int n)
-        {
-            GameObject target = Engine.LiveObjects().Where(go => go.name == name && go.activeInHierarchy).ElementAt(n);
-            target.name = name + "#" + n;
-            Run(game, "click " + target.name);
-            if (target != null) target.name = name;
-        }
-
-        // Clicks the row of a list that shows this text.
+        // Clicks the row of a list that shows this text (the rows of a list share one name: NAME#N picks one).
         private static void ClickRow(GameRun game, string text)
         {
             Transform row = Engine.LiveObjects().First(go => go.activeInHierarchy && go.GetComponent<Text>()?.text == text).transform;
             while (row.GetComponent<IPointerClickHandler>() == null) row = row.parent;
             string name = row.gameObject.name;
-            ClickNth(game, name, Engine.LiveObjects().Where(go => go.name == name && go.activeInHierarchy).ToList().IndexOf(row.gameObject));
+            Run(game, "click " + name + "#" + (Engine.LiveObjects().Where(go => go.name == name && go.activeInHierarchy).ToList().IndexOf(row.gameObject) + 1));
         }
 
         // Starts the program again on the same data and loads the saved profile from the main menu.
