@@ -48,14 +48,16 @@ namespace Player
                         string[] a = arg.Split(' ');
                         bool right = a.Length > 1 && a[a.Length - 1] == "right";
                         string name = right ? arg.Substring(0, arg.LastIndexOf(' ')) : arg;
-                        bool found = Engine.Click(name, right ? UnityEngine.EventSystems.PointerEventData.InputButton.Right
-                            : UnityEngine.EventSystems.PointerEventData.InputButton.Left);
+                        bool found = false;
+                        Engine.DuringNextFrame(() => found = Engine.Click(name, right ? UnityEngine.EventSystems.PointerEventData.InputButton.Right
+                            : UnityEngine.EventSystems.PointerEventData.InputButton.Left));
                         Engine.Frame();
                         return found ? "" : "no active object named " + name;
                     }
                 case "enter":
                     {
-                        bool found = Engine.Enter(arg);
+                        bool found = false;
+                        Engine.DuringNextFrame(() => found = Engine.Enter(arg));
                         Engine.Frame();
                         return found ? "" : "no active object named " + arg;
                     }
@@ -64,6 +66,13 @@ namespace Player
                 case "release": Engine.ReleaseKey(arg); Engine.Frame(); return "";
                 case "action": Rewired.ReInput.PressButton(arg); Engine.Frame(); return "";
                 case "type": return Type(arg);
+                case "mouse":
+                    {
+                        string[] xy = arg.Split(' ');
+                        Engine.SetMousePosition(new Vector3(float.Parse(xy[0], CultureInfo.InvariantCulture), float.Parse(xy[1], CultureInfo.InvariantCulture), 0f));
+                        Engine.Frame();
+                        return "";
+                    }
                 case "frames": Engine.Frames(int.Parse(arg, CultureInfo.InvariantCulture)); return "";
                 case "wait": Engine.Wait(float.Parse(arg, CultureInfo.InvariantCulture)); return "";
                 case "show": return Show();
@@ -80,14 +89,14 @@ namespace Player
             for (int i = 0; i < text.Length; i++)
             {
                 string key = text[i] == ' ' ? "Whitespace" : char.ToUpperInvariant(text[i]).ToString();
-                if (!Engine.Click("btn_" + key))
+                bool found = false;
+                Engine.DuringNextFrame(() => found = Engine.Click("btn_" + key));
+                Engine.Frame();
+                if (!found)
                 {
                     if (i > 0) return "no key " + key + " on the open keyboard";
-                    if (!Engine.TypeText(text)) return "no open keyboard and no input field with the focus";
-                    Engine.Frame();
-                    return "";
+                    return Engine.TypeText(text) ? "" : "no open keyboard and no input field with the focus";
                 }
-                Engine.Frame();
             }
             return "";
         }

@@ -845,6 +845,8 @@ public class Script_Menu_ProfilesCreate : MonoBehaviour
 		Base.Profiles.BaseColor_B = Panel_BasecolorPreview.GetComponent<Image>().color.b;
 		Base.Profiles.Reputation = s.GameplaySettings_General.ReputationAtStart;
 		Base.Profiles.Capital = s.GameplaySettings_General.CapitalAtStart;
+		// A new profile already uses multiple vehicles: the conversion of older savegames is not for it.
+		Base.Profiles.fromNowWeUseMultipleVehicles = true;
 
 		// These overwrite the raw names set above. The filename built below uses the filtered
 		// names, but the employee name uses the unfiltered trimmed text.

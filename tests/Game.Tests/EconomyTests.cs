@@ -225,7 +225,7 @@ namespace Game.Tests
             using (GameRun game = new GameRun())
             {
                 MenuSteps.StartNewProfile(game);
-                Run(game, "key Tab", "click btn_Finance");
+                Run(game, "key Tab", "click btn_Finance", "frames 1");
                 TOD_Sky sky = Base.SkyDome.GetComponent<TOD_Sky>();
                 string shown = game.Show();
                 Assert.Contains(((int)sky.Cycle.Hour).ToString("00") + ":", shown);
