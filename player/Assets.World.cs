@@ -3,7 +3,7 @@
 // (Resources "quad_X_Z/N") and the navigation tiles ("_NaviPrefabs/navi_quad_X_Z"). The Resources folder
 // holds a piece for every path the tile coroutines of completeStreaming name (read from the game library's
 // string literals) and a navigation tile for every tile that has a coroutine: blank placeholders, but for
-// the two crossings of the road grid near the first headquarters (one with traffic lights, one give-way).
+// the two crossings of the road graph near the first headquarters (one with traffic lights, one give-way).
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -39,24 +39,23 @@ namespace Player
                     if (Regex.IsMatch(path, @"^quad_-?\d+_-?\d+/\d+$")) ResourcePrefabs[path] = () => new GameObject(path);
                 }
             }
-            ResourcePrefabs["quad_5_5/6"] = () => Crossing("quad_5_5/6", true);
-            ResourcePrefabs["quad_6_5/8"] = () => Crossing("quad_6_5/8", false);
+            ResourcePrefabs["quad_6_5/8"] = () => Crossing("quad_6_5/8", new Vector3(300f, 0f, 500f), true);
+            ResourcePrefabs["quad_6_4/7"] = () => Crossing("quad_6_4/7", new Vector3(300f, 0f, 1090f), false);
             foreach (MethodInfo m in typeof(completeStreaming).GetMethods().Where(m => m.Name.StartsWith("loadQuad_")))
             {
                 string path = "_NaviPrefabs/navi_quad_" + m.Name.Substring("loadQuad_".Length).Replace('n', '-');
                 ResourcePrefabs[path] = () => new GameObject(path);
             }
         }
-    
-        // A crossing of the road grid at the centre knot of its tile (the piece is laid out from the tile's
-        // corner): a trigger with its hold line 10 m out on each of the four lanes that end there (from the
-        // east, west, north and south) and a street light. With lights, the east-west and the north-south
-        // approaches take turns at green (22 s cycle); without, the north and south approaches give way to
-        // the east-west road.
-        private static GameObject Crossing(string name, bool lights)
+
+        // A crossing of the road graph at one of its knots (the piece is laid out from the tile's corner): a
+        // trigger with its hold line 10 m out on each of the four lanes that end there (from the east, west, north
+        // and south) and a street light. With lights, the east-west and the north-south approaches take turns at
+        // green (22 s cycle); without, the north and south approaches give way to the east-west road.
+        private static GameObject Crossing(string name, Vector3 knot, bool lights)
         {
             GameObject go = new GameObject(name);
-            go.transform.position = new Vector3(600f, 0f, 600f);
+            go.transform.position = knot;
             Vector3[] from = { Vector3.right, Vector3.left, Vector3.forward, Vector3.back };
             GameObject[] approaches = new GameObject[4];
             for (int i = 0; i < 4; i++)

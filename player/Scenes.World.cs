@@ -121,7 +121,7 @@ namespace Player
             Script_AStarHandler aStar = new GameObject("AStarHandler").AddComponent<Script_AStarHandler>();
             aStar.mat_NaviPart1 = aStar.mat_NaviPart2 = Resources.Load<Material>("Navi/Route");
             aStar.mat_WorldmapPart1 = aStar.mat_WorldmapPart2 = Resources.Load<Material>("Worldmap/Route");
-            aStar.minDistance = 100f;
+            aStar.minDistance = 300f;
 
             new GameObject("EcoSimulation").AddComponent<Script_EcoSimulation>().averageSpeedInMetersPerSecond = 20f;
         }

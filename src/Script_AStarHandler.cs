@@ -74,6 +74,12 @@ public class Script_AStarHandler : MonoBehaviour
 		// finished this frame is drawn in the same frame.
 		GameHelper.AStarQueue.process();
 
+		// Accepted, moved and aborted assignments are flagged for a new route.
+		if (GameHelper.Base.Profiles.listDrivers.Any(d => d.listAssignments.Any(a => a.AStar_shouldBeRecalculated && !a.AStar_isCurrentlyCalculating)))
+		{
+			createPaths();
+		}
+
 		updatePathDuringDriving();
 
 		exec_updateLineRenderer();
@@ -413,7 +419,7 @@ public class Script_AStarHandler : MonoBehaviour
 							if (driver.listAssignments[j - 1].assignmentType == GameHelper.AssignmentType.Headquarter)
 							{
 								GameHelper.Economy.Headquarter hq = GameHelper.Economy.EcoSystem.getHeadquarterByID(driver.listAssignments[j - 1].headquarterID);
-								posPickup = new Vector3(hq.quadX * 1200f + hq.truckDriverPosX + contentOffsetX, hq.truckDriverPosX, hq.quadZ * 1200f + hq.truckDriverPosZ + contentOffsetZ);
+								posPickup = new Vector3(hq.quadX * 1200f + hq.truckDriverPosX + contentOffsetX, hq.truckDriverPosY, hq.quadZ * 1200f + hq.truckDriverPosZ + contentOffsetZ);
 							}
 							if (driver.listAssignments[j - 1].assignmentType == GameHelper.AssignmentType.StandaloneTrailer)
 							{
@@ -440,7 +446,7 @@ public class Script_AStarHandler : MonoBehaviour
 						if (driver.listAssignments[j].assignmentType == GameHelper.AssignmentType.Headquarter)
 						{
 							GameHelper.Economy.Headquarter hq = GameHelper.Economy.EcoSystem.getHeadquarterByID(driver.listAssignments[j].headquarterID);
-							posDelivery = new Vector3(hq.quadX * 1200f + hq.truckDriverPosX + contentOffsetX, hq.truckDriverPosX, hq.quadZ * 1200f + hq.truckDriverPosZ + contentOffsetZ);
+							posDelivery = new Vector3(hq.quadX * 1200f + hq.truckDriverPosX + contentOffsetX, hq.truckDriverPosY, hq.quadZ * 1200f + hq.truckDriverPosZ + contentOffsetZ);
 						}
 						if (driver.listAssignments[j].assignmentType == GameHelper.AssignmentType.StandaloneTrailer)
 						{

@@ -5,8 +5,8 @@ using UnityEngine;
 namespace GameHelper
 {
     /// <summary>
-    /// Runs the pairwise zone checks over a shared list; the list is not locked, so adds and
-    /// removes during a pass can shift indices under the loops.
+    /// Runs the pairwise zone checks over a shared list; adds, removes and each read of an entry
+    /// take the list's lock, but a pass can still see indices shift between two reads.
     /// </summary>
     public static class IntersectThread
     {
@@ -56,15 +56,18 @@ namespace GameHelper
         /// </summary>
         public static IntersectData addIntersectData()
         {
-            listIntersectData.Add(new IntersectData());
+            lock (listIntersectData)
+            {
+                listIntersectData.Add(new IntersectData());
 
-            int c = listIntersectData.Count;
-            return listIntersectData[c - 1];
+                int c = listIntersectData.Count;
+                return listIntersectData[c - 1];
+            }
         }
 
         public static void removeIntersectData(IntersectData intersectData)
         {
-            listIntersectData.Remove(intersectData);
+            lock (listIntersectData) listIntersectData.Remove(intersectData);
         }
 
         /// <summary>
@@ -73,6 +76,8 @@ namespace GameHelper
         /// </summary>
         private static void execIntersectCalculactions()
         {
+            // The thread keeps the list it was started with: init gives the next level a new one.
+            List<IntersectData> listIntersectData = IntersectThread.listIntersectData;
             while (doAbort == false)
             {
 
@@ -85,11 +90,14 @@ namespace GameHelper
                     }
 
                     IntersectData intersectData_outer = null;
-                    // Count is re-read because the list can shrink between the loop test and this
-                    // read.
-                    if (ia <= listIntersectData.Count - 1) 
-                    { 
-                        intersectData_outer = listIntersectData[ia];
+                    // Count is re-read under the lock because the list can shrink between the loop
+                    // test and this read.
+                    lock (listIntersectData)
+                    {
+                        if (ia <= listIntersectData.Count - 1)
+                        {
+                            intersectData_outer = listIntersectData[ia];
+                        }
                     }
 
 
@@ -101,9 +109,12 @@ namespace GameHelper
                         }
 
                         IntersectData intersectData_inner = null;
-                        if (ib <= listIntersectData.Count - 1)
+                        lock (listIntersectData)
                         {
-                            intersectData_inner = listIntersectData[ib];
+                            if (ib <= listIntersectData.Count - 1)
+                            {
+                                intersectData_inner = listIntersectData[ib];
+                            }
                         }
 
                         if (intersectData_outer != null && intersectData_inner != null && intersectData_outer != intersectData_inner)
