@@ -173,9 +173,10 @@ namespace Player
             traffic.getNextSubLanesForAllSubLanes();
         }
 
-        // A traffic car: the AI controller on a rigidbody with its centre of gravity, target reacher and licence
-        // plates, two axles of wheel colliders, a body collider that
-        // the traffic-light and right-of-way triggers see, and one lamp in each group of lights.
+        // A traffic car: the AI controller on a rigidbody with its centre of gravity, target reacher, licence
+        // plates and the corners of its outline (A-D, and E-F across the road 5 m ahead), two axles of wheel
+        // colliders, a body collider that the traffic-light and right-of-way triggers see, and one lamp in each
+        // group of lights.
         private static GameObject TrafficCar()
         {
             return Engine.BuildAsset(() =>
@@ -185,6 +186,12 @@ namespace Player
                 Script_AICarController car = go.AddComponent<Script_AICarController>();
                 car.CoG = Part(go, "CoG").gameObject;
                 car.targetPointReacher = Part(go, "TargetPointReacher");
+                car.subLaneIntersectPoint_A = Corner(go, "A", -1f, 2.5f);
+                car.subLaneIntersectPoint_B = Corner(go, "B", 1f, 2.5f);
+                car.subLaneIntersectPoint_C = Corner(go, "C", 1f, -2.5f);
+                car.subLaneIntersectPoint_D = Corner(go, "D", -1f, -2.5f);
+                car.subLaneIntersectPoint_E = Corner(go, "E", -1f, 5f);
+                car.subLaneIntersectPoint_F = Corner(go, "F", 1f, 5f);
                 car.text_licencePlateFront = Part(go, "LicencePlateFront").gameObject.AddComponent<UnityEngine.UI.Text>();
                 car.text_licencePlateBack = Part(go, "LicencePlateBack").gameObject.AddComponent<UnityEngine.UI.Text>();
                 car.axleInfos = new List<AxleInfo> { Axle(go, "Front", true, false), Axle(go, "Rear", false, true) };
@@ -214,6 +221,13 @@ namespace Player
                 steering = steering,
                 motor = motor,
             };
+
+        private static Transform Corner(GameObject car, string name, float x, float z)
+        {
+            Transform t = Part(car, "SubLaneIntersectPoint_" + name);
+            t.localPosition = new Vector3(x, 0f, z);
+            return t;
+        }
 
         private static Transform Part(GameObject parent, string name)
         {
