@@ -3,7 +3,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using GameHelper;
-using GameHelper.Economy;
 using GamePlay;
 using TrafficAI;
 using TrafficLights;
@@ -76,25 +75,26 @@ namespace Game.Tests
             }
         }
 
-        // Job 3: a job accepted to the second headquarters gets its A* route over the road graph, drawn on the
-        // navigation (layer 24) and the world map (layer 25), and the driver's route length.
+        // Job 3: an offer accepted on the logistics screen gets A* routes over the road graph for its pickup (from the
+        // truck to the farm's knot) and its delivery (from there on), drawn on the navigation (layer 24; the first job
+        // only) and the world map (layer 25), and the driver's route length.
         [Fact]
         public void AnAcceptedJobGetsARouteOnTheNavigationAndTheWorldMap()
         {
             using (GameRun game = new GameRun())
             {
                 MenuSteps.StartNewProfile(game);
-                Assignment job = AcceptHeadquarterJob(game, EcoSystem.listHeadquarter[1]);
+                List<Assignment> jobs = AcceptFarmOffer(game);
 
-                Assert.Contains(new Vector3(6900f, 1f, 5900f), job.AStarResultArray);
-                Assert.Contains(new Vector3(6050f, 1f, 6620f), job.AStarResultArray);
-                Assert.Contains(new Vector3(5510f, 1f, 6790f), job.AStarResultArray);
-                Assert.Equal(24, job.go_navi.layer);
-                Assert.Equal(25, job.go_worldmap.layer);
-                Assert.True(job.go_navi.activeSelf);
-                Assert.Equal(job.AStarResultArray.Length, job.lr_navi.positionCount);
-                Assert.Equal(job.AStarResultArray.Length, job.lr_worldmap.positionCount);
-                Assert.InRange(Base.Profiles.listDrivers[0].lengthOfRoute, 2000, 3500);
+                Assert.Contains(new Vector3(6900f, 1f, 5900f), jobs[0].AStarResultArray);
+                Assert.Contains(new Vector3(5210f, 1f, 5490f), jobs[0].AStarResultArray);
+                Assert.Contains(new Vector3(5210f, 1f, 5490f), jobs[1].AStarResultArray);
+                Assert.All(jobs, job => Assert.Equal(24, job.go_navi.layer));
+                Assert.All(jobs, job => Assert.Equal(25, job.go_worldmap.layer));
+                Assert.True(jobs[0].go_navi.activeSelf);
+                Assert.False(jobs[1].go_navi.activeSelf);
+                Assert.All(jobs, job => Assert.Equal(job.AStarResultArray.Length, job.lr_worldmap.positionCount));
+                Assert.True(Base.Profiles.listDrivers[0].lengthOfRoute > 2000);
             }
         }
 
@@ -105,7 +105,7 @@ namespace Game.Tests
             using (GameRun game = new GameRun())
             {
                 MenuSteps.StartNewProfile(game);
-                Assignment job = AcceptHeadquarterJob(game, EcoSystem.listHeadquarter[1]);
+                Assignment job = AcceptFarmOffer(game)[0];
                 Assert.DoesNotContain(new Vector3(6900f, 1f, 5290f), job.AStarResultArray);
                 Base.script_StreamingHandler.controlObject.transform.position = new Vector3(-300f, 0f, -580f);
                 for (int i = 0; i < 200 && !job.AStarResultArray.Contains(new Vector3(6900f, 1f, 5290f)); i++) game.Run("frames 1");
@@ -251,20 +251,17 @@ namespace Game.Tests
         // The traffic-light crossing in the first piece of the truck's tile.
         private static GameObject Crossing() => Base.script_StreamingHandler.quadCenter[0];
 
-        // Accepts a headquarters job on the logistics screen (M) through its box, closes the screen and waits for
-        // the job's route.
-        private static Assignment AcceptHeadquarterJob(GameRun game, Headquarter headquarter)
+        // Accepts the farm's first offer on the logistics screen (M), closes the screen and waits for the routes of
+        // its pickup and delivery.
+        private static List<Assignment> AcceptFarmOffer(GameRun game)
         {
-            Assert.Equal("", game.Run("key M"));
-            Base.script_MsgBox_AcceptHeadquarterAssignment.headquarter = headquarter;
-            Base.script_MsgBox_AcceptHeadquarterAssignment.show();
-            Assert.Equal("", game.Run("enter btn_Yes"));
-            Assert.Equal("", game.Run("click btn_Yes"));
-            Assert.Equal("", game.Run("key M"));
-            Assignment job = Base.Profiles.listDrivers[0].listAssignments.Single();
-            for (int i = 0; i < 200 && job.lr_worldmap == null; i++) game.Run("frames 1");
-            Assert.NotNull(job.lr_worldmap);
-            return job;
+            foreach (string command in new[] { "key M", "frames 2", "click CompanyPOI_1", "click AvailableAssignment0_btn_Assignment_Image", "click btn_Yes", "key M" })
+                Assert.Equal("", game.Run(command));
+            List<Assignment> jobs = Base.Profiles.listDrivers[0].listAssignments;
+            Assert.Equal(2, jobs.Count);
+            for (int i = 0; i < 200 && jobs.Any(job => job.lr_worldmap == null); i++) game.Run("frames 1");
+            Assert.All(jobs, job => Assert.NotNull(job.lr_worldmap));
+            return jobs;
         }
 
         // Brings a traffic car out of the pool onto the lane that ends at a crossing (local to the player's
