@@ -62,9 +62,17 @@ namespace Player
                         return found ? "" : "no active object named " + arg;
                     }
                 case "key": Engine.PressKey(arg); Engine.Frame(); return "";
-                case "hold": Engine.HoldKey(arg); Engine.Frame(); return "";
-                case "release": Engine.ReleaseKey(arg); Engine.Frame(); return "";
+                // A held name is a key, a virtual button or a Rewired action (their names do not overlap).
+                case "hold": Engine.HoldKey(arg); Rewired.ReInput.SetButton(arg, true); Engine.Frame(); return "";
+                case "release": Engine.ReleaseKey(arg); Rewired.ReInput.SetButton(arg, false); Engine.Frame(); return "";
                 case "action": Rewired.ReInput.PressButton(arg); Engine.Frame(); return "";
+                case "axis":
+                    {
+                        string[] a = arg.Split(' ');
+                        Rewired.ReInput.SetAxis(a[0], float.Parse(a[1], CultureInfo.InvariantCulture));
+                        Engine.Frame();
+                        return "";
+                    }
                 case "type": return Type(arg);
                 case "mouse":
                     {

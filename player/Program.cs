@@ -21,7 +21,7 @@ namespace Player
             }
             GamePlayer.Boot(persistent);
             Console.WriteLine("Started. Commands: click NAME [right], enter NAME, key KEYCODE, hold KEYCODE, release KEYCODE, "
-                + "action NAME, type TEXT, mouse X Y, frames N, wait SECONDS, show, quit");
+                + "action NAME, axis NAME VALUE, type TEXT, mouse X Y, frames N, wait SECONDS, show, quit");
             string line;
             while (!GamePlayer.Ended && (line = Console.ReadLine()) != null)
             {

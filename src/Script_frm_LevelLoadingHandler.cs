@@ -1256,6 +1256,8 @@ public class Script_frm_LevelLoadingHandler : MonoBehaviour {
 
 		boughtTruck.lastCurrentBoughtTrailerIndex = boughtTruck.currentBoughtTrailerIndex;
 		boughtTruck.currentBoughtTrailerIndex = -1;
+		// The truck's features no longer drive the uncoupled trailer's lights.
+		boughtTruck.goTruck.GetComponent<Script_TruckFeatures>().Trailer = null;
 		
 		GameHelper.Economy.Trailer trailer = boughtTrailer.trailer;
 		
