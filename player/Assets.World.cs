@@ -26,8 +26,6 @@ namespace Player
                 streaming.quadSizeX = streaming.quadSizeZ = 1200;
                 streaming.contentOffsetX = streaming.contentOffsetZ = -600;
                 streaming.bufferSizeX = streaming.bufferSizeZ = 20;
-                streaming.controlObject = streaming.controlObjectTrailer = null;
-                streaming.controlObjectTrans = null;
             };
             using (FileStream file = File.OpenRead(GameAssembly.Location))
             using (PEReader pe = new PEReader(file))

@@ -146,7 +146,7 @@ namespace Player
         }
 
         /// <summary>
-        /// Fills each unassigned reference field (GameObject, Transform or a component type) with a blank child
+        /// Fills each unassigned reference field that the inspector shows (GameObject, Transform or a component type) with a blank child
         /// object named like the field; a field named after an element with a handler (btn_X_Text under btn_X)
         /// goes under that element's object.
         /// </summary>
@@ -155,7 +155,8 @@ namespace Player
             Transform root = script.transform;
             foreach (FieldInfo f in script.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
             {
-                if (!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null) continue;
+                // A field hidden in the inspector is not assigned there: it keeps its null.
+                if (!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null || f.GetCustomAttribute<HideInInspector>() != null) continue;
                 Type t = f.FieldType;
                 if (t != typeof(GameObject) && !(typeof(Component).IsAssignableFrom(t) && !t.IsAbstract)) continue;
                 if (f.GetValue(script) is UnityEngine.Object o && o != null) continue;
