@@ -14,6 +14,7 @@ namespace Player
             Shapes["MsgBox_AssignmentSummary_FreightDocument"] = go =>
             {
                 SummaryButtons(go);
+                go.transform.Find("panel_ErrorMessage_Message").SetParent(go.transform.Find("panel_ErrorMessage"), false);
                 // The signature field: a screen-sized paint area and a small black brush.
                 Script_PaintOnTexture paint = go.AddComponent<Script_PaintOnTexture>();
                 FillBlanks(paint);

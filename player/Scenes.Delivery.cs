@@ -1,5 +1,5 @@
 // Scene 3, the delivery part: the new-day watch on the sky dome's clock, and a gas station and a repair shop
-// on the road ahead of the first headquarters (quad 5,5). They stand in their quad as the company triggers
+// on the road ahead of the first headquarters (quad 6,5). They stand in their quad as the company triggers
 // do: placed relative to the streamed quad and moved with the world when the quad changes.
 using GameHelper;
 using UnityEngine;
@@ -11,8 +11,8 @@ namespace Player
         static partial void BuildLevelDelivery()
         {
             GameObject.Find("SkyDome").AddComponent<Script_getNewDay>();
-            Place(Zone<Script_GasStationTrigger>("GasStation"), 5, 5, new Vector3(900f, 0f, 1000f));
-            Place(Zone<Script_RepairShopTrigger>("RepairShop"), 5, 5, new Vector3(900f, 0f, 1080f));
+            Place(Zone<Script_GasStationTrigger>("GasStation"), 6, 5, new Vector3(300f, 0f, 400f));
+            Place(Zone<Script_RepairShopTrigger>("RepairShop"), 6, 5, new Vector3(300f, 0f, 480f));
         }
 
         private static GameObject Zone<T>(string name) where T : MonoBehaviour

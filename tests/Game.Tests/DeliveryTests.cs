@@ -1,0 +1,281 @@
+// Issue 4 (delivery part): deliveries at the companies, the hired drivers' simulation, gas station and repair
+// shop, tutorial hints and warnings, and the new day, driven in a new profile as the player does. Driving
+// between places is not simulated: the truck (or the walking driver) is put where the player would have driven.
+using System.Collections.Generic;
+using System.Linq;
+using GameHelper;
+using GameHelper.Economy;
+using GamePlay;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    public class DeliveryTests
+    {
+        private static GameObject Truck => Base.Profiles.listBoughtTrucks[0].goTruck;
+
+        private static Driver Player => Base.Profiles.listDrivers[0];
+
+        /// <summary>Accepts the first outgoing offer of a company for a driver, as the Accept box of the Logistics screen does.</summary>
+        private static AvailableAssignment Accept(int driverIndex, int companyIndex)
+        {
+            EcoSystem.generateAvailableAssignments(30, EcoSystem.listCompanies[companyIndex], false);
+            Base.script_Menu_Company_Logistics.driverIndex = driverIndex;
+            Base.script_Menu_Company_Logistics.selectedCompanyIndex = companyIndex;
+            Base.script_MsgBox_AcceptAssignment.selectedAvailableAssignmentID = 0;
+            Base.script_MsgBox_AcceptAssignment.btn_Yes_Click();
+            Base.script_Menu_Company_Logistics.goBack();
+            return EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[0];
+        }
+
+        /// <summary>Puts the truck in the company's gate and lets the world stream around it.</summary>
+        private static void DriveTo(GameRun game, Company company)
+        {
+            Truck.transform.position = company.companyTrigger.transform.position;
+            game.Wait(1f);
+        }
+
+        /// <summary>Gets out of the truck (right mouse button) and walks into the company's office.</summary>
+        private static void WalkToOffice(GameRun game, Company company)
+        {
+            game.Run("key Mouse1");
+            game.Wait(0.1f);
+            Base.script_StreamingHandler.controlObject.transform.position = company.companyTrigger_FreightDocument.transform.position;
+            game.Wait(0.1f);
+        }
+
+        /// <summary>Draws a signature on the freight document (left mouse held over the field) and confirms it.</summary>
+        private static void Sign(GameRun game)
+        {
+            Engine.SetMousePosition(new Vector3(100f, 100f, 0f));
+            game.Run("hold Fire1");
+            game.Run("frames 3");
+            game.Run("release Fire1");
+            game.Run("key Return");
+            game.Wait(0.1f);
+        }
+
+        private static void GetBackIn(GameRun game)
+        {
+            Base.script_StreamingHandler.controlObject.transform.position = Truck.transform.Find("Trigger_Driver").position;
+            game.Wait(0.1f);
+            game.Run("key Mouse0");
+            game.Wait(0.1f);
+        }
+
+        // Job 8: the freight papers are signed on foot at each company; the truck standing in the company's gate
+        // loads the goods, then delivers them: the summary shows, capital and reputation are paid, and the new
+        // level's mail arrives with the delivery mail.
+        [Fact]
+        public void SignedPickupAndDeliveryArePaidWithTheirSummaryAndMails()
+        {
+            using (GameRun game = new GameRun())
+            {
+                MenuSteps.StartNewProfile(game);
+                AvailableAssignment offer = Accept(0, 0);
+                Company farm = offer.startCompany, end = offer.endCompany;
+                DriveTo(game, farm);
+                WalkToOffice(game, farm);
+                Assert.Contains("Pickup of 'Food' (Farm Hansen)", game.Show());
+                Sign(game);
+                string summary = game.Show();
+                Assert.Contains("Assignment summary", summary);
+                Assert.Contains("Pickup of 'Food' (Farm Hansen)", summary);
+                Assert.Equal(offer.itemCount * offer.good.weight, Base.Profiles.listBoughtTrucks[0].loadedWeight);
+                Assert.Single(Player.listAssignments);
+                game.Run("key Return");
+                GetBackIn(game);
+
+                float capital = Base.Profiles.Capital;
+                Base.Profiles.Reputation = 490;
+                DriveTo(game, end);
+                WalkToOffice(game, end);
+                Assert.Contains("Delivery of 'Food' (" + end.name + ")", game.Show());
+                Sign(game);
+                summary = game.Show();
+                Assert.Contains("Delivery of 'Food' (" + end.name + ")", summary);
+                Assert.Contains((int)offer.completePrice + " Euro", summary);
+                Assert.Empty(Player.listAssignments);
+                Assert.Equal(capital + (int)offer.completePrice, Base.Profiles.Capital);
+                Assert.Equal(490 + offer.reputation, Base.Profiles.Reputation);
+                Assert.Equal(2, Base.Profiles.level);
+                Assert.Equal(new[] { 3, 1, 0 }, Base.Profiles.listReceivedMails.Select(m => m.mail.id));
+                Assert.Equal(0f, Base.Profiles.listBoughtTrucks[0].loadedWeight);
+            }
+        }
+
+        // Job 9: a hired driver with a truck drives his route over time, loads, delivers, is paid, and a mail says so.
+        [Fact]
+        public void HiredDriverDrivesHisRouteAndIsPaidWithAMail()
+        {
+            using (GameRun game = new GameRun())
+            {
+                MenuSteps.StartNewProfile(game);
+                Base.script_Menu_HireDriver.show(true, 1);
+                Base.script_Menu_HireDriver.Accept();
+                Base.script_Menu_Company_Employee.goBack();
+                Base.Profiles.listBoughtTrucks.Add(new BoughtTruck(EcoSystem.getTruckByID(0)));
+                Driver driver = Base.Profiles.listDrivers[1];
+                driver.currentBoughtTruckIndex = 1;
+                AvailableAssignment offer = Accept(1, 0);
+                float capital = Base.Profiles.Capital;
+
+                game.Wait(10f);
+                Assert.True(driver.drivenDistance > 100f);
+                Assert.NotEmpty(driver.listAssignments);
+                Assert.Equal(capital, Base.Profiles.Capital);
+                for (int i = 0; i < 60 && driver.listAssignments.Count > 0; i++) game.Wait(5f);
+                Assert.Empty(driver.listAssignments);
+                Assert.Equal(capital + (int)offer.completePrice, Base.Profiles.Capital);
+                Assert.Equal(1, Base.Profiles.listReceivedMails[0].mail.id);
+            }
+        }
+
+        // Job 10: the gas station's hint shows the tank; refuelling at the tank costs money. The repair shop's hint
+        // shows the damage; repairing costs damage share times a fifth of the truck's price.
+        [Fact]
+        public void GasStationAndRepairShopShowTheirHintsAndCharge()
+        {
+            using (GameRun game = new GameRun())
+            {
+                MenuSteps.StartNewProfile(game);
+                FuelTank tank = Truck.GetComponent<FuelTank>();
+                Truck.transform.position = GameObject.Find("GasStation").transform.position;
+                game.Wait(0.1f);
+                Assert.Contains("Gas station", game.Show());
+                game.Run("key Mouse1");
+                Rewired.ReInput.SetAxis("TruckDriver_StepRight", 1f);
+                game.Wait(0.8f);
+                Rewired.ReInput.SetAxis("TruckDriver_StepRight", 0f);
+                float fuel = tank.currentFuel, capital = Base.Profiles.Capital;
+                game.Run("hold LMB");
+                game.Wait(1f);
+                game.Run("release LMB");
+                float litres = tank.currentFuel - fuel;
+                Assert.True(litres > 40f);
+                Assert.InRange(Base.Profiles.Capital, capital - litres * 1.089f - 1f, capital - litres * 1.089f + 1f);
+                Assert.Contains(Mathf.Round(litres * 1.089f) + " Euro", game.Show());
+                GetBackIn(game);
+
+                Base.Profiles.listBoughtTrucks[0].damageInPercent = 40.5f;
+                Truck.GetComponent<Script_TruckFeatures>().Repair.damageInPercent = 40.5f;
+                Truck.transform.position = GameObject.Find("RepairShop").transform.position;
+                game.Wait(0.1f);
+                Assert.Contains("40.5 %", game.Show());
+                capital = Base.Profiles.Capital;
+                game.Run("key Mouse0");
+                game.Run("hold LMB");
+                game.Wait(0.2f);
+                game.Run("release LMB");
+                Assert.InRange(Base.Profiles.Capital, capital - 0.405f * 95000f / 5f - 1f, capital - 0.405f * 95000f / 5f + 1f);
+                Assert.Equal(0f, Base.Profiles.listBoughtTrucks[0].damageInPercent);
+            }
+        }
+
+        // Job 11: the tutorial hint follows the truck's state and a warning shows when the fuel is low; switched off
+        // in the game options, neither shows.
+        [Fact]
+        public void TutorialHintsAndWarningsFollowTheTruckAndTheOptions()
+        {
+            using (GameRun game = new GameRun())
+            {
+                MenuSteps.StartNewProfile(game);
+                Assert.Contains("Switch on the ignition.", game.Show());
+                game.Run("action Truck_ZuendungVor");
+                game.Wait(0.1f);
+                Assert.Contains("Start the engine.", game.Show());
+                Assert.DoesNotContain("Fuel low", game.Show());
+                game.Run("action Truck_ZuendungVor");
+                game.Wait(0.5f);
+                game.Run("action Truck_ZuendungVor");
+                game.Wait(1f);
+                Assert.Contains("Fuel low", game.Show());
+                foreach (string command in new[] { "key Escape", "click btn_Options", "click btn_Game", "click btn_showTutorial", "click btn_showWarning", "click btn_Accept", "click btn_Resume" })
+                    Assert.Equal("", game.Run(command));
+                game.Wait(0.1f);
+                string texts = game.Show();
+                Assert.DoesNotContain("Release the handbrake.", texts);
+                Assert.DoesNotContain("Fuel low", texts);
+            }
+        }
+
+        /// <summary>Types a command into the internal console (AltGr) and runs it.</summary>
+        private static void Console(GameRun game, string command)
+        {
+            game.Run("key AltGr");
+            Assert.True(Engine.TypeText(command));
+            game.Run("key Return");
+            game.Run("key AltGr");
+        }
+
+        // Job 12: the new day fires when the clock reaches 06:00, once; it is armed again only in the early morning.
+        [Fact]
+        public void NewDayFiresAtSixOnceUntilTheEarlyMorning()
+        {
+            using (GameRun game = new GameRun())
+            {
+                MenuSteps.StartNewProfile(game);
+                List<float> newDays = new List<float>();
+                Object.FindObjectOfType<Script_getNewDay>().OnNewDay += (year, month, day, hour) => newDays.Add(hour);
+                Console(game, "settime 3");
+                Assert.Empty(newDays);
+                Console(game, "settime 6");
+                Assert.Equal(new[] { 6f }, newDays);
+                Console(game, "settime 23");
+                Console(game, "settime 8");
+                Assert.Single(newDays);
+            }
+        }
+
+        // The freight document closes only with a signature, and a delivery whose goods were not loaded yet is not paid,
+        // even when its papers are signed and the truck stands at the company.
+        [Fact]
+        public void UnsignedPapersStayOpenAndADeliveryBeforeItsPickupIsNotPaid()
+        {
+            using (GameRun game = new GameRun())
+            {
+                MenuSteps.StartNewProfile(game);
+                AvailableAssignment offer = Accept(0, 0);
+                float capital = Base.Profiles.Capital;
+                DriveTo(game, offer.endCompany);
+                WalkToOffice(game, offer.endCompany);
+                game.Run("key Return");
+                Assert.Contains("Please sign the freight document first.", game.Show());
+                Assert.False(Player.listAssignments[1].isSigned);
+                game.Run("key Escape");
+                Assert.True(Base.script_MsgBox_AssignmentSummary_FreightDocument.gameObject.activeSelf);
+                Sign(game);
+                Assert.True(Player.listAssignments[1].isSigned);
+                game.Wait(1f);
+                Assert.False(Base.script_MsgBox_AssignmentSummary.gameObject.activeSelf);
+                Assert.Equal(2, Player.listAssignments.Count);
+                Assert.Equal(capital, Base.Profiles.Capital);
+            }
+        }
+
+        // Refuelling stops when the money runs out: the capital stays at 0 and the fuel stops rising.
+        [Fact]
+        public void RefuellingWithoutMoneyLeavesCapitalAtZero()
+        {
+            using (GameRun game = new GameRun())
+            {
+                MenuSteps.StartNewProfile(game);
+                FuelTank tank = Truck.GetComponent<FuelTank>();
+                Truck.transform.position = GameObject.Find("GasStation").transform.position;
+                game.Wait(0.1f);
+                game.Run("key Mouse1");
+                Rewired.ReInput.SetAxis("TruckDriver_StepRight", 1f);
+                game.Wait(0.8f);
+                Rewired.ReInput.SetAxis("TruckDriver_StepRight", 0f);
+                Base.Profiles.Capital = 3f;
+                float fuel = tank.currentFuel;
+                game.Run("hold LMB");
+                game.Wait(1f);
+                game.Run("release LMB");
+                Assert.Equal(0f, Base.Profiles.Capital);
+                Assert.Equal(fuel + 2f, tank.currentFuel, 2);
+            }
+        }
+    }
+}
