@@ -88,6 +88,7 @@ namespace Game.Tests
                 GetBackIn(game);
 
                 float capital = Base.Profiles.Capital;
+                // The reputation of earlier deliveries, so that this one reaches level 2.
                 Base.Profiles.Reputation = 490;
                 DriveTo(game, end);
                 WalkToOffice(game, end);
@@ -158,6 +159,7 @@ namespace Game.Tests
                 Assert.Contains(Mathf.Round(litres * 1.089f) + " Euro", game.Show());
                 GetBackIn(game);
 
+                // Crashes are not simulated: the truck comes in with 40.5 % damage.
                 Base.Profiles.listBoughtTrucks[0].damageInPercent = 40.5f;
                 Truck.GetComponent<Script_TruckFeatures>().Repair.damageInPercent = 40.5f;
                 Truck.transform.position = GameObject.Find("RepairShop").transform.position;
