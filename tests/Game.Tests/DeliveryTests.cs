@@ -206,7 +206,7 @@ namespace Game.Tests
         private static void Console(GameRun game, string command)
         {
             game.Run("key AltGr");
-            Assert.True(Engine.TypeText(command));
+            Assert.Equal("", game.Run("type " + command));
             game.Run("key Return");
             game.Run("key AltGr");
         }
