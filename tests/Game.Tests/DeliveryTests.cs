@@ -77,29 +77,31 @@ namespace Game.Tests
                 Company farm = offer.startCompany, end = offer.endCompany;
                 DriveTo(game, farm);
                 WalkToOffice(game, farm);
-                Assert.Contains("Pickup of 'Food' (Farm Hansen)", game.Show());
+                string pickup = "Pickup of '" + offer.good.name + "' (Farm Hansen)";
+                Assert.Contains(pickup, game.Show());
                 Sign(game);
                 string summary = game.Show();
                 Assert.Contains("Assignment summary", summary);
-                Assert.Contains("Pickup of 'Food' (Farm Hansen)", summary);
+                Assert.Contains(pickup, summary);
                 Assert.Equal(offer.itemCount * offer.good.weight, Base.Profiles.listBoughtTrucks[0].loadedWeight);
                 Assert.Single(Player.listAssignments);
                 game.Run("key Return");
                 GetBackIn(game);
 
                 float capital = Base.Profiles.Capital;
-                // The reputation of earlier deliveries, so that this one reaches level 2.
-                Base.Profiles.Reputation = 490;
+                // The reputation of earlier deliveries, so that this one reaches level 2 (500).
+                Base.Profiles.Reputation = 500 - (int)offer.reputation;
                 DriveTo(game, end);
                 WalkToOffice(game, end);
-                Assert.Contains("Delivery of 'Food' (" + end.name + ")", game.Show());
+                string delivery = "Delivery of '" + offer.good.name + "' (" + end.name + ")";
+                Assert.Contains(delivery, game.Show());
                 Sign(game);
                 summary = game.Show();
-                Assert.Contains("Delivery of 'Food' (" + end.name + ")", summary);
+                Assert.Contains(delivery, summary);
                 Assert.Contains((int)offer.completePrice + " Euro", summary);
                 Assert.Empty(Player.listAssignments);
                 Assert.Equal(capital + (int)offer.completePrice, Base.Profiles.Capital);
-                Assert.Equal(490 + offer.reputation, Base.Profiles.Reputation);
+                Assert.Equal(500, Base.Profiles.Reputation);
                 Assert.Equal(2, Base.Profiles.level);
                 Assert.Equal(new[] { 3, 1, 0 }, Base.Profiles.listReceivedMails.Select(m => m.mail.id));
                 Assert.Equal(0f, Base.Profiles.listBoughtTrucks[0].loadedWeight);
