@@ -48,7 +48,7 @@ namespace Game.Tests
         /// <summary>Draws a signature on the freight document (left mouse held over the field) and confirms it.</summary>
         private static void Sign(GameRun game)
         {
-            Engine.SetMousePosition(new Vector3(100f, 100f, 0f));
+            game.Run("mouse 100 100");
             game.Run("hold Fire1");
             game.Run("frames 3");
             game.Run("release Fire1");
