@@ -70,17 +70,12 @@ public class Script_AStarHandler : MonoBehaviour
 	// Update is called once per frame
 	void Update()
 	{
-		// Assignments flagged for a new route (accepted, aborted or moved in the logistics menu) get it here.
-		if (GameHelper.Base.Profiles.listDrivers.Exists(d => d.listAssignments.Exists(a => a.AStar_shouldBeRecalculated && !a.AStar_isCurrentlyCalculating))) createPaths();
 		// Queued searches are processed before the drift check and the redraw, so a result
 		// finished this frame is drawn in the same frame.
 		GameHelper.AStarQueue.process();
 
-		// Accepted, moved and aborted assignments are flagged for a new route.
-		if (GameHelper.Base.Profiles.listDrivers.Any(d => d.listAssignments.Any(a => a.AStar_shouldBeRecalculated && !a.AStar_isCurrentlyCalculating)))
-		{
-			createPaths();
-		}
+		// Assignments flagged for a new route (accepted, aborted or moved in the logistics menu) get it here.
+		if (GameHelper.Base.Profiles.listDrivers.Exists(d => d.listAssignments.Exists(a => a.AStar_shouldBeRecalculated && !a.AStar_isCurrentlyCalculating))) createPaths();
 
 		updatePathDuringDriving();
 

@@ -84,9 +84,13 @@ namespace GameHelper
 					if (subLaneConnection != null)
 					{
 						int pointCount = subLaneConnection.listPoints.Count;
+						// getSLC also finds a lane that runs from the end node to the start node: its points
+						// are then taken from its end, so the route runs the way it is driven.
+						TrafficAI.Point first = subLaneConnection.listPoints[0];
+						bool reversed = Mathf.Abs(first.posX + subLaneConnection.indexX * 1200f - AStar.finalList[i].x) > 0.01f || Mathf.Abs(first.posZ + subLaneConnection.indexZ * 1200f - AStar.finalList[i].z) > 0.01f;
 						for (int j = 0; j < pointCount; j++)
 						{
-							TrafficAI.Point point = subLaneConnection.listPoints[j];
+							TrafficAI.Point point = subLaneConnection.listPoints[reversed ? pointCount - 1 - j : j];
 							// Lane points are local to a tile. Each tile index moves a point 1200
 							// units along x or z, and the height is fixed at 1.
 							list.Add(new Vector3(point.posX + subLaneConnection.indexX * 1200f, 1f, point.posZ + subLaneConnection.indexZ * 1200f));
