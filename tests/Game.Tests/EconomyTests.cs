@@ -194,7 +194,7 @@ namespace Game.Tests
                 Run(game, "click btn_Logistics", "click dropdown_Drivers", "click Item 1: kurt");
                 AcceptFirstOffer(game, "CompanyPOI_3");
                 Assert.Equal(2, kurt.listAssignments.Count);
-                int reputation = Base.Profiles.Reputation - (int)kurt.listAssignments[1].reputation;
+                int reputation = System.Math.Max(0, Base.Profiles.Reputation - (int)kurt.listAssignments[1].reputation);
                 Run(game, "click btn_Vehicles");
                 ClickRow(game, "Scania R");
                 Run(game, "click btn_ListTrucksOwn_ChangeDriver");
