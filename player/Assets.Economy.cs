@@ -214,20 +214,4 @@ namespace Player
             return holder;
         }
     }
-
-    /// <summary>A call set on a prefab's button (its persistent onClick listener): the screen's pointer-enter, then its click method.</summary>
-    public sealed class PrefabCall : MonoBehaviour
-    {
-        public MonoBehaviour screen;
-        public string enter;
-        public string click;
-
-        public void Invoke()
-        {
-            if (enter != null) screen.GetType().GetMethod(enter, Type.EmptyTypes).Invoke(screen, null);
-            screen.GetType().GetMethod(click, Type.EmptyTypes).Invoke(screen, null);
-        }
-
-        public void Invoke(int value) => Invoke();
-    }
 }

@@ -106,10 +106,10 @@ namespace Player
                 }
                 MethodInfo changed = script.GetType().GetMethods().FirstOrDefault(m => string.Equals(m.Name, f.Name + "_ValueChanged", StringComparison.OrdinalIgnoreCase));
                 if (changed == null) continue;
-                SliderCall call = sliderObject.AddComponent<SliderCall>();
-                call.target = script;
-                call.method = changed.Name;
-                slider.onValueChanged.AddListener(call.Call);
+                PrefabCall call = sliderObject.AddComponent<PrefabCall>();
+                call.screen = script;
+                call.click = changed.Name;
+                slider.onValueChanged.AddListener(call.Invoke);
             }
         }
 
@@ -134,17 +134,5 @@ namespace Player
             button.gameObject.AddComponent(handler);
             Child(button, "text").gameObject.AddComponent<Text>();
         }
-    }
-
-    /// <summary>
-    /// The persistent call the editor sets on a slider's On Value Changed: the target script's method without
-    /// arguments. Instantiate copies it with the slider, pointing at the copied script.
-    /// </summary>
-    public class SliderCall : MonoBehaviour
-    {
-        public MonoBehaviour target;
-        public string method;
-
-        public void Call(float value) => ((Action)Delegate.CreateDelegate(typeof(Action), target, method))();
     }
 }

@@ -188,4 +188,26 @@ namespace Player
             return best;
         }
     }
+
+    /// <summary>
+    /// A call the editor sets on a prefab's button, slider or dropdown (its persistent listener): the screen's
+    /// pointer-enter, if any, then its method, both without arguments. Instantiate copies it with the prefab,
+    /// pointing at the copied screen.
+    /// </summary>
+    public sealed class PrefabCall : MonoBehaviour
+    {
+        public MonoBehaviour screen;
+        public string enter;
+        public string click;
+
+        public void Invoke()
+        {
+            if (enter != null) screen.GetType().GetMethod(enter, Type.EmptyTypes).Invoke(screen, null);
+            screen.GetType().GetMethod(click, Type.EmptyTypes).Invoke(screen, null);
+        }
+
+        public void Invoke(int value) => Invoke();
+
+        public void Invoke(float value) => Invoke();
+    }
 }
