@@ -17,6 +17,12 @@ namespace Game.Tests
         {
             PersistentPath = Path.Combine(Path.GetTempPath(), "game-tests", Guid.NewGuid().ToString("N"));
             Engine.Output = null;
+            Restart();
+        }
+
+        /// <summary>Starts the game (again) on this persistent-data folder, as a new run of the program.</summary>
+        public void Restart()
+        {
             ForgetStaticHandlers();
             GamePlayer.Boot(PersistentPath);
         }

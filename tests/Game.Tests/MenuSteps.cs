@@ -1,8 +1,5 @@
 // Shared steps through the menus, as the player takes them: the one way tests get into the level.
-using System;
-using System.Reflection;
 using GameHelper;
-using Player;
 using Xunit;
 
 namespace Game.Tests
@@ -54,11 +51,7 @@ namespace Game.Tests
         /// </summary>
         public static void Restart(GameRun game)
         {
-            foreach (Type t in typeof(Script_Main).Assembly.GetTypes())
-                foreach (FieldInfo f in t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
-                    if (typeof(Delegate).IsAssignableFrom(f.FieldType) && !f.IsLiteral && !f.IsInitOnly && !t.ContainsGenericParameters)
-                        f.SetValue(null, null);
-            GamePlayer.Boot(game.PersistentPath);
+            game.Restart();
             ReachMainMenu(game);
         }
     }
