@@ -17,8 +17,6 @@ namespace FMOD.Studio
     {
         internal string m_Path;
 
-        public bool isValid() => m_Path != null;
-
         public FMOD.RESULT setVolume(float volume)
         {
             if (m_Path == null) return FMOD.RESULT.ERR_INVALID_HANDLE;

@@ -8,8 +8,6 @@ namespace FMODUnity
 {
     public class StudioEventEmitter : MonoBehaviour
     {
-        public string Event;
-
         private readonly Dictionary<string, float> m_Parameters = new Dictionary<string, float>();
         private bool m_Playing;
 

@@ -14,16 +14,6 @@ public class LogitechGSDK
 
     public struct LogiControllerPropertiesData
     {
-        public bool forceEnable;
-        public int overallGain;
-        public int springGain;
-        public int damperGain;
-        public bool defaultSpringEnabled;
-        public int defaultSpringGain;
-        public bool combinePedals;
-        public int wheelRange;
-        public bool gameSettingsEnabled;
-        public bool allowGameSettings;
     }
 
     // ---- steering wheel SDK ----

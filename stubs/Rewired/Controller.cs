@@ -14,7 +14,6 @@ namespace Rewired
 
     public class Controller
     {
-        public int id { get; internal set; }
         public string name { get; internal set; }
         public ControllerType type { get; internal set; }
     }
@@ -26,14 +25,6 @@ namespace Rewired
 
     public class ControllerStatusChangedEventArgs : EventArgs
     {
-        public ControllerStatusChangedEventArgs(string name, int controllerId, ControllerType controllerType)
-        {
-            this.name = name;
-            this.controllerId = controllerId;
-            this.controllerType = controllerType;
-        }
-
-        public string name { get; }
         public int controllerId { get; }
         public ControllerType controllerType { get; }
     }

@@ -79,11 +79,9 @@ namespace Rewired
                     if (!state) m_Enabled.Clear();
                 }
 
-                /// <summary>Whether the maps of a category are enabled.</summary>
-                public bool GetMapsEnabled(string categoryName) => m_Enabled.Contains(categoryName);
-
+                // No controller map is configured: no element is bound to an action.
                 public IEnumerable<ActionElementMap> ElementMapsWithAction(string actionName, bool skipDisabledMaps)
-                    => ReInput.Bindings(actionName).Select(e => new ActionElementMap(actionName, e)).ToArray();
+                    => new ActionElementMap[0];
             }
         }
     }
@@ -91,13 +89,6 @@ namespace Rewired
     /// <summary>One controller element bound to an action.</summary>
     public class ActionElementMap
     {
-        internal ActionElementMap(string actionName, string elementIdentifierName)
-        {
-            this.actionName = actionName;
-            this.elementIdentifierName = elementIdentifierName;
-        }
-
-        public string actionName { get; }
         public string elementIdentifierName { get; }
     }
 

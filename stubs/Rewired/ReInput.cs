@@ -20,7 +20,6 @@ namespace Rewired
         }
 
         private static readonly Dictionary<string, ActionState> s_Actions = new Dictionary<string, ActionState>();
-        private static readonly Dictionary<string, List<string>> s_Bindings = new Dictionary<string, List<string>>();
         private static Runner s_Runner;
 
         public static bool isReady => true;
@@ -57,18 +56,10 @@ namespace Rewired
         /// <summary>Sets the axis value of an action (-1..1); it stays until set again.</summary>
         public static void SetAxis(string action, float value) => State(action).Axis = value;
 
-        /// <summary>Binds a controller element (a key name ...) to an action, as the input map does.</summary>
-        public static void Bind(string action, string elementName)
-        {
-            if (!s_Bindings.TryGetValue(action, out List<string> list)) s_Bindings[action] = list = new List<string>();
-            list.Add(elementName);
-        }
-
         /// <summary>Forgets every action state, binding, player and handler (a fresh engine).</summary>
         public static void Reset()
         {
             s_Actions.Clear();
-            s_Bindings.Clear();
             players.Clear();
         }
 
@@ -84,9 +75,6 @@ namespace Rewired
             if (s.Axis != 0f) return s.Axis;
             return s.HeldAt(Time.frameCount) ? 1f : 0f;
         }
-
-        internal static IEnumerable<string> Bindings(string action)
-            => s_Bindings.TryGetValue(action, out List<string> list) ? list : Enumerable.Empty<string>();
 
         private static ActionState State(string action)
         {
@@ -119,8 +107,6 @@ namespace Rewired
         public sealed class PlayerHelper
         {
             private readonly Dictionary<int, Player> m_Players = new Dictionary<int, Player>();
-
-            public int playerCount => m_Players.Count;
 
             public Player GetPlayer(int playerId)
             {

@@ -34,10 +34,6 @@ namespace Steamworks
             void Deliver(object result);
         }
 
-        public static bool Init() => SteamManager.Initialized;
-
-        public static void Shutdown() { }
-
         /// <summary>Delivers every result whose call was made before this frame.</summary>
         public static void RunCallbacks()
         {
@@ -125,8 +121,6 @@ namespace Steamworks
             m_hAPICall = hAPICall;
             if (hAPICall != SteamAPICall_t.Invalid) SteamAPI.SetCallResult(hAPICall.m_SteamAPICall, this);
         }
-
-        public bool IsActive() => m_hAPICall != SteamAPICall_t.Invalid;
 
         public void Cancel()
         {

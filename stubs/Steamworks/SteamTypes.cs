@@ -6,7 +6,6 @@ namespace Steamworks
 {
     public struct PublishedFileId_t : IEquatable<PublishedFileId_t>
     {
-        public static readonly PublishedFileId_t Invalid = new PublishedFileId_t(0UL);
         public ulong m_PublishedFileId;
 
         public PublishedFileId_t(ulong value) => m_PublishedFileId = value;
@@ -17,8 +16,6 @@ namespace Steamworks
         public bool Equals(PublishedFileId_t other) => m_PublishedFileId == other.m_PublishedFileId;
         public static bool operator ==(PublishedFileId_t x, PublishedFileId_t y) => x.m_PublishedFileId == y.m_PublishedFileId;
         public static bool operator !=(PublishedFileId_t x, PublishedFileId_t y) => !(x == y);
-        public static explicit operator PublishedFileId_t(ulong value) => new PublishedFileId_t(value);
-        public static explicit operator ulong(PublishedFileId_t that) => that.m_PublishedFileId;
     }
 
     public struct UGCQueryHandle_t : IEquatable<UGCQueryHandle_t>
@@ -38,7 +35,6 @@ namespace Steamworks
 
     public struct UGCUpdateHandle_t : IEquatable<UGCUpdateHandle_t>
     {
-        public static readonly UGCUpdateHandle_t Invalid = new UGCUpdateHandle_t(0xffffffffffffffffUL);
         public ulong m_UGCUpdateHandle;
 
         public UGCUpdateHandle_t(ulong value) => m_UGCUpdateHandle = value;
@@ -79,17 +75,6 @@ namespace Steamworks
         public bool Equals(AppId_t other) => m_AppId == other.m_AppId;
         public static bool operator ==(AppId_t x, AppId_t y) => x.m_AppId == y.m_AppId;
         public static bool operator !=(AppId_t x, AppId_t y) => !(x == y);
-        public static explicit operator AppId_t(uint value) => new AppId_t(value);
-        public static explicit operator uint(AppId_t that) => that.m_AppId;
-    }
-
-    public struct AccountID_t
-    {
-        public uint m_AccountID;
-
-        public AccountID_t(uint value) => m_AccountID = value;
-
-        public override string ToString() => m_AccountID.ToString();
     }
 
     public struct CSteamID : IEquatable<CSteamID>
@@ -98,15 +83,12 @@ namespace Steamworks
 
         public CSteamID(ulong ulSteamID) => m_SteamID = ulSteamID;
 
-        public AccountID_t GetAccountID() => new AccountID_t((uint)(m_SteamID & 0xFFFFFFFFUL));
-
         public override string ToString() => m_SteamID.ToString();
         public override bool Equals(object other) => other is CSteamID o && Equals(o);
         public override int GetHashCode() => m_SteamID.GetHashCode();
         public bool Equals(CSteamID other) => m_SteamID == other.m_SteamID;
         public static bool operator ==(CSteamID x, CSteamID y) => x.m_SteamID == y.m_SteamID;
         public static bool operator !=(CSteamID x, CSteamID y) => !(x == y);
-        public static explicit operator ulong(CSteamID that) => that.m_SteamID;
     }
 
     public enum EResult
@@ -128,16 +110,6 @@ namespace Steamworks
         k_EItemStateNeedsUpdate = 8,
         k_EItemStateDownloading = 16,
         k_EItemStateDownloadPending = 32
-    }
-
-    public enum EItemUpdateStatus
-    {
-        k_EItemUpdateStatusInvalid = 0,
-        k_EItemUpdateStatusPreparingConfig = 1,
-        k_EItemUpdateStatusPreparingContent = 2,
-        k_EItemUpdateStatusUploadingContent = 3,
-        k_EItemUpdateStatusUploadingPreviewFile = 4,
-        k_EItemUpdateStatusCommittingChanges = 5
     }
 
     public enum EUGCQuery
@@ -200,20 +172,17 @@ namespace Steamworks
         public EResult m_eResult;
         public uint m_unNumResultsReturned;
         public uint m_unTotalMatchingResults;
-        public bool m_bCachedData;
     }
 
     public struct CreateItemResult_t
     {
         public EResult m_eResult;
         public PublishedFileId_t m_nPublishedFileId;
-        public bool m_bUserNeedsToAcceptWorkshopLegalAgreement;
     }
 
     public struct SubmitItemUpdateResult_t
     {
         public EResult m_eResult;
-        public bool m_bUserNeedsToAcceptWorkshopLegalAgreement;
         public PublishedFileId_t m_nPublishedFileId;
     }
 

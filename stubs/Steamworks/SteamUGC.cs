@@ -109,13 +109,6 @@ namespace Steamworks
             return true;
         }
 
-        public static bool SetItemVisibility(UGCUpdateHandle_t handle, ERemoteStoragePublishedFileVisibility eVisibility)
-        {
-            if (!s_Updates.TryGetValue(handle.m_UGCUpdateHandle, out Update u)) return false;
-            u.Visibility = eVisibility;
-            return true;
-        }
-
         public static SteamAPICall_t SubmitItemUpdate(UGCUpdateHandle_t handle, string pchChangeNote)
         {
             SteamAPI.CheckInitialized();
@@ -126,15 +119,6 @@ namespace Steamworks
                 s_Updates.Remove(handle.m_UGCUpdateHandle);
                 return new SubmitItemUpdateResult_t { m_eResult = Apply(u), m_nPublishedFileId = new PublishedFileId_t(u.Item) };
             });
-        }
-
-        public static EItemUpdateStatus GetItemUpdateProgress(UGCUpdateHandle_t handle, out ulong punBytesProcessed, out ulong punBytesTotal)
-        {
-            punBytesProcessed = punBytesTotal = 0;
-            if (!s_Updates.TryGetValue(handle.m_UGCUpdateHandle, out Update u)) return EItemUpdateStatus.k_EItemUpdateStatusInvalid;
-            if (!u.Submitted) return EItemUpdateStatus.k_EItemUpdateStatusPreparingConfig;
-            punBytesTotal = u.Content != null && Directory.Exists(u.Content) ? FolderSize(u.Content) : 0;
-            return EItemUpdateStatus.k_EItemUpdateStatusUploadingContent;
         }
 
         private static EResult Apply(Update u)
@@ -308,37 +292,6 @@ namespace Steamworks
             }
             if (s_Downloads.Contains(id)) state |= EItemState.k_EItemStateDownloading;
             return (uint)state;
-        }
-
-        public static bool GetItemInstallInfo(PublishedFileId_t nPublishedFileID, out ulong punSizeOnDisk, out string pchFolder, uint cchFolderSize,
-            out uint punTimeStamp)
-        {
-            SteamAPI.CheckInitialized();
-            ulong id = nPublishedFileID.m_PublishedFileId;
-            punSizeOnDisk = 0;
-            pchFolder = string.Empty;
-            punTimeStamp = 0;
-            if (!Directory.Exists(InstallDir(id))) return false;
-            punSizeOnDisk = FolderSize(InstallDir(id));
-            pchFolder = Path.GetFullPath(InstallDir(id));
-            if (cchFolderSize > 0 && pchFolder.Length > cchFolderSize - 1) pchFolder = pchFolder.Substring(0, (int)cchFolderSize - 1);
-            punTimeStamp = Installed(id).time;
-            return true;
-        }
-
-        public static uint GetNumSubscribedItems()
-        {
-            SteamAPI.CheckInitialized();
-            return (uint)Subscriptions().Count;
-        }
-
-        public static uint GetSubscribedItems(PublishedFileId_t[] pvecPublishedFileID, uint cMaxEntries)
-        {
-            SteamAPI.CheckInitialized();
-            ulong[] subs = Subscriptions().OrderBy(i => i).ToArray();
-            uint n = (uint)Math.Min(Math.Min(subs.Length, cMaxEntries), pvecPublishedFileID.Length);
-            for (int i = 0; i < n; i++) pvecPublishedFileID[i] = new PublishedFileId_t(subs[i]);
-            return n;
         }
 
         internal static void Reset()

@@ -19,11 +19,6 @@ namespace Steamworks
 
     public static class SteamFriends
     {
-        public static string GetPersonaName()
-        {
-            SteamAPI.CheckInitialized();
-            return Environment.UserName;
-        }
     }
 
     public static class SteamUtils

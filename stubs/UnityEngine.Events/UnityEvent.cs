@@ -16,8 +16,6 @@ namespace UnityEngine.Events
 
         public void AddListener(UnityAction call) => m_Listeners.Add(call);
 
-        public void RemoveListener(UnityAction call) => m_Listeners.Remove(call);
-
         public void RemoveAllListeners() => m_Listeners.Clear();
 
         public void Invoke()
@@ -32,8 +30,6 @@ namespace UnityEngine.Events
         private readonly List<UnityAction<T0>> m_Listeners = new List<UnityAction<T0>>();
 
         public void AddListener(UnityAction<T0> call) => m_Listeners.Add(call);
-
-        public void RemoveListener(UnityAction<T0> call) => m_Listeners.Remove(call);
 
         public void RemoveAllListeners() => m_Listeners.Clear();
 

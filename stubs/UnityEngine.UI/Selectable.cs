@@ -22,12 +22,6 @@ namespace UnityEngine.UI
 
         public ColorBlock colors { get; set; }
 
-        public bool interactable
-        {
-            get { return m_Interactable; }
-            set { m_Interactable = value; }
-        }
-
         public virtual bool IsInteractable()
         {
             for (Transform t = transform; t != null; t = t.parent)

@@ -14,12 +14,6 @@ namespace UnityEngine
 
         public Transform transform => m_GameObject?.transform;
 
-        public string tag
-        {
-            get { return m_GameObject.tag; }
-            set { m_GameObject.tag = value; }
-        }
-
         public override string name
         {
             get { return m_GameObject != null ? m_GameObject.name : base.name; }
@@ -30,19 +24,11 @@ namespace UnityEngine
 
         public T GetComponent<T>() => m_GameObject.GetComponent<T>();
 
-        public Component GetComponent(Type type) => m_GameObject.GetComponent(type);
-
-        public Component GetComponent(string type) => m_GameObject.GetComponent(type);
-
         public T[] GetComponents<T>() => m_GameObject.GetComponents<T>();
 
         public T GetComponentInChildren<T>() => m_GameObject.GetComponentInChildren<T>();
 
-        public T GetComponentInChildren<T>(bool includeInactive) => m_GameObject.GetComponentInChildren<T>(includeInactive);
-
         public T[] GetComponentsInChildren<T>() => m_GameObject.GetComponentsInChildren<T>();
-
-        public T[] GetComponentsInChildren<T>(bool includeInactive) => m_GameObject.GetComponentsInChildren<T>(includeInactive);
 
         public T GetComponentInParent<T>() => m_GameObject.GetComponentInParent<T>();
     }
@@ -87,21 +73,7 @@ namespace UnityEngine
             return Engine.StartCoroutine(this, (IEnumerator)m.Invoke(this, args), methodName);
         }
 
-        public void StopCoroutine(IEnumerator routine) => Engine.StopCoroutines(this, c => c.Routine == routine);
-
-        public void StopCoroutine(Coroutine routine) => Engine.StopCoroutines(this, c => c == routine);
-
         public void StopCoroutine(string methodName) => Engine.StopCoroutines(this, c => c.MethodName == methodName);
-
-        public void StopAllCoroutines() => Engine.StopCoroutines(this, c => true);
-
-        public void Invoke(string methodName, float time) => Engine.Invoke(this, methodName, time, -1f);
-
-        public void InvokeRepeating(string methodName, float time, float repeatRate) => Engine.Invoke(this, methodName, time, repeatRate);
-
-        public void CancelInvoke() => Engine.CancelInvoke(this, null);
-
-        public void CancelInvoke(string methodName) => Engine.CancelInvoke(this, methodName);
 
         public static void print(object message) => Debug.Log(message);
     }

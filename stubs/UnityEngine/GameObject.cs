@@ -32,8 +32,6 @@ namespace UnityEngine
 
         public Transform transform => m_Transform;
 
-        public GameObject gameObject => this;
-
         public string tag { get; set; } = "Untagged";
 
         public int layer { get; set; }
@@ -42,8 +40,6 @@ namespace UnityEngine
 
         public bool activeInHierarchy
             => !m_Destroyed && m_ActiveSelf && (m_Transform.parent == null || m_Transform.parent.gameObject.activeInHierarchy);
-
-        public Scene scene => new Scene(transform.root.gameObject.m_Scene);
 
         internal void SetScene(int scene)
         {
@@ -58,8 +54,6 @@ namespace UnityEngine
             m_ActiveSelf = value;
             Engine.ActiveChanged(this, before);
         }
-
-        public bool CompareTag(string tag) => this.tag == tag;
 
         public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
 
@@ -78,13 +72,6 @@ namespace UnityEngine
         {
             foreach (Component c in m_Components)
                 if (!c.m_Destroyed && type.IsInstanceOfType(c)) return c;
-            return null;
-        }
-
-        public Component GetComponent(string type)
-        {
-            foreach (Component c in m_Components)
-                if (!c.m_Destroyed && c.GetType().Name == type) return c;
             return null;
         }
 
@@ -146,22 +133,6 @@ namespace UnityEngine
                 else if (go.name == name) return go;
             }
             return null;
-        }
-
-        public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
-
-        public static GameObject FindGameObjectWithTag(string tag)
-        {
-            GameObject[] all = FindGameObjectsWithTag(tag);
-            return all.Length > 0 ? all[0] : null;
-        }
-
-        public static GameObject[] FindGameObjectsWithTag(string tag)
-        {
-            List<GameObject> list = new List<GameObject>();
-            foreach (GameObject go in Engine.LiveObjects())
-                if (go.activeInHierarchy && go.tag == tag) list.Add(go);
-            return list.ToArray();
         }
 
         public static GameObject CreatePrimitive(PrimitiveType type)

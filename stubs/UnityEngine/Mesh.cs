@@ -167,7 +167,6 @@ namespace UnityEngine
         public Color GetColor(string name) => m_Values.TryGetValue(name, out object v) ? (Color)v : Color.white;
         public void SetFloat(string name, float value) => m_Values[name] = value;
         public void SetFloat(int nameID, float value) => SetFloat(Shader.NameOfID(nameID), value);
-        public float GetFloat(string name) => m_Values.TryGetValue(name, out object v) ? (float)v : 0f;
         public void SetVector(int nameID, Vector4 value) => m_Values[Shader.NameOfID(nameID)] = value;
         public void SetTexture(string name, Texture value) => m_Values[name] = value;
         public Texture GetTexture(string name) => m_Values.TryGetValue(name, out object v) ? (Texture)v : null;

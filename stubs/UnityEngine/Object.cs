@@ -39,15 +39,8 @@ namespace UnityEngine
 
         public static T Instantiate<T>(T original) where T : Object => (T)Engine.Clone(original, null, null, null);
 
-        public static Object Instantiate(Object original) => Engine.Clone(original, null, null, null);
-
-        public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Engine.Clone(original, parent, null, null);
-
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
             => (T)Engine.Clone(original, null, position, rotation);
-
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
-            => Engine.Clone(original, null, position, rotation);
 
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
             => (T)Engine.Clone(original, parent, position, rotation);

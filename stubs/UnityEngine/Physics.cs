@@ -31,9 +31,6 @@ namespace UnityEngine
         public Vector3 point, normal;
         public float distance;
         public Collider collider;
-
-        public Transform transform => collider?.transform;
-        public Rigidbody rigidbody => collider?.attachedRigidbody;
     }
 
     public class Collider : Component
@@ -90,8 +87,6 @@ namespace UnityEngine
 
     public class MeshCollider : Collider
     {
-        public Mesh sharedMesh { get; set; }
-        public bool convex { get; set; }
     }
 
     public class PhysicMaterial : Object { }
@@ -101,7 +96,6 @@ namespace UnityEngine
         public Vector3 velocity { get; set; }
         public Vector3 angularVelocity { get; set; }
         public bool isKinematic { get; set; }
-        public bool useGravity { get; set; } = true;
         public float mass { get; set; } = 1f;
         public float drag { get; set; }
         public Vector3 centerOfMass { get; set; }
@@ -110,13 +104,9 @@ namespace UnityEngine
 
         public Vector3 position { get { return transform.position; } set { transform.position = value; } }
 
-        public Quaternion rotation { get { return transform.rotation; } set { transform.rotation = value; } }
-
         public void MovePosition(Vector3 position) => transform.position = position;
 
         public void MoveRotation(Quaternion rot) => transform.rotation = rot;
-
-        public void AddForce(Vector3 force) => AddForce(force, ForceMode.Force);
 
         public void AddForce(Vector3 force, ForceMode mode)
         {

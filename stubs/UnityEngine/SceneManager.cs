@@ -13,10 +13,6 @@ namespace UnityEngine.SceneManagement
         internal Scene(int index) { m_Index = index; }
 
         public int buildIndex => m_Index;
-
-        public string name => m_Index == Engine.DontDestroyScene ? "DontDestroyOnLoad" : "Scene" + m_Index;
-
-        public bool isLoaded => m_Index == Engine.DontDestroyScene || m_Index == Engine.ActiveSceneIndex;
     }
 
     public static class SceneManager

@@ -13,9 +13,6 @@ namespace UnityEngine
         public static float deltaTime => s_InFixed ? fixedDeltaTime : s_Delta;
         public static float unscaledDeltaTime => s_UnscaledDelta;
         public static float fixedDeltaTime { get; set; } = 0.02f;
-        public static float time => s_Scaled;
-        public static float unscaledTime => s_Unscaled;
-        public static float realtimeSinceStartup => s_Unscaled;
         public static float timeSinceLevelLoad => s_Scaled - s_LevelLoad;
         public static int frameCount { get; internal set; }
     }
@@ -23,7 +20,6 @@ namespace UnityEngine
     public static class Debug
     {
         public static void Log(object message) => Engine.Log("", message);
-        public static void LogWarning(object message) => Engine.Log("Warning: ", message);
         public static void LogError(object message) => Engine.Log("Error: ", message);
         public static void LogException(Exception exception) => Engine.Log("Exception: ", exception);
         public static void DrawLine(Vector3 start, Vector3 end, Color color) { }
@@ -93,7 +89,5 @@ namespace UnityEngine
         public static int Range(int min, int max) => max <= min ? min : s_Random.Next(min, max);
 
         public static float Range(float min, float max) => min + (float)s_Random.NextDouble() * (max - min);
-
-        public static float value => (float)s_Random.NextDouble();
     }
 }

@@ -14,7 +14,6 @@ public class Axles : MonoBehaviour
 {
     public Axle frontAxle = new Axle();
     public Axle rearAxle = new Axle();
-    public Axle[] otherAxles = new Axle[0];
 }
 
 [System.Serializable]
