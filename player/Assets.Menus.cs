@@ -113,6 +113,12 @@ namespace Player
             string[] fields = go.GetComponents<MonoBehaviour>().SelectMany(m => m.GetType().GetFields()).Select(f => f.Name).ToArray();
             foreach (Transform t in go.transform.Cast<Transform>().OrderBy(t => System.Array.FindIndex(fields, f => f == t.name || f.StartsWith(t.name + "_"))).ToArray())
                 t.SetAsLastSibling();
+            UiParts(go);
+        }
+
+        // Every object of a UI prefab has a RectTransform, and every image sits on its button.
+        private static void UiParts(GameObject go)
+        {
             foreach (Transform t in go.GetComponentsInChildren<Transform>(true)) t.gameObject.AddComponent<RectTransform>();
             foreach (Image image in go.GetComponentsInChildren<Image>(true))
                 if (image.GetComponent<Button>() == null) image.gameObject.AddComponent<Button>();

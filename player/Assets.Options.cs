@@ -89,9 +89,7 @@ namespace Player
         // its persistent call.
         private static void OptionsUi(GameObject go)
         {
-            foreach (Transform t in go.GetComponentsInChildren<Transform>(true)) t.gameObject.AddComponent<RectTransform>();
-            foreach (Image image in go.GetComponentsInChildren<Image>(true))
-                if (image.GetComponent<Button>() == null) image.gameObject.AddComponent<Button>();
+            UiParts(go);
             MonoBehaviour script = go.GetComponent<MonoBehaviour>();
             foreach (string tab in new[] { "Game", "Graphics", "Controller", "Audio", "Input" })
                 if (script.GetType().GetField("btn_" + tab + "_Text")?.GetValue(script) is Text label) label.text = tab;
