@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    public class OptionsTests : IDisposable
+    public class OptionsTests
     {
         [Fact]
         public void OptionsAcceptedOnEachPageAreWrittenAndReadBackOnTheNextStart()
@@ -34,7 +34,8 @@ namespace Game.Tests
                 Assert.Equal(1280, Screen.width);
                 Assert.Equal(ShadowQuality.All, QualitySettings.shadows);
 
-                Restart(game);
+                game.Restart();
+                MenuSteps.ReachMainMenu(game);
                 Run(game, "click btn_Options");
                 Assert.Contains("No", Lines(game));
                 Assert.False(Optionsfile.showTrigger);
@@ -106,7 +107,8 @@ namespace Game.Tests
             {
                 WriteRepaint(game, "Sunset", false);
                 WriteMod(game, "pack", "Nacht über Köln", 8, 6);
-                Restart(game);
+                game.Restart();
+                MenuSteps.ReachMainMenu(game);
                 MenuSteps.StartNewProfile(game);
                 Run(game, "key Tab", "click btn_Vehicles", "click btn_ListTrucksOwn_Customize");
                 Assert.Contains("Sunset", Lines(game));
@@ -117,7 +119,8 @@ namespace Game.Tests
                 Assert.Equal((8, 6), (Base.script_Main.tex_Scania_R_2013.width, Base.script_Main.tex_Scania_R_2013.height));
                 Assert.False(Directory.EnumerateFiles(Path.Combine(game.PersistentPath, "temp", "unpackMod")).Any());
 
-                Restart(game);
+                game.Restart();
+                MenuSteps.ReachMainMenu(game);
                 Assert.Equal("Nacht über Köln", Repaint.currentRepaintName);
             }
         }
@@ -129,7 +132,8 @@ namespace Game.Tests
             {
                 WorkshopItem(game, 7, "Red stripes", "A red truck", 5);
                 WriteRepaint(game, "MyRepaint", true);
-                Restart(game);
+                game.Restart();
+                MenuSteps.ReachMainMenu(game);
                 Run(game, "click btn_SteamWorkshop_Overview", "wait 0.5");
                 Assert.Contains("Red stripes", Lines(game));
                 Assert.Contains("Download", Lines(game));
@@ -162,7 +166,8 @@ namespace Game.Tests
                 WorkshopItem(game, 3, "Green", "Old text", 76561197960265729UL);
                 WriteRepaint(game, "3", true);
                 WriteRepaint(game, "Unpublished", true);
-                Restart(game);
+                game.Restart();
+                MenuSteps.ReachMainMenu(game);
                 Run(game, "click btn_SteamWorkshop_Overview", "wait 0.5", "click btn_Upload");
                 ClickRow("Unpublished");
                 Run(game, "click btn_UpdateItem");
@@ -184,7 +189,8 @@ namespace Game.Tests
             using (GameRun game = new GameRun())
             {
                 WriteRepaint(game, "NoPreview", false);
-                Restart(game);
+                game.Restart();
+                MenuSteps.ReachMainMenu(game);
                 Run(game, "click btn_SteamWorkshop_Overview", "wait 0.5", "click btn_Upload");
                 ClickRow("NoPreview");
                 Run(game, "click btn_UploadItem", "click btn_UploadItemToSteam");
@@ -222,14 +228,16 @@ namespace Game.Tests
             {
                 // A flag or number read with TryParse falls back to its default and the load goes on.
                 WriteOptions(game, "game_showTutorial", "maybe", "game_showTrigger", "False", "controller_steerRange", "40");
-                Restart(game);
+                game.Restart();
+                MenuSteps.ReachMainMenu(game);
                 Assert.True(Optionsfile.showTutorial);
                 Assert.False(Optionsfile.showTrigger);
                 Assert.Equal(40, GameHelper.Controller.steerRange);
 
                 // One read with Parse ends the load there: the entries after it keep their defaults.
                 WriteOptions(game, "game_showTrigger", "False", "controller_steerRange", "much", "game_showWarning", "False");
-                Restart(game);
+                game.Restart();
+                MenuSteps.ReachMainMenu(game);
                 Assert.False(Optionsfile.showTrigger);
                 Assert.True(Optionsfile.showWarning);
             }
@@ -275,7 +283,7 @@ namespace Game.Tests
             Directory.CreateDirectory(dir);
             using (BinaryWriter writer = new BinaryWriter(File.Create(Path.Combine(dir, "otr.mod"))))
             {
-                foreach (string text in new[] { "str_modHeader", "OTR", "str_modTitle", title, "str_modDesc", "A package" }) writer.Write(Crypt.encryptText(text));
+                foreach (string text in new[] { "str_modHeader", "Header", "str_modTitle", title, "str_modDesc", "A package" }) writer.Write(Crypt.encryptText(text));
                 foreach (string image in new[] { "MAN_TGX_2016", "Scania_R_2013", "Superstructure-01" })
                 {
                     writer.Write(Crypt.encryptText("modTypePainting_" + image));
@@ -315,28 +323,5 @@ namespace Game.Tests
         }
 
         private static string[] Lines(GameRun game) => game.Show().Split('\n').Select(l => l.Trim()).ToArray();
-
-        /// <summary>
-        /// Starts the program again on the same persistent-data folder, to the main menu, as a new process would:
-        /// no static handlers of the run before, and the settings that only a new process starts afresh.
-        /// </summary>
-        private void Restart(GameRun game)
-        {
-            typeof(GameRun).GetMethod("ForgetStaticHandlers", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
-            Dispose();
-            GamePlayer.Boot(game.PersistentPath);
-            MenuSteps.ReachMainMenu(game);
-        }
-
-        /// <summary>Puts back the settings these tests change that only a new process starts afresh.</summary>
-        public void Dispose()
-        {
-            Optionsfile.showTrigger = Optionsfile.showTutorial = Optionsfile.showWarning = true;
-            GameHelper.Controller.steeringDevice = SteeringDevice.Keyboard;
-            GameHelper.Controller.steerRange = 100;
-            GameHelper.Controller.ffbEnabled = true;
-            Repaint.currentRepaintName = string.Empty;
-            Screen.SetResolution(1920, 1080, true);
-        }
     }
 }

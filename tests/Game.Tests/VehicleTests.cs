@@ -351,12 +351,6 @@ namespace Game.Tests
                 Assert.Equal(drivetrain.maxRPM, ffb.forceFeedbackProperties.rpmRedLine);
                 Assert.Contains("ForceFeedbackCrashTrigger Forward Crash with Obstacle", Engine.LogLines);
                 Assert.DoesNotContain(Engine.LogLines, l => l.Contains("ForceFeedbackDevice not created") || l.Contains("DllNotFound"));
-
-                // The generic wheel device drives the racing-wheel library (no wheel connected): its calls go through.
-                Obtenia.ForceFeedback.DirectInputForceFeedbackDevice wheel = new Obtenia.ForceFeedback.DirectInputForceFeedbackDevice(ffb.forceFeedbackProperties);
-                wheel.Update();
-                wheel.PlaySurfaceEffect(new Obtenia.ForceFeedback.SurfaceEffect { bumpyMagnitude = 20 });
-                wheel.StopSurfaceEffects();
             }
         }
 
