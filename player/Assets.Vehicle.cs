@@ -1,8 +1,8 @@
 // The vehicle part of the asset table: the truck and trailer prefabs that the economy data names by
 // Resources path (Vehicles/Truck_*, Vehicles/Trailer_*) and the walking driver (Script_Main.TruckDriver),
 // as the editor serialized them: the vehicle-physics components on the root, the named children the code
-// looks up, the cameras, sound emitters and cab switches, and each feature object with its lamps and
-// switches filled generically from its inspector fields.
+// looks up, the cameras, sound emitters and cab switches, the repaint's meshes, and each feature object with
+// its lamps and switches filled generically from its inspector fields.
 using System;
 using System.IO;
 using System.Linq;
@@ -28,7 +28,8 @@ namespace Player
             foreach (Match m in Regex.Matches(File.Exists(eco) ? File.ReadAllText(eco) : "", @"Vehicles/(Truck|Trailer)_[\w\-]+"))
             {
                 bool body = !m.Value.EndsWith("DrawbarDrawbar") && !m.Value.EndsWith("DrawbarFrontaxle");
-                ResourcePrefabs[m.Value] = m.Groups[1].Value == "Truck" ? (Func<GameObject>)Truck : () => Trailer(body);
+                Script_Repaint.TruckBrandProduct brand = m.Value.Contains("Scania") ? Script_Repaint.TruckBrandProduct.Scania_R_2013 : Script_Repaint.TruckBrandProduct.MAN_TGX_2016;
+                ResourcePrefabs[m.Value] = m.Groups[1].Value == "Truck" ? (Func<GameObject>)(() => Truck(brand)) : () => Trailer(body);
             }
             Shapes["TruckDriver"] = go =>
             {
@@ -46,7 +47,7 @@ namespace Player
             };
         }
 
-        private static GameObject Truck()
+        private static GameObject Truck(Script_Repaint.TruckBrandProduct brand)
         {
             GameObject go = Vehicle("Truck", new Vector3(2.5f, 3f, 2.5f), new Vector3(0f, 1.5f, 2.5f), "ColliderCabin");
             foreach (Type t in new[] { typeof(Drivetrain), typeof(AxisCarController), typeof(FuelTank), typeof(CharacterJoint), typeof(ForceFeedbackManager), typeof(muss_wieder_raus_CarReset) })
@@ -68,6 +69,7 @@ namespace Player
             Script_TruckFeatures features = go.AddComponent<Script_TruckFeatures>();
             go.AddComponent<TruckInfoGui>();
             go.AddComponent<Script_AttachPoints>();
+            go.AddComponent<Script_Repaint>().truckBrandProduct = brand;
             SerializeAll(go, cockpit);
             go.GetComponent<TruckInfoGui>().script_OnScreenNavi.gameObject.AddComponent<CanvasGroup>();
             go.GetComponent<Script_AttachPoints>().attachPoint_Trailer.transform.localPosition = new Vector3(0f, 1.2f, -3f);
@@ -85,6 +87,13 @@ namespace Player
             suspension.maxForce = Enumerable.Repeat(0.5f, suspension.listWheels.Length).ToArray();
             Script_Truck_InnerCamRotate look = cockpit.GetComponent<Script_Truck_InnerCamRotate>();
             look.rotSpeedH = look.rotSpeedV = 60f;
+            // The repaint: the truck and superstructure meshes, each with its material; the Vehicles screen's
+            // repaint preview camera starts off.
+            Script_Repaint repaint = go.GetComponent<Script_Repaint>();
+            foreach (MeshRenderer r in new[] { repaint.meshRenderer_Truck, repaint.meshRenderer_Superstructure })
+                r.sharedMaterials = new[] { r.sharedMaterial = new Material(Shader.Find("Standard")) };
+            repaint.renderCam.AddComponent<Camera>();
+            repaint.renderCam.SetActive(false);
             return go;
         }
 

@@ -114,9 +114,11 @@ namespace Game.Tests
                 Assert.Contains("Sunset", Lines(game));
                 Assert.Contains("Nacht über Köln", Lines(game));
                 ClickRow("Sunset");
-                Assert.Equal(4, Base.script_Main.tex_MAN_TGX_2016.width);
+                Script_Repaint truck = UnityEngine.Object.FindObjectOfType<Script_Repaint>();
+                Assert.Equal(4, truck.meshRenderer_Truck.sharedMaterial.mainTexture.width);
                 ClickRow("Nacht über Köln");
                 Assert.Equal((8, 6), (Base.script_Main.tex_Scania_R_2013.width, Base.script_Main.tex_Scania_R_2013.height));
+                Assert.Equal(8, truck.meshRenderer_Superstructure.sharedMaterial.mainTexture.width);
                 Assert.False(Directory.EnumerateFiles(Path.Combine(game.PersistentPath, "temp", "unpackMod")).Any());
 
                 game.Restart();
