@@ -90,12 +90,14 @@ public class Script_SteamWorkshop : MonoBehaviour
     }
 
     /// <summary>
-    /// The Upload menu showed its uploading panel when the upload started.
+    /// The Upload menu showed its uploading panel when the upload started. A refused create or
+    /// update shows its error panel.
     /// </summary>
     private void endUpload(bool done)
     {
         GameHelper.Base.script_Menu_SteamWorkshop_Upload.hidePanel_isCurrentlyUploading();
         if (done) GameHelper.Base.script_Menu_SteamWorkshop_Upload.showPanel_UploadDone();
+        else GameHelper.Base.script_Menu_SteamWorkshop_Upload.showPanel_ErrorMessage(GameHelper.Language.listLanguageData[GameHelper.Language.getCurrentLanguageIndex()].menuSteamWorkshop_Upload_text_ErrorMessage_IsNotCurrentSteamUser);
     }
 
     private void OnQueryCompleted(SteamUGCQueryCompleted_t result, bool ioFailure)

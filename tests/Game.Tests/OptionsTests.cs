@@ -166,7 +166,9 @@ namespace Game.Tests
             using (GameRun game = new GameRun())
             {
                 WorkshopItem(game, 3, "Green", "Old text", 76561197960265729UL);
+                WorkshopItem(game, 4, "Yellow", "Not mine", 5);
                 WriteRepaint(game, "3", true);
+                WriteRepaint(game, "4", true);
                 WriteRepaint(game, "Unpublished", true);
                 game.Restart();
                 MenuSteps.ReachMainMenu(game);
@@ -182,6 +184,10 @@ namespace Game.Tests
                 Run(game, "click btn_UploadItemToSteamAsUpdate", "wait 0.5");
                 Assert.Contains("Upload done", Lines(game));
                 Assert.Contains("\"Description\":\"New text\"", File.ReadAllText(Path.Combine(game.PersistentPath, "workshop", "items", "3", "item.json")));
+                Run(game, "click panel_UploadDone");
+                ClickRow("4");
+                Run(game, "click btn_UpdateItem", "click btn_UploadItemToSteamAsUpdate", "wait 0.5");
+                Assert.Contains("The Workshop refused the upload: the item is not of the current Steam user.", Lines(game));
             }
         }
 
