@@ -1,6 +1,6 @@
 // Stand-in for the SteamManager script of Steamworks.NET: it reports whether the Steam client is
-// running (the stand-in client is, unless a test sets Initialized to false) and, as its object's
-// Update, delivers the results of asynchronous Steam calls each frame.
+// running (the stand-in client is, unless the player's --no-steam or a test sets Initialized to
+// false) and, as its object's Update, delivers the results of asynchronous Steam calls each frame.
 using System.Linq;
 using Steamworks;
 using UnityEngine;
