@@ -11,7 +11,7 @@ using VacuumShaders.TerrainToMesh;
 /// Graphics options page. Every setting is edited in a temp_ field and only reaches QualitySettings
 /// and GameHelper.Graphics on accept, so cancelling just drops the temp values. The resolution
 /// choice is the exception: it is stored straight into GameHelper.Graphics.currentResolutionIndex
-/// while the page is open.
+/// while the page is open, and cancel puts it back from the screen's size.
 /// </summary>
 public class Script_Menu_Options_Graphics : MonoBehaviour
 {
@@ -2364,6 +2364,8 @@ public class Script_Menu_Options_Graphics : MonoBehaviour
 	/// </summary>
 	public void cancel ()
 	{
+		GameHelper.Graphics.setCurrentResolutionIndex (Screen.width, Screen.height);
+
 		if (GameHelper.Base.script_Menu_Options_Game.isExecutedFromPauseMenu)
 		{
 			GameHelper.Base.script_Menu_Ingame.show ();

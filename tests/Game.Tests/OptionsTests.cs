@@ -70,6 +70,8 @@ namespace Game.Tests
                 Assert.Equal(showTrigger, Optionsfile.showTrigger);
                 Assert.Equal(stored, File.Exists(file) ? File.ReadAllBytes(file) : null);
                 Assert.True(Base.script_Menu_Main.gameObject.activeSelf);
+                Run(game, "click btn_Options", "click btn_Graphics", "click btn_Resolution", "click btn_Cancel");
+                Assert.Equal(Screen.width, GameHelper.Graphics.listResolutions[GameHelper.Graphics.currentResolutionIndex].width);
             }
         }
 
