@@ -70,6 +70,8 @@ namespace Game.Tests
                 Assert.Equal(showTrigger, Optionsfile.showTrigger);
                 Assert.Equal(stored, File.Exists(file) ? File.ReadAllBytes(file) : null);
                 Assert.True(Base.script_Menu_Main.gameObject.activeSelf);
+                Run(game, "click btn_Options", "click btn_Graphics", "click btn_Resolution", "click btn_Cancel");
+                Assert.Equal(Screen.width, GameHelper.Graphics.listResolutions[GameHelper.Graphics.currentResolutionIndex].width);
             }
         }
 
@@ -114,9 +116,11 @@ namespace Game.Tests
                 Assert.Contains("Sunset", Lines(game));
                 Assert.Contains("Nacht über Köln", Lines(game));
                 ClickRow("Sunset");
-                Assert.Equal(4, Base.script_Main.tex_MAN_TGX_2016.width);
+                Script_Repaint truck = UnityEngine.Object.FindObjectOfType<Script_Repaint>();
+                Assert.Equal(4, truck.meshRenderer_Truck.sharedMaterial.mainTexture.width);
                 ClickRow("Nacht über Köln");
                 Assert.Equal((8, 6), (Base.script_Main.tex_Scania_R_2013.width, Base.script_Main.tex_Scania_R_2013.height));
+                Assert.Equal(8, truck.meshRenderer_Superstructure.sharedMaterial.mainTexture.width);
                 Assert.False(Directory.EnumerateFiles(Path.Combine(game.PersistentPath, "temp", "unpackMod")).Any());
 
                 game.Restart();
@@ -164,7 +168,9 @@ namespace Game.Tests
             using (GameRun game = new GameRun())
             {
                 WorkshopItem(game, 3, "Green", "Old text", 76561197960265729UL);
+                WorkshopItem(game, 4, "Yellow", "Not mine", 5);
                 WriteRepaint(game, "3", true);
+                WriteRepaint(game, "4", true);
                 WriteRepaint(game, "Unpublished", true);
                 game.Restart();
                 MenuSteps.ReachMainMenu(game);
@@ -180,6 +186,10 @@ namespace Game.Tests
                 Run(game, "click btn_UploadItemToSteamAsUpdate", "wait 0.5");
                 Assert.Contains("Upload done", Lines(game));
                 Assert.Contains("\"Description\":\"New text\"", File.ReadAllText(Path.Combine(game.PersistentPath, "workshop", "items", "3", "item.json")));
+                Run(game, "click panel_UploadDone");
+                ClickRow("4");
+                Run(game, "click btn_UpdateItem", "click btn_UploadItemToSteamAsUpdate", "wait 0.5");
+                Assert.Contains("The Workshop refused the upload: the item is not of the current Steam user.", Lines(game));
             }
         }
 
