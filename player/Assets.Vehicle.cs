@@ -71,6 +71,7 @@ namespace Player
             SerializeAll(go, cockpit);
             go.GetComponent<TruckInfoGui>().script_OnScreenNavi.gameObject.AddComponent<CanvasGroup>();
             go.GetComponent<Script_AttachPoints>().attachPoint_Trailer.transform.localPosition = new Vector3(0f, 1.2f, -3f);
+            go.GetComponent<CharacterJoint>().anchor = new Vector3(0f, 1.2f, -3f);
             features.Bordcomputer.Bordcomputer.AddComponent<CanvasGroup>();
             features.Blinker.steerWheelBlinkerResetAngle = 45f;
             features.Scheibenwischer.animationLengthInSeconds = 2f;

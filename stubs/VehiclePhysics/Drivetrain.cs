@@ -1,9 +1,11 @@
 // Stand-in for the vehicle-physics package's Drivetrain (with the game's additions StopEngine,
 // collisionDetected and currentSpeed). A plain model, no tyre or suspension physics: each fixed step
 // the throttle and brake of the CarController on the same object change the speed along the
-// vehicle's forward axis (velo, m/s; a Rigidbody gets it as its velocity), the gear and the speed
-// give the engine rpm, an automatic gearbox shifts at shiftUpRPM/shiftDownRPM, and the running
-// engine draws fuel from the fuel tanks; it stops when they are empty.
+// vehicle's forward axis (velo, m/s; a Rigidbody gets it as its velocity), the steering turns the
+// heading as a kinematic vehicle's (yaw rate from speed, steering angle and wheelbase), a joint on the
+// vehicle pulls its coupled trailer, the gear and the speed give the engine rpm, an automatic gearbox
+// shifts at shiftUpRPM/shiftDownRPM, and the running engine draws fuel from the fuel tanks; it stops
+// when they are empty.
 using UnityEngine;
 
 public class Drivetrain : MonoBehaviour
@@ -27,6 +29,9 @@ public class Drivetrain : MonoBehaviour
     public float maxAcceleration = 2f;
     /// <summary>Deceleration at full brake, m/s².</summary>
     public float maxDeceleration = 7f;
+    /// <summary>Distance from the front to the rear axle, m, and the front wheels' angle at full steering, degrees.</summary>
+    public float wheelBase = 4.5f;
+    public float maxSteerAngle = 30f;
     /// <summary>Fuel flow of the idling engine and at full throttle and maximum rpm, litres per hour.</summary>
     public float idleConsumption = 3f;
     public float maxConsumption = 80f;
@@ -110,9 +115,15 @@ public class Drivetrain : MonoBehaviour
         Burn(flow * dt / 3600f);
 
         Rigidbody rb = GetComponent<Rigidbody>();
+        if (rb != null && rb.isKinematic) velo = 0f;
+        float steer = cc != null ? Mathf.Clamp(cc.steering, -1f, 1f) * maxSteerAngle * Mathf.Deg2Rad : 0f;
+        transform.Rotate(0f, velo * Mathf.Tan(steer) / wheelBase * Mathf.Rad2Deg * dt, 0f);
         if (rb == null) transform.position += transform.forward * (velo * dt);
-        else if (rb.isKinematic) velo = 0f;
-        else rb.velocity = transform.forward * velo;
+        else if (!rb.isKinematic)
+        {
+            rb.velocity = transform.forward * velo;
+            foreach (Joint j in GetComponents<Joint>()) j.Pull(rb.velocity);
+        }
     }
 
     private bool HasFuel()

@@ -100,6 +100,10 @@ namespace Game.Tests
                 Hold(game, "Truck_Throttle", 4f);
                 Assert.True(drivetrain.velo > 1f);
                 Assert.Equal(Mathf.Round(drivetrain.velo * 3.6f).ToString(), truck.Bordcomputer.Speed.text);
+                Assert.Equal("", game.Run("axis Truck_TurnLeft 1"));
+                game.Wait(1f);
+                game.Run("axis Truck_TurnLeft 0");
+                Assert.InRange(truck.transform.eulerAngles.y, 300f, 355f);
                 ReInput.SetAxis("Truck_Brake", 1f);
                 game.Wait(3f);
                 ReInput.SetAxis("Truck_Brake", 0f);
@@ -242,6 +246,16 @@ namespace Game.Tests
                 game.Run("frames 2");
                 Assert.Same(truck.gameObject, Base.script_StreamingHandler.controlObject);
                 Assert.True(driver == null);
+
+                // Driven off in a turn, the trailer follows the truck's coupling.
+                ReadyToDrive(game, truck);
+                Vector3 parked = trailer.drawBar.transform.position;
+                game.Run("axis Truck_TurnLeft 1");
+                Hold(game, "Truck_Throttle", 6f);
+                Assert.True(Vector3.Distance(parked, trailer.drawBar.transform.position) > 5f);
+                Assert.InRange(trailer.drawBar.transform.eulerAngles.y, 180f, 355f);
+                Vector3 hitch = trailer.drawBarDrawbar.GetComponent<Script_AttachPoints>().attachPoint_Trailer.transform.position;
+                Assert.Equal(0f, Vector3.Distance(hitch, truck.GetComponent<Script_AttachPoints>().attachPoint_Trailer.transform.position), 1);
 
                 // The coupled trailer's lights follow the truck's.
                 Press(game, "Truck_Warnblink");
