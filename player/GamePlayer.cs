@@ -66,10 +66,14 @@ namespace Player
                 case "hold": Engine.HoldKey(arg); Rewired.ReInput.SetButton(arg, true); Engine.Frame(); return "";
                 case "release": Engine.ReleaseKey(arg); Rewired.ReInput.SetButton(arg, false); Engine.Frame(); return "";
                 case "action": Rewired.ReInput.PressButton(arg); Engine.Frame(); return "";
+                // A Rewired action's axis and Unity's input axis of that name (e.g. "Mouse X"); the value is the last word.
                 case "axis":
                     {
-                        string[] a = arg.Split(' ');
-                        Rewired.ReInput.SetAxis(a[0], float.Parse(a[1], CultureInfo.InvariantCulture));
+                        int cut = arg.LastIndexOf(' ');
+                        if (cut < 0 || !float.TryParse(arg.Substring(cut + 1), NumberStyles.Float, CultureInfo.InvariantCulture, out float value))
+                            return "usage: axis NAME VALUE (a number, e.g. axis Truck_TurnLeft 0.5)";
+                        Rewired.ReInput.SetAxis(arg.Substring(0, cut), value);
+                        Engine.SetAxis(arg.Substring(0, cut), value);
                         Engine.Frame();
                         return "";
                     }

@@ -291,9 +291,9 @@ namespace Game.Tests
                 Assert.Equal(GameHelper.Graphics.FOVCamOrbit, orbit.GetComponent<Camera>().fieldOfView);
                 Vector3 before = orbit.transform.position;
                 float distance = Vector3.Distance(before, truck.transform.position);
-                Engine.SetAxis("Mouse X", 1f);
+                Assert.Equal("", game.Run("axis Mouse X 1"));
                 game.Run("frames 10");
-                Engine.SetAxis("Mouse X", 0f);
+                game.Run("axis Mouse X 0");
                 Assert.NotEqual(before, orbit.transform.position);
                 Assert.Equal(distance, Vector3.Distance(orbit.transform.position, truck.transform.position), 2);
 
