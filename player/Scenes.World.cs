@@ -1,7 +1,8 @@
 // Scene 3, the world's objects: the sky dome with its clock and weather, the lights and lit windows that
 // follow the clock (bright from 18:00 to 6:00) and the season's foliage texture; the post-processing volume,
 // reflection probe and vegetation that the graphics options reach; the traffic handler with the lanes and the
-// pool of traffic vehicles, the navigation (A*) handler and the simulation of the hired drivers.
+// pool of traffic vehicles, the navigation (A*) handler, the simulation of the hired drivers, and a speed-limit
+// zone and speed camera.
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -124,6 +125,21 @@ namespace Player
             aStar.minDistance = 300f;
 
             new GameObject("EcoSimulation").AddComponent<Script_EcoSimulation>().averageSpeedInMetersPerSecond = 20f;
+
+            // A 30 km/h zone and a speed camera (its camera child takes the photo) on the road ahead of the first
+            // headquarters (quad 6,5), beyond the gas station and the repair shop.
+            GameObject zone = Zone<Script_NaviSystemMaxSpeed>("SpeedLimit");
+            zone.GetComponent<Script_NaviSystemMaxSpeed>().maxSpeed = 30f;
+            Place(zone, 6, 5, new Vector3(300f, 0f, 560f));
+            GameObject trap = Zone<Script_RadarTrap>("SpeedCamera");
+            Script_RadarTrap radar = trap.GetComponent<Script_RadarTrap>();
+            radar.go_radarTrapCam = Part(trap, "RadarTrapCam").gameObject;
+            radar.go_radarTrapCam.AddComponent<Camera>();
+            radar.go_radarTrapCam.SetActive(false);
+            radar.limitInKMH = 30f;
+            radar.toleranceInKMH = 3f;
+            radar.motoringFine = new[] { new MotoringFine { speedInKMHAboveLimit = 0f, money = 35f }, new MotoringFine { speedInKMHAboveLimit = 20f, money = 80f } };
+            Place(trap, 6, 5, new Vector3(300f, 0f, 660f));
         }
 
         // The traffic lanes as the editor serialized them: one straight lane along each edge of the

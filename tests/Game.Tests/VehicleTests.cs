@@ -376,24 +376,14 @@ namespace Game.Tests
                 Script_TruckFeatures truck = Level(game);
                 Drivetrain drivetrain = ReadyToDrive(game, truck);
                 Assert.Equal("50", truck.Navisystem.UI_SpeedMaxAllowed.text);
-                Ahead(truck, "SpeedLimit", 10f).AddComponent<Script_NaviSystemMaxSpeed>().maxSpeed = 10f;
-                GameObject trap = Ahead(truck, "SpeedCamera", 40f);
-                GameObject photo = new GameObject("RadarTrapCam");
-                photo.transform.SetParent(trap.transform, false);
-                photo.AddComponent<Camera>();
-                photo.SetActive(false);
-                Script_RadarTrap radar = trap.AddComponent<Script_RadarTrap>();
-                radar.go_radarTrapCam = photo;
-                radar.limitInKMH = 10f;
-                radar.toleranceInKMH = 2f;
-                radar.motoringFine = new[] { new MotoringFine { speedInKMHAboveLimit = 0f, money = 35f }, new MotoringFine { speedInKMHAboveLimit = 30f, money = 80f } };
                 float capital = Base.Profiles.Capital;
                 System.IO.File.SetLastWriteTimeUtc(Base.profileFilename, new System.DateTime(2000, 1, 1));
 
+                // Along the road ahead, through the 30 km/h zone and past its speed camera.
                 ReInput.SetButton("Truck_Throttle", true);
-                for (int i = 0; i < 600 && Base.Profiles.Capital == capital; i++) game.Run("frames 1");
+                for (int i = 0; i < 3000 && Base.Profiles.Capital == capital; i++) game.Run("frames 1");
                 ReInput.SetButton("Truck_Throttle", false);
-                Assert.Equal("10", truck.Navisystem.UI_SpeedMaxAllowed.text);
+                Assert.Equal("30", truck.Navisystem.UI_SpeedMaxAllowed.text);
                 Assert.Equal((int)(drivetrain.velo * 3.6f) + " km/h", truck.Navisystem.UI_Speed.text);
                 Assert.True(truck.Navisystem.UI_Background_badSpeed.activeSelf);
                 Assert.Equal(capital - 35f, Base.Profiles.Capital);
