@@ -249,7 +249,7 @@ namespace GamePlay
 
 
 
-            //loop through trucks and save their dynamic position
+            //loop through trucks and save their dynamic position, fuel and mileage
             int nNumBoughtTrucks = listBoughtTrucks.Count;
             for (int i = 0; i < nNumBoughtTrucks; i++)
             {
@@ -263,6 +263,8 @@ namespace GamePlay
                     boughtTruck.rotX = boughtTruck.goTruck.transform.rotation.eulerAngles.x;
                     boughtTruck.rotY = boughtTruck.goTruck.transform.rotation.eulerAngles.y;
                     boughtTruck.rotZ = boughtTruck.goTruck.transform.rotation.eulerAngles.z;
+                    boughtTruck.fuel = boughtTruck.goTruck.GetComponent<FuelTank>().currentFuel;
+                    boughtTruck.mileage = (int)boughtTruck.goTruck.GetComponent<Script_TruckFeatures>().Gesamtlaufleistung.Gesamtlaufleistung;
                 }
 
                 

@@ -292,7 +292,10 @@ namespace Game.Tests
                 mira.listAssignments[0].deliveryAssignment = mira.listAssignments[1];
                 mira.listAssignments[1].pickupAssignment = mira.listAssignments[0];
                 mira.listAssignments.Add(new Assignment { assignmentType = AssignmentType.Headquarter, headquarterID = 1 });
-                p.listBoughtTrucks[0].fuel = 80.5f; p.listBoughtTrucks[0].mileage = 1234; p.listBoughtTrucks[0].damageInPercent = 12.5f; p.listBoughtTrucks[0].maxAllowedSpeed = 80f;
+                // The save takes the fuel and the odometer from the truck in the level.
+                p.listBoughtTrucks[0].goTruck.GetComponent<FuelTank>().currentFuel = 80.5f;
+                p.listBoughtTrucks[0].goTruck.GetComponent<Script_TruckFeatures>().Gesamtlaufleistung.Gesamtlaufleistung = 1234.5f;
+                p.listBoughtTrucks[0].damageInPercent = 12.5f; p.listBoughtTrucks[0].maxAllowedSpeed = 80f;
                 EcoSystem.sendMail(1, true, 2, 1, 500, 50, 450);
                 p.listReceivedMails[1].isUnread = false;
                 p.save();
@@ -300,6 +303,7 @@ namespace Game.Tests
                 Restart(game);
                 Assert.Equal(before, Snapshot());
                 Assert.Equal(15.25f, Base.Profiles.TOD_Hour, 2);
+                Assert.Contains("truck 0 80.5 1234 12.5 80", before);
                 Assert.Same(Base.Profiles.listDrivers[1].listAssignments[1], Base.Profiles.listDrivers[1].listAssignments[0].deliveryAssignment);
             }
         }
