@@ -1,6 +1,6 @@
 // Issue 4 (delivery part): deliveries at the companies, the hired drivers' simulation, gas station and repair
-// shop, tutorial hints and warnings, and the new day, driven in a new profile as the player does. Driving
-// between places is not simulated: the truck (or the walking driver) is put where the player would have driven.
+// shop, tutorial hints and warnings, and the new day, driven in a new profile as the player does. The truck is
+// driven to the companies; elsewhere the truck (or the walking driver) is put where the player would have gone.
 using System.Collections.Generic;
 using System.Linq;
 using GameHelper;
@@ -29,11 +29,28 @@ namespace Game.Tests
             return EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[0];
         }
 
-        /// <summary>Puts the truck in the company's gate and lets the world stream around it.</summary>
+        /// <summary>Drives the truck (started first, in drive range) into the company's gate: steers toward it and brakes to a stop there.</summary>
         private static void DriveTo(GameRun game, Company company)
         {
-            Truck.transform.position = company.companyTrigger.transform.position;
-            game.Wait(1f);
+            Drivetrain drivetrain = Truck.GetComponent<Drivetrain>();
+            if (!drivetrain.startEngine)
+                foreach (string action in new[] { "Truck_ZuendungVor", "Truck_ZuendungVor", "Truck_ZuendungVor", "Truck_Handbremse" })
+                {
+                    game.Run("action " + action);
+                    game.Run("frames 2");
+                }
+            // The drive range (getting in puts it back to neutral).
+            game.Run("action Truck_FahrbereichDown");
+            game.Run("hold Truck_Throttle");
+            Vector3 to;
+            for (int i = 0; i < 2000 && ((to = Truck.transform.InverseTransformPoint(company.companyTrigger.transform.position)).magnitude > 8f || drivetrain.velo > 0f); i++)
+            {
+                game.Run("axis Truck_TurnRight " + Mathf.Clamp(Mathf.Atan2(to.x, to.z) * 2f, -1f, 1f));
+                game.Run("axis Truck_Brake " + (to.magnitude < drivetrain.velo * drivetrain.velo / 12f + 8f ? 1 : 0));
+                game.Run("frames 5");
+            }
+            game.Run("release Truck_Throttle");
+            game.Run("axis Truck_Brake 0");
         }
 
         /// <summary>Gets out of the truck (right mouse button) and walks into the company's office.</summary>
