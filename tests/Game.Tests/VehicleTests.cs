@@ -100,6 +100,10 @@ namespace Game.Tests
                 Hold(game, "Truck_Throttle", 4f);
                 Assert.True(drivetrain.velo > 1f);
                 Assert.Equal(Mathf.Round(drivetrain.velo * 3.6f).ToString(), truck.Bordcomputer.Speed.text);
+                Assert.Equal("", game.Run("axis Truck_TurnLeft 1"));
+                game.Wait(1f);
+                game.Run("axis Truck_TurnLeft 0");
+                Assert.InRange(truck.transform.eulerAngles.y, 300f, 355f);
                 ReInput.SetAxis("Truck_Brake", 1f);
                 game.Wait(3f);
                 ReInput.SetAxis("Truck_Brake", 0f);
@@ -243,6 +247,16 @@ namespace Game.Tests
                 Assert.Same(truck.gameObject, Base.script_StreamingHandler.controlObject);
                 Assert.True(driver == null);
 
+                // Driven off in a turn, the trailer follows the truck's coupling.
+                ReadyToDrive(game, truck);
+                Vector3 parked = trailer.drawBar.transform.position;
+                game.Run("axis Truck_TurnLeft 1");
+                Hold(game, "Truck_Throttle", 6f);
+                Assert.True(Vector3.Distance(parked, trailer.drawBar.transform.position) > 5f);
+                Assert.InRange(trailer.drawBar.transform.eulerAngles.y, 180f, 355f);
+                Vector3 hitch = trailer.drawBarDrawbar.GetComponent<Script_AttachPoints>().attachPoint_Trailer.transform.position;
+                Assert.Equal(0f, Vector3.Distance(hitch, truck.GetComponent<Script_AttachPoints>().attachPoint_Trailer.transform.position), 1);
+
                 // The coupled trailer's lights follow the truck's.
                 Press(game, "Truck_Warnblink");
                 Press(game, "Truck_ScheinwerferVor");
@@ -277,9 +291,9 @@ namespace Game.Tests
                 Assert.Equal(GameHelper.Graphics.FOVCamOrbit, orbit.GetComponent<Camera>().fieldOfView);
                 Vector3 before = orbit.transform.position;
                 float distance = Vector3.Distance(before, truck.transform.position);
-                Engine.SetAxis("Mouse X", 1f);
+                Assert.Equal("", game.Run("axis Mouse X 1"));
                 game.Run("frames 10");
-                Engine.SetAxis("Mouse X", 0f);
+                game.Run("axis Mouse X 0");
                 Assert.NotEqual(before, orbit.transform.position);
                 Assert.Equal(distance, Vector3.Distance(orbit.transform.position, truck.transform.position), 2);
 
@@ -362,24 +376,14 @@ namespace Game.Tests
                 Script_TruckFeatures truck = Level(game);
                 Drivetrain drivetrain = ReadyToDrive(game, truck);
                 Assert.Equal("50", truck.Navisystem.UI_SpeedMaxAllowed.text);
-                Ahead(truck, "SpeedLimit", 10f).AddComponent<Script_NaviSystemMaxSpeed>().maxSpeed = 10f;
-                GameObject trap = Ahead(truck, "SpeedCamera", 40f);
-                GameObject photo = new GameObject("RadarTrapCam");
-                photo.transform.SetParent(trap.transform, false);
-                photo.AddComponent<Camera>();
-                photo.SetActive(false);
-                Script_RadarTrap radar = trap.AddComponent<Script_RadarTrap>();
-                radar.go_radarTrapCam = photo;
-                radar.limitInKMH = 10f;
-                radar.toleranceInKMH = 2f;
-                radar.motoringFine = new[] { new MotoringFine { speedInKMHAboveLimit = 0f, money = 35f }, new MotoringFine { speedInKMHAboveLimit = 30f, money = 80f } };
                 float capital = Base.Profiles.Capital;
                 System.IO.File.SetLastWriteTimeUtc(Base.profileFilename, new System.DateTime(2000, 1, 1));
 
+                // Along the road ahead, through the 30 km/h zone and past its speed camera.
                 ReInput.SetButton("Truck_Throttle", true);
-                for (int i = 0; i < 600 && Base.Profiles.Capital == capital; i++) game.Run("frames 1");
+                for (int i = 0; i < 3000 && Base.Profiles.Capital == capital; i++) game.Run("frames 1");
                 ReInput.SetButton("Truck_Throttle", false);
-                Assert.Equal("10", truck.Navisystem.UI_SpeedMaxAllowed.text);
+                Assert.Equal("30", truck.Navisystem.UI_SpeedMaxAllowed.text);
                 Assert.Equal((int)(drivetrain.velo * 3.6f) + " km/h", truck.Navisystem.UI_Speed.text);
                 Assert.True(truck.Navisystem.UI_Background_badSpeed.activeSelf);
                 Assert.Equal(capital - 35f, Base.Profiles.Capital);
