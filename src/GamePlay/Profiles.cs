@@ -1665,6 +1665,7 @@ namespace GamePlay
 
                     ReceivedMail recvMail = listReceivedMails[listReceivedMails.Count - 1];
                     recvMail.companyID = companyID;
+                    recvMail.company = EcoSystem.getCompanyByID(companyID);
                 }
                 else if (myString == "receivedMail_goodID")
                 {
@@ -1672,6 +1673,7 @@ namespace GamePlay
 
                     ReceivedMail recvMail = listReceivedMails[listReceivedMails.Count - 1];
                     recvMail.goodID = goodID;
+                    recvMail.good = EcoSystem.getGoodByID(goodID);
                 }
                 else if (myString == "receivedMail_moneyToEarn")
                 {

@@ -439,7 +439,7 @@ namespace Game.Tests
                     a.goodLoaded, a.isSigned, a.headquarterID, a.boughtTrailerIndex, d.listAssignments.IndexOf(a.pickupAssignment), d.listAssignments.IndexOf(a.deliveryAssignment)))))))
             .Concat(p.listBoughtTrucks.Select(t => string.Join(" ", "truck", t.truck.id, t.fuel, t.mileage, t.damageInPercent, t.maxAllowedSpeed, t.currentBoughtTrailerIndex)))
             .Concat(p.listBoughtTrailer.Select(t => string.Join(" ", "trailer", t.trailer.id, t.damageInPercent)))
-            .Concat(p.listReceivedMails.Select(m => string.Join(" ", "mail", m.mailID, m.isUnread ? "unread" : "read", m.useCompany, m.companyID, m.goodID, m.moneyToEarn, m.moneyDeduction, m.finalMoneyToEarn))));
+            .Concat(p.listReceivedMails.Select(m => string.Join(" ", "mail", m.mailID, m.isUnread ? "unread" : "read", m.useCompany, m.company?.id, m.good?.id, m.moneyToEarn, m.moneyDeduction, m.finalMoneyToEarn))));
         }
     }
 }
