@@ -238,13 +238,14 @@ public class Script_MsgBox_AcceptAssignment : MonoBehaviour {
 
         assignment_Pickup.assignmentType = AssignmentType.Pickup;
 		// The pickup goes to the offer's startCompany and the delivery to its endCompany, while
-		// good, reputation, price and itemCount are copied unchanged onto both tasks.
+		// good, reputation, price, itemCount and distance are copied unchanged onto both tasks.
 		assignment_Pickup.company = EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].startCompany;
 		assignment_Pickup.good = EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].good;
 		assignment_Pickup.reputation = EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].reputation;
 		// The cast to int drops any fraction, so a completePrice of 1250.9 is stored as 1250.
 		assignment_Pickup.completePrice = (int)EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].completePrice;
 		assignment_Pickup.itemCount = EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].itemCount;
+		assignment_Pickup.distance = EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].distance;
 		// Both halves start unloaded, and the delivery is appended right after its pickup, so in
 		// list order the pickup always comes first.
 		assignment_Pickup.goodLoaded = false;
@@ -258,6 +259,7 @@ public class Script_MsgBox_AcceptAssignment : MonoBehaviour {
 		assignment_Delivery.reputation = EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].reputation;
 		assignment_Delivery.completePrice = (int)EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].completePrice;
 		assignment_Delivery.itemCount = EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].itemCount;
+		assignment_Delivery.distance = EcoSystem.listCompanies[companyIndex].listOfAvailableAssignments[selectedAvailableAssignmentID].distance;
 		assignment_Delivery.goodLoaded = false;
 
 		// Each half points at its partner and leaves the other link null, which lets later code

@@ -15,6 +15,7 @@ public class AvailableAssignment {
 	public bool			isRightClick;
 	public float		completePrice;
 	public float		reputation;
+	public float		distance;
 	
 	// constructor
 	public AvailableAssignment(Company startCompany, Company endCompany, Good good, bool isRightClick ) {
@@ -39,7 +40,7 @@ public class AvailableAssignment {
 		Vector3 endPos = new Vector3(xE, 0, zE);
 
 		float factorFromCompanies = 10f;
-		float distance = Vector3.Magnitude( startPos - endPos ) * factorFromCompanies;
+		distance = Vector3.Magnitude( startPos - endPos ) * factorFromCompanies;
 
 		// The int overload of Random.Range excludes the maximum, so itemCount runs from
 		// minItemCount to maxItemCount - 1.
