@@ -30,14 +30,16 @@ namespace Player
             Shapes["CompanyTrigger_FreightDocument"] = go => TriggerZone(go, new Vector3(4f, 4f, 4f), true);
         }
 
-        // The OK button carries its Button on its image; the scroll buttons' images sit under their Button.
+        // The OK button carries its Button on its image; the scroll buttons' images sit under their Button. A click
+        // calls the box's btn_X_PointerEnter and btn_X_PointerLeftClick.
         private static void SummaryButtons(GameObject go)
         {
-            go.transform.Find("btn_OK_Image").gameObject.AddComponent<Button>();
+            MonoBehaviour box = go.GetComponents<MonoBehaviour>().First();
+            Wire(go.transform.Find("btn_OK_Image").gameObject, box, "btn_OK_PointerLeftClick", "btn_OK_PointerEnter");
             foreach (string b in new[] { "btn_DetailItemScrollLeft", "btn_DetailItemScrollRight" })
             {
                 Transform button = Child(go.transform, b);
-                button.gameObject.AddComponent<Button>();
+                Wire(button.gameObject, box, b + "_PointerLeftClick", b + "_PointerEnter");
                 go.transform.Find(b + "_Image").SetParent(button, false);
                 go.transform.Find(b + "_Text").SetParent(button, false);
             }

@@ -52,7 +52,7 @@ namespace Game.Tests
             game.Run("hold Fire1");
             game.Run("frames 3");
             game.Run("release Fire1");
-            game.Run("key Return");
+            game.Run("click btn_OK_Image");
             game.Wait(0.1f);
         }
 
@@ -65,8 +65,9 @@ namespace Game.Tests
         }
 
         // Job 8: the freight papers are signed on foot at each company; the truck standing in the company's gate
-        // loads the goods, then delivers them: the summary shows, capital and reputation are paid, and the new
-        // level's mail arrives with the delivery mail.
+        // loads the goods, then delivers them: the summary shows (its scroll buttons page through the jobs of the
+        // stop, each with its distance), capital and reputation are paid, and the new level's mail arrives with the
+        // delivery mail.
         [Fact]
         public void SignedPickupAndDeliveryArePaidWithTheirSummaryAndMails()
         {
@@ -75,6 +76,10 @@ namespace Game.Tests
                 MenuSteps.StartNewProfile(game);
                 AvailableAssignment offer = Accept(0, 0);
                 Company farm = offer.startCompany, end = offer.endCompany;
+                // A second job from the farm, to the other company.
+                Base.script_MsgBox_AcceptAssignment.selectedAvailableAssignmentID = farm.listOfAvailableAssignments.FindIndex(a => a.endCompany != end);
+                Base.script_MsgBox_AcceptAssignment.btn_Yes_Click();
+                AvailableAssignment other = farm.listOfAvailableAssignments[Base.script_MsgBox_AcceptAssignment.selectedAvailableAssignmentID];
                 DriveTo(game, farm);
                 WalkToOffice(game, farm);
                 string pickup = "Pickup of '" + offer.good.name + "' (Farm Hansen)";
@@ -83,9 +88,14 @@ namespace Game.Tests
                 string summary = game.Show();
                 Assert.Contains("Assignment summary", summary);
                 Assert.Contains(pickup, summary);
-                Assert.Equal(offer.itemCount * offer.good.weight, Base.Profiles.listBoughtTrucks[0].loadedWeight);
-                Assert.Single(Player.listAssignments);
-                game.Run("key Return");
+                Assert.Contains(offer.distance.ToString(), summary);
+                game.Run("click btn_DetailItemScrollRight");
+                Assert.Contains("2/2", game.Show());
+                Assert.Contains(other.distance.ToString(), game.Show());
+                Assert.Equal(offer.itemCount * offer.good.weight + other.itemCount * other.good.weight, Base.Profiles.listBoughtTrucks[0].loadedWeight);
+                Assert.Equal(2, Player.listAssignments.Count);
+                game.Run("click btn_OK_Image");
+                Assert.False(Base.script_MsgBox_AssignmentSummary.gameObject.activeSelf);
                 GetBackIn(game);
 
                 float capital = Base.Profiles.Capital;
@@ -99,12 +109,12 @@ namespace Game.Tests
                 summary = game.Show();
                 Assert.Contains(delivery, summary);
                 Assert.Contains((int)offer.completePrice + " Euro", summary);
-                Assert.Empty(Player.listAssignments);
+                Assert.Single(Player.listAssignments);
                 Assert.Equal(capital + (int)offer.completePrice, Base.Profiles.Capital);
                 Assert.Equal(500, Base.Profiles.Reputation);
                 Assert.Equal(2, Base.Profiles.level);
                 Assert.Equal(new[] { 3, 1, 0 }, Base.Profiles.listReceivedMails.Select(m => m.mail.id));
-                Assert.Equal(0f, Base.Profiles.listBoughtTrucks[0].loadedWeight);
+                Assert.Equal(other.itemCount * other.good.weight, Base.Profiles.listBoughtTrucks[0].loadedWeight);
             }
         }
 
