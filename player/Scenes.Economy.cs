@@ -1,6 +1,7 @@
 // Scene 3, the logistics world map: the map root (the company, headquarters, trailer and driver markers
 // are placed under it by the logistics screen), its camera above the map, the headquarters' name labels,
-// the checkered flag of the first job's destination and the player's marker.
+// the checkered flag of the first job's destination and the player's marker; at each headquarters the
+// delivery areas where bought trucks and trailers appear (they count the vehicles standing in them).
 using System.Linq;
 using GameHelper;
 using GameHelper.Economy;
@@ -35,6 +36,16 @@ namespace Player
             poi.checkeredFlag.transform.SetParent(map, false);
             poi.controlObjectPOI = new GameObject("PlayerPOI");
             poi.controlObjectPOI.transform.SetParent(map, false);
+
+            foreach (Headquarter h in EcoSystem.listHeadquarter)
+            {
+                GameObject truckArea = Zone<Script_TriggerBuyTruck>("TriggerBuyTruck_" + h.id);
+                truckArea.GetComponent<Script_TriggerBuyTruck>().headquarterID = h.id;
+                Place(truckArea, h.justBoughtTruck_quadX, h.justBoughtTruck_quadZ, new Vector3(h.justBoughtTruck_posX, h.justBoughtTruck_posY, h.justBoughtTruck_posZ));
+                GameObject trailerArea = Zone<Script_TriggerBuyTrailer>("TriggerBuyTrailer_" + h.id);
+                trailerArea.GetComponent<Script_TriggerBuyTrailer>().headquarterID = h.id;
+                Place(trailerArea, h.justBoughtTrailer_quadX, h.justBoughtTrailer_quadZ, new Vector3(h.justBoughtTrailer_posX, h.justBoughtTrailer_posY, h.justBoughtTrailer_posZ));
+            }
         }
     }
 }

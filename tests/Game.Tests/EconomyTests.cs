@@ -158,7 +158,8 @@ namespace Game.Tests
         }
 
         // Job 6: trucks and trailers are bought with a signature, a trailer hitched, a truck given to a driver with
-        // jobs (the reputation box), the player switched to another truck and a repaint chosen.
+        // jobs (the reputation box), the player switched to another truck and a repaint chosen; a second trailer is
+        // bought once the first has left the headquarters' delivery area (the level loads it at its truck).
         [Fact]
         public void VehiclesAreBoughtHitchedGivenSwitchedAndRepainted()
         {
@@ -215,6 +216,8 @@ namespace Game.Tests
                 Run(game, "click btn_SwitchTruck", "click btn_Yes");
                 WaitForDriving(game);
                 Assert.Equal(1, Base.Profiles.listDrivers[0].currentBoughtTruckIndex);
+                BuyFirstTrailer(game);
+                Assert.Equal(2, Base.Profiles.listBoughtTrailer.Count);
             }
         }
 
