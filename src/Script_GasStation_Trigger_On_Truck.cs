@@ -3,7 +3,7 @@ using GameHelper;
 
 /// <summary>
 /// Refuels the truck and charges the profile while the left mouse button is held inside the
-/// trigger.
+/// trigger and the truck stands at a gas station.
 /// </summary>
 public class Script_GasStation_Trigger_On_Truck : MonoBehaviour
 {
@@ -28,7 +28,7 @@ public class Script_GasStation_Trigger_On_Truck : MonoBehaviour
 	// Update is called once per frame
 	void Update()
 	{
-		if(TriggerInside)
+		if(TriggerInside && base.gameObject.transform.parent.gameObject.GetComponent<Script_TruckFeatures>().DieselVorrat.isInGasStation)
 		{
 			if(Input.GetButton("LMB"))
 			{

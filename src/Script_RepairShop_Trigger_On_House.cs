@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// While the player holds LMB inside the trigger, charges for repairing the current truck and
-/// clears its damage.
+/// While the player holds LMB inside the trigger and the truck stands in a repair shop, charges
+/// for repairing the current truck and clears its damage.
 /// </summary>
 public class Script_RepairShop_Trigger_On_House : MonoBehaviour
 {
@@ -23,7 +23,7 @@ public class Script_RepairShop_Trigger_On_House : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        if (TriggerInside && theCollidedObject != null)
+        if (TriggerInside && theCollidedObject != null && base.gameObject.transform.parent.gameObject.GetComponent<Script_TruckFeatures>().Repair.isInRepairShop)
         {
             if (Input.GetButton("LMB"))
             {

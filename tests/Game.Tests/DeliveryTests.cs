@@ -56,6 +56,20 @@ namespace Game.Tests
             game.Wait(0.1f);
         }
 
+        private static void Walk(GameRun game, string axis, float seconds)
+        {
+            Rewired.ReInput.SetAxis(axis, 1f);
+            game.Wait(seconds);
+            Rewired.ReInput.SetAxis(axis, 0f);
+        }
+
+        private static void HoldLMB(GameRun game, float seconds)
+        {
+            game.Run("hold LMB");
+            game.Wait(seconds);
+            game.Run("release LMB");
+        }
+
         private static void GetBackIn(GameRun game)
         {
             Base.script_StreamingHandler.controlObject.transform.position = Truck.transform.Find("Trigger_Driver").position;
@@ -146,7 +160,7 @@ namespace Game.Tests
         }
 
         // Job 10: the gas station's hint shows the tank; refuelling at the tank costs money. The repair shop's hint
-        // shows the damage; repairing costs damage share times a fifth of the truck's price.
+        // shows the damage; repairing costs damage share times a fifth of the truck's price. Elsewhere neither is done.
         [Fact]
         public void GasStationAndRepairShopShowTheirHintsAndCharge()
         {
@@ -154,17 +168,26 @@ namespace Game.Tests
             {
                 MenuSteps.StartNewProfile(game);
                 FuelTank tank = Truck.GetComponent<FuelTank>();
+                // At the headquarters: LMB at the tank, then at the truck's right rear (the repair spot).
+                Base.Profiles.listBoughtTrucks[0].damageInPercent = 40.5f;
+                float fuel = tank.currentFuel, capital = Base.Profiles.Capital;
+                game.Run("key Mouse1");
+                Walk(game, "TruckDriver_StepRight", 0.8f);
+                HoldLMB(game, 1f);
+                Walk(game, "TruckDriver_Forward", 1.7f);
+                Walk(game, "TruckDriver_StepRight", 1f);
+                HoldLMB(game, 0.2f);
+                Assert.Equal((fuel, capital, 40.5f), (tank.currentFuel, Base.Profiles.Capital, Base.Profiles.listBoughtTrucks[0].damageInPercent));
+                GetBackIn(game);
+
                 Truck.transform.position = GameObject.Find("GasStation").transform.position;
                 game.Wait(0.1f);
                 Assert.Contains("Gas station", game.Show());
                 game.Run("key Mouse1");
-                Rewired.ReInput.SetAxis("TruckDriver_StepRight", 1f);
-                game.Wait(0.8f);
-                Rewired.ReInput.SetAxis("TruckDriver_StepRight", 0f);
-                float fuel = tank.currentFuel, capital = Base.Profiles.Capital;
-                game.Run("hold LMB");
-                game.Wait(1f);
-                game.Run("release LMB");
+                Walk(game, "TruckDriver_StepRight", 0.8f);
+                fuel = tank.currentFuel;
+                capital = Base.Profiles.Capital;
+                HoldLMB(game, 1f);
                 float litres = tank.currentFuel - fuel;
                 Assert.True(litres > 40f);
                 Assert.InRange(Base.Profiles.Capital, capital - litres * 1.089f - 1f, capital - litres * 1.089f + 1f);
@@ -179,9 +202,7 @@ namespace Game.Tests
                 Assert.Contains("40.5 %", game.Show());
                 capital = Base.Profiles.Capital;
                 game.Run("key Mouse0");
-                game.Run("hold LMB");
-                game.Wait(0.2f);
-                game.Run("release LMB");
+                HoldLMB(game, 0.2f);
                 Assert.InRange(Base.Profiles.Capital, capital - 0.405f * 95000f / 5f - 1f, capital - 0.405f * 95000f / 5f + 1f);
                 Assert.Equal(0f, Base.Profiles.listBoughtTrucks[0].damageInPercent);
             }
