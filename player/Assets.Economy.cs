@@ -89,9 +89,11 @@ namespace Player
                 Group(go, "ListAvailableEmployees", "AvailableEmployees");
                 Group(go, "ListHireEmployees", "HireEmployees");
             };
-            // The vehicles screen's seven lists, each holding its buttons, texts, rows and info.
+            // The vehicles screen's seven lists, each holding its buttons, texts, rows and info; its warning text on its warning.
             Shapes["Menu_Company_Vehicles"] = go =>
             {
+                Script_Menu_Company_Vehicles s = go.GetComponent<Script_Menu_Company_Vehicles>();
+                s.warning_Text.transform.SetParent(s.goWarning.transform, false);
                 CompanyUi(go);
                 string[] lists = { "ListTrucksOwn", "ListTrailerOwn", "ListTrucksBuyable", "ListTrailerBuyable", "ListChangeTrailer", "ListChangeDriver", "ListRepaints" };
                 string[] panels = { "OwnTrucks", "OwnTrailer", "BuyableTrucks", "BuyableTrailer", "ChangeTrailer", "ChangeDriver", "Repaints" };
