@@ -69,8 +69,22 @@ namespace Game.Tests
             game.Run("hold Fire1");
             game.Run("frames 3");
             game.Run("release Fire1");
-            game.Run("key Return");
+            game.Run("click btn_OK_Image");
             game.Wait(0.1f);
+        }
+
+        private static void Walk(GameRun game, string axis, float seconds)
+        {
+            Rewired.ReInput.SetAxis(axis, 1f);
+            game.Wait(seconds);
+            Rewired.ReInput.SetAxis(axis, 0f);
+        }
+
+        private static void HoldLMB(GameRun game, float seconds)
+        {
+            game.Run("hold LMB");
+            game.Wait(seconds);
+            game.Run("release LMB");
         }
 
         private static void GetBackIn(GameRun game)
@@ -82,8 +96,9 @@ namespace Game.Tests
         }
 
         // Job 8: the freight papers are signed on foot at each company; the truck standing in the company's gate
-        // loads the goods, then delivers them: the summary shows, capital and reputation are paid, and the new
-        // level's mail arrives with the delivery mail.
+        // loads the goods, then delivers them: the summary shows (its scroll buttons page through the jobs of the
+        // stop, each with its distance), capital and reputation are paid, and the new level's mail arrives with the
+        // delivery mail.
         [Fact]
         public void SignedPickupAndDeliveryArePaidWithTheirSummaryAndMails()
         {
@@ -92,6 +107,10 @@ namespace Game.Tests
                 MenuSteps.StartNewProfile(game);
                 AvailableAssignment offer = Accept(0, 0);
                 Company farm = offer.startCompany, end = offer.endCompany;
+                // A second job from the farm, to the other company.
+                Base.script_MsgBox_AcceptAssignment.selectedAvailableAssignmentID = farm.listOfAvailableAssignments.FindIndex(a => a.endCompany != end);
+                Base.script_MsgBox_AcceptAssignment.btn_Yes_Click();
+                AvailableAssignment other = farm.listOfAvailableAssignments[Base.script_MsgBox_AcceptAssignment.selectedAvailableAssignmentID];
                 DriveTo(game, farm);
                 WalkToOffice(game, farm);
                 string pickup = "Pickup of '" + offer.good.name + "' (Farm Hansen)";
@@ -100,9 +119,14 @@ namespace Game.Tests
                 string summary = game.Show();
                 Assert.Contains("Assignment summary", summary);
                 Assert.Contains(pickup, summary);
-                Assert.Equal(offer.itemCount * offer.good.weight, Base.Profiles.listBoughtTrucks[0].loadedWeight);
-                Assert.Single(Player.listAssignments);
-                game.Run("key Return");
+                Assert.Contains(offer.distance.ToString(), summary);
+                game.Run("click btn_DetailItemScrollRight");
+                Assert.Contains("2/2", game.Show());
+                Assert.Contains(other.distance.ToString(), game.Show());
+                Assert.Equal(offer.itemCount * offer.good.weight + other.itemCount * other.good.weight, Base.Profiles.listBoughtTrucks[0].loadedWeight);
+                Assert.Equal(2, Player.listAssignments.Count);
+                game.Run("click btn_OK_Image");
+                Assert.False(Base.script_MsgBox_AssignmentSummary.gameObject.activeSelf);
                 GetBackIn(game);
 
                 float capital = Base.Profiles.Capital;
@@ -116,12 +140,12 @@ namespace Game.Tests
                 summary = game.Show();
                 Assert.Contains(delivery, summary);
                 Assert.Contains((int)offer.completePrice + " Euro", summary);
-                Assert.Empty(Player.listAssignments);
+                Assert.Single(Player.listAssignments);
                 Assert.Equal(capital + (int)offer.completePrice, Base.Profiles.Capital);
                 Assert.Equal(500, Base.Profiles.Reputation);
                 Assert.Equal(2, Base.Profiles.level);
                 Assert.Equal(new[] { 3, 1, 0 }, Base.Profiles.listReceivedMails.Select(m => m.mail.id));
-                Assert.Equal(0f, Base.Profiles.listBoughtTrucks[0].loadedWeight);
+                Assert.Equal(other.itemCount * other.good.weight, Base.Profiles.listBoughtTrucks[0].loadedWeight);
             }
         }
 
@@ -153,7 +177,7 @@ namespace Game.Tests
         }
 
         // Job 10: the gas station's hint shows the tank; refuelling at the tank costs money. The repair shop's hint
-        // shows the damage; repairing costs damage share times a fifth of the truck's price.
+        // shows the damage; repairing costs damage share times a fifth of the truck's price. Elsewhere neither is done.
         [Fact]
         public void GasStationAndRepairShopShowTheirHintsAndCharge()
         {
@@ -161,17 +185,26 @@ namespace Game.Tests
             {
                 MenuSteps.StartNewProfile(game);
                 FuelTank tank = Truck.GetComponent<FuelTank>();
+                // At the headquarters: LMB at the tank, then at the truck's right rear (the repair spot).
+                Base.Profiles.listBoughtTrucks[0].damageInPercent = 40.5f;
+                float fuel = tank.currentFuel, capital = Base.Profiles.Capital;
+                game.Run("key Mouse1");
+                Walk(game, "TruckDriver_StepRight", 0.8f);
+                HoldLMB(game, 1f);
+                Walk(game, "TruckDriver_Forward", 1.7f);
+                Walk(game, "TruckDriver_StepRight", 1f);
+                HoldLMB(game, 0.2f);
+                Assert.Equal((fuel, capital, 40.5f), (tank.currentFuel, Base.Profiles.Capital, Base.Profiles.listBoughtTrucks[0].damageInPercent));
+                GetBackIn(game);
+
                 Truck.transform.position = GameObject.Find("GasStation").transform.position;
                 game.Wait(0.1f);
                 Assert.Contains("Gas station", game.Show());
                 game.Run("key Mouse1");
-                Rewired.ReInput.SetAxis("TruckDriver_StepRight", 1f);
-                game.Wait(0.8f);
-                Rewired.ReInput.SetAxis("TruckDriver_StepRight", 0f);
-                float fuel = tank.currentFuel, capital = Base.Profiles.Capital;
-                game.Run("hold LMB");
-                game.Wait(1f);
-                game.Run("release LMB");
+                Walk(game, "TruckDriver_StepRight", 0.8f);
+                fuel = tank.currentFuel;
+                capital = Base.Profiles.Capital;
+                HoldLMB(game, 1f);
                 float litres = tank.currentFuel - fuel;
                 Assert.True(litres > 40f);
                 Assert.InRange(Base.Profiles.Capital, capital - litres * 1.089f - 1f, capital - litres * 1.089f + 1f);
@@ -186,9 +219,7 @@ namespace Game.Tests
                 Assert.Contains("40.5 %", game.Show());
                 capital = Base.Profiles.Capital;
                 game.Run("key Mouse0");
-                game.Run("hold LMB");
-                game.Wait(0.2f);
-                game.Run("release LMB");
+                HoldLMB(game, 0.2f);
                 Assert.InRange(Base.Profiles.Capital, capital - 0.405f * 95000f / 5f - 1f, capital - 0.405f * 95000f / 5f + 1f);
                 Assert.Equal(0f, Base.Profiles.listBoughtTrucks[0].damageInPercent);
             }

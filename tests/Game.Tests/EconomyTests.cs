@@ -158,7 +158,8 @@ namespace Game.Tests
         }
 
         // Job 6: trucks and trailers are bought with a signature, a trailer hitched, a truck given to a driver with
-        // jobs (the reputation box), the player switched to another truck and a repaint chosen.
+        // jobs (the reputation box), the player switched to another truck and a repaint chosen; a second trailer is
+        // bought once the first has left the headquarters' delivery area (the level loads it at its truck).
         [Fact]
         public void VehiclesAreBoughtHitchedGivenSwitchedAndRepainted()
         {
@@ -215,6 +216,8 @@ namespace Game.Tests
                 Run(game, "click btn_SwitchTruck", "click btn_Yes");
                 WaitForDriving(game);
                 Assert.Equal(1, Base.Profiles.listDrivers[0].currentBoughtTruckIndex);
+                BuyFirstTrailer(game);
+                Assert.Equal(2, Base.Profiles.listBoughtTrailer.Count);
             }
         }
 
@@ -443,7 +446,7 @@ namespace Game.Tests
                     a.goodLoaded, a.isSigned, a.headquarterID, a.boughtTrailerIndex, d.listAssignments.IndexOf(a.pickupAssignment), d.listAssignments.IndexOf(a.deliveryAssignment)))))))
             .Concat(p.listBoughtTrucks.Select(t => string.Join(" ", "truck", t.truck.id, t.fuel, t.mileage, t.damageInPercent, t.maxAllowedSpeed, t.currentBoughtTrailerIndex)))
             .Concat(p.listBoughtTrailer.Select(t => string.Join(" ", "trailer", t.trailer.id, t.damageInPercent)))
-            .Concat(p.listReceivedMails.Select(m => string.Join(" ", "mail", m.mailID, m.isUnread ? "unread" : "read", m.useCompany, m.companyID, m.goodID, m.moneyToEarn, m.moneyDeduction, m.finalMoneyToEarn))));
+            .Concat(p.listReceivedMails.Select(m => string.Join(" ", "mail", m.mailID, m.isUnread ? "unread" : "read", m.useCompany, m.company?.id, m.good?.id, m.moneyToEarn, m.moneyDeduction, m.finalMoneyToEarn))));
         }
     }
 }
