@@ -27,8 +27,12 @@ namespace GameHelper
 
 		public static void addAStarQueueItem(int driverIndex, int acceptedAssignmentIndex, Node nodeStart, Node nodeEnd)
 		{
-			AStarQueue.removeSameAssignment(Base.Profiles.listDrivers[driverIndex].listAssignments[acceptedAssignmentIndex]);
-			AStarQueue.listAStarQueueItem.Add(new AStarQueueItem(Base.Profiles.listDrivers[driverIndex].listAssignments[acceptedAssignmentIndex], nodeStart, nodeEnd));
+			// The callback removes item 0 on the pool thread, so the list is locked while it changes.
+			lock (AStarQueue.listAStarQueueItem)
+			{
+				AStarQueue.removeSameAssignment(Base.Profiles.listDrivers[driverIndex].listAssignments[acceptedAssignmentIndex]);
+				AStarQueue.listAStarQueueItem.Add(new AStarQueueItem(Base.Profiles.listDrivers[driverIndex].listAssignments[acceptedAssignmentIndex], nodeStart, nodeEnd));
+			}
 		}
 
 		private static void removeSameAssignment(Assignment assignment)
@@ -107,7 +111,7 @@ namespace GameHelper
 			}
 			// Item 0 must still be the item whose path was just worked out; nothing should insert
 			// before it while the calculation runs.
-			AStarQueue.listAStarQueueItem.RemoveAt(0);
+			lock (AStarQueue.listAStarQueueItem) AStarQueue.listAStarQueueItem.RemoveAt(0);
 			AStarQueue.isCurrentlyCalculating = false;
 		}
 	}
