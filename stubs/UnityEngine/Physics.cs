@@ -1,6 +1,7 @@
 // Stand-in for Unity's physics. Nothing is simulated: colliders have axis-aligned bounds from their
-// transform; each fixed step a Rigidbody moves by its velocity, and a trigger collider raises
-// OnTriggerEnter/Stay/Exit on both objects while the bounds of another collider overlap it.
+// transform; each fixed step a Rigidbody takes the position set on it and moves by its velocity, and a
+// trigger collider raises OnTriggerEnter/Stay/Exit on both objects while the bounds of another collider
+// overlap it.
 // Raycasts and linecasts test against collider bounds.
 using System;
 using System.Collections.Generic;
@@ -102,7 +103,9 @@ namespace UnityEngine
         public RigidbodyConstraints constraints { get; set; }
         public bool freezeRotation { get; set; }
 
-        public Vector3 position { get { return transform.position; } set { transform.position = value; } }
+        // As in Unity, a position set on the body reaches its transform at the next physics step.
+        internal Vector3? m_Position;
+        public Vector3 position { get { return m_Position ?? transform.position; } set { m_Position = value; } }
 
         public void MovePosition(Vector3 position) => transform.position = position;
 
@@ -198,6 +201,8 @@ namespace UnityEngine
             foreach (Object o in FindAll(typeof(Rigidbody), false))
             {
                 Rigidbody rb = (Rigidbody)o;
+                if (rb.m_Position.HasValue) rb.transform.position = rb.m_Position.Value;
+                rb.m_Position = null;
                 if (!rb.isKinematic && rb.velocity.sqrMagnitude > 0f) rb.transform.position += rb.velocity * Time.fixedDeltaTime;
             }
             List<Collider> all = new List<Collider>(LiveColliders());
