@@ -173,16 +173,16 @@ namespace Player
             traffic.getNextSubLanesForAllSubLanes();
         }
 
-        // A traffic car: the AI controller on a rigidbody with its centre of gravity, target reacher, licence
-        // plates and the corners of its outline (A-D, and E-F across the road 5 m ahead), two axles of wheel
-        // colliders, a body collider that the traffic-light and right-of-way triggers see, and one lamp in each
-        // group of lights.
+        // A traffic car: the AI controller on a rigidbody of 1200 kg with its centre of gravity, target reacher,
+        // licence plates and the corners of its outline (A-D, and E-F across the road 5 m ahead), two axles of wheel
+        // colliders 2.6 m apart, a body collider that the traffic-light and right-of-way triggers see, and one lamp
+        // in each group of lights.
         private static GameObject TrafficCar()
         {
             return Engine.BuildAsset(() =>
             {
                 GameObject go = new GameObject("AIVehicle_Car");
-                go.AddComponent<Rigidbody>();
+                go.AddComponent<Rigidbody>().mass = 1200f;
                 Script_AICarController car = go.AddComponent<Script_AICarController>();
                 car.CoG = Part(go, "CoG").gameObject;
                 car.targetPointReacher = Part(go, "TargetPointReacher");
@@ -194,7 +194,7 @@ namespace Player
                 car.subLaneIntersectPoint_F = Corner(go, "F", 1f, 5f);
                 car.text_licencePlateFront = Part(go, "LicencePlateFront").gameObject.AddComponent<UnityEngine.UI.Text>();
                 car.text_licencePlateBack = Part(go, "LicencePlateBack").gameObject.AddComponent<UnityEngine.UI.Text>();
-                car.axleInfos = new List<AxleInfo> { Axle(go, "Front", true, false), Axle(go, "Rear", false, true) };
+                car.axleInfos = new List<AxleInfo> { Axle(go, "Front", 1.3f, true, false), Axle(go, "Rear", -1.3f, false, true) };
                 car.Master_DrivingLights = new[] { Part(go, "DrivingLight").gameObject };
                 car.Master_BrakeLights = new[] { Part(go, "BrakeLight").gameObject };
                 car.Master_BlinkerLightsLeft = new[] { Part(go, "BlinkerLeft").gameObject };
@@ -213,14 +213,21 @@ namespace Player
             });
         }
 
-        private static AxleInfo Axle(GameObject car, string name, bool steering, bool motor)
+        private static AxleInfo Axle(GameObject car, string name, float z, bool steering, bool motor)
             => new AxleInfo
             {
-                leftWheel = Part(car, name + "Left").gameObject.AddComponent<WheelCollider>(),
-                rightWheel = Part(car, name + "Right").gameObject.AddComponent<WheelCollider>(),
+                leftWheel = Wheel(car, name + "Left", -0.8f, z),
+                rightWheel = Wheel(car, name + "Right", 0.8f, z),
                 steering = steering,
                 motor = motor,
             };
+
+        private static WheelCollider Wheel(GameObject car, string name, float x, float z)
+        {
+            Transform t = Part(car, name);
+            t.localPosition = new Vector3(x, 0f, z);
+            return t.gameObject.AddComponent<WheelCollider>();
+        }
 
         private static Transform Corner(GameObject car, string name, float x, float z)
         {

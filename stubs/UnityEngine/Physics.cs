@@ -1,7 +1,7 @@
 // Stand-in for Unity's physics. Nothing is simulated: colliders have axis-aligned bounds from their
-// transform; each fixed step a Rigidbody takes the position set on it and moves by its velocity, and a
-// trigger collider raises OnTriggerEnter/Stay/Exit on both objects while the bounds of another collider
-// overlap it.
+// transform; each fixed step a Rigidbody takes the position set on it, a body on wheel colliders is driven by
+// them (WheelCollider.Drive), a Rigidbody moves by its velocity, and a trigger collider raises
+// OnTriggerEnter/Stay/Exit on both objects while the bounds of another collider overlap it.
 // Raycasts and linecasts test against collider bounds.
 using System;
 using System.Collections.Generic;
@@ -203,6 +203,8 @@ namespace UnityEngine
                 Rigidbody rb = (Rigidbody)o;
                 if (rb.m_Position.HasValue) rb.transform.position = rb.m_Position.Value;
                 rb.m_Position = null;
+                WheelCollider[] wheels = rb.GetComponentsInChildren<WheelCollider>();
+                if (!rb.isKinematic && wheels.Length > 0) WheelCollider.Drive(rb, wheels);
                 if (!rb.isKinematic && rb.velocity.sqrMagnitude > 0f) rb.transform.position += rb.velocity * Time.fixedDeltaTime;
             }
             List<Collider> all = new List<Collider>(LiveColliders());
