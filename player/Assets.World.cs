@@ -47,9 +47,10 @@ namespace Player
         }
 
         // A crossing of the road graph at one of its knots (the piece is laid out from the tile's corner): a
-        // trigger with its hold line 10 m out on each of the four lanes that end there (from the east, west, north
-        // and south) and a street light. With lights, the east-west and the north-south approaches take turns at
-        // green (22 s cycle); without, the north and south approaches give way to the east-west road.
+        // trigger over the last 24 m of each of the four lanes that come in there (from the east, west, north and
+        // south; each lane 2 m to the right of the road's centre line) up to its hold line 10 m out, and a street
+        // light. With lights, the east-west and the north-south approaches take turns at green (22 s cycle);
+        // without, the north and south approaches give way to the east-west road.
         private static GameObject Crossing(string name, Vector3 knot, bool lights)
         {
             GameObject go = new GameObject(name);
@@ -59,13 +60,14 @@ namespace Player
             for (int i = 0; i < 4; i++)
             {
                 approaches[i] = Child(go.transform, "Approach" + i).gameObject;
-                approaches[i].transform.localPosition = from[i] * 22f;
+                Vector3 lane = Vector3.Cross(Vector3.up, -from[i]) * 2f;
+                approaches[i].transform.localPosition = from[i] * 22f + lane;
                 approaches[i].transform.localRotation = Quaternion.LookRotation(-from[i]);
                 BoxCollider box = approaches[i].AddComponent<BoxCollider>();
                 box.isTrigger = true;
-                box.size = new Vector3(24f, 4f, 24f);
+                box.size = new Vector3(4f, 4f, 24f);
                 Transform holdLine = Child(go.transform, "HoldLine" + i);
-                holdLine.localPosition = from[i] * 10f;
+                holdLine.localPosition = from[i] * 10f + lane;
                 if (lights) approaches[i].AddComponent<Script_TrafficAI_TrafficLight_Trigger>().holdLine = holdLine.gameObject;
                 else approaches[i].AddComponent<Script_TrafficAI_RightOfWay_Trigger>().holdLine = holdLine.gameObject;
             }

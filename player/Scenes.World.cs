@@ -126,9 +126,11 @@ namespace Player
             new GameObject("EcoSimulation").AddComponent<Script_EcoSimulation>().averageSpeedInMetersPerSecond = 20f;
         }
 
-        // The traffic lanes as the editor serialized them: one straight lane along each edge of the
-        // navigation graph (data/knots.dat, whose knots are the ends of the lanes), kept by the tile of its
-        // first knot with its points local to that tile; the tiles around the graph are empty.
+        // The traffic lanes as the editor serialized them, along each edge of the navigation graph (data/knots.dat):
+        // the road's centre line, whose ends are the knots, for the routes (no vehicle type drives it), and the
+        // cars' lane 2 m to the right of the direction of travel, from 10 m after one knot to 10 m before the
+        // next; at each knot a turn lane joins it to each lane going on (back only at a dead end). Each lane is
+        // kept by the tile of its start with its points local to that tile; the tiles around the graph are empty.
         private static void BuildLanes(Script_TrafficAIHandler traffic)
         {
             List<Vector3> knots = new List<Vector3>();
@@ -151,19 +153,31 @@ namespace Player
             traffic.ArrayOffsetZ = -minZ;
             traffic.trafficAIQuadData = Enumerable.Range(0, sizeX)
                 .Select(x => new MasterArray { zIndex = Enumerable.Range(0, sizeZ).Select(z => new TrafficAIQuadData()).ToArray() }).ToArray();
-            foreach ((int a, int b) in edges)
+            void Lane(string name, Vector3 start, Vector3 end, Vector3 startHandle, Vector3 endHandle, bool cars)
             {
-                int qx = Tile(knots[a].x), qz = Tile(knots[a].z);
-                Vector3 tile = new Vector3(qx * 1200f, 0f, qz * 1200f);
-                Vector3 from = knots[a] - tile, to = knots[b] - tile, handle = (to - from) / 3f;
+                int qx = Tile(start.x), qz = Tile(start.z);
+                Vector3 tile = new Vector3(qx * 1200f, 0f, qz * 1200f), from = start - tile, to = end - tile;
                 TrafficAIQuadData quad = traffic.trafficAIQuadData[qx - minX].zIndex[qz - minZ];
-                quad.listLaneMarker.Add(new LaneMarker { posX = from.x, posY = from.y, posZ = from.z, bezierPosX = from.x + handle.x, bezierPosY = from.y, bezierPosZ = from.z + handle.z });
-                quad.listLaneMarker.Add(new LaneMarker { posX = to.x, posY = to.y, posZ = to.z, bezierPosX = to.x + handle.x, bezierPosY = to.y, bezierPosZ = to.z + handle.z });
-                LaneConnection lane = new LaneConnection { name = "lane_" + a + "_" + b, numSubPoints = 3, LaneMarkerIndex1 = quad.listLaneMarker.Count - 2, LaneMarkerIndex2 = quad.listLaneMarker.Count - 1 };
+                quad.listLaneMarker.Add(new LaneMarker { posX = from.x, posY = from.y, posZ = from.z, bezierPosX = from.x + startHandle.x, bezierPosY = from.y, bezierPosZ = from.z + startHandle.z });
+                quad.listLaneMarker.Add(new LaneMarker { posX = to.x, posY = to.y, posZ = to.z, bezierPosX = to.x + endHandle.x, bezierPosY = to.y, bezierPosZ = to.z + endHandle.z });
+                LaneConnection lane = new LaneConnection { name = name, numSubPoints = 3, LaneMarkerIndex1 = quad.listLaneMarker.Count - 2, LaneMarkerIndex2 = quad.listLaneMarker.Count - 1 };
                 SubLaneConnection sub = new SubLaneConnection { indexX = qx, indexZ = qz, Speed = 50 };
-                sub.vehicleType[(int)VehicleType.Car] = true;
+                sub.vehicleType[(int)VehicleType.Car] = cars;
                 lane.listSubLaneConnection.Add(sub);
                 quad.listLaneConnection.Add(lane);
+            }
+            Vector3 Dir(int a, int b) => (knots[b] - knots[a]).normalized;
+            Vector3 Start(int a, int b) => knots[a] + Dir(a, b) * 10f + Vector3.Cross(Vector3.up, Dir(a, b)) * 2f;
+            Vector3 End(int a, int b) => Start(a, b) + knots[b] - knots[a] - Dir(a, b) * 20f;
+            foreach ((int a, int b) in edges)
+            {
+                Lane("road_" + a + "_" + b, knots[a], knots[b], (knots[b] - knots[a]) / 3f, (knots[b] - knots[a]) / 3f, false);
+                Lane("lane_" + a + "_" + b, Start(a, b), End(a, b), (End(a, b) - Start(a, b)) / 3f, (End(a, b) - Start(a, b)) / 3f, true);
+                foreach ((int _, int c) in edges.Where(e => e.Item1 == b && (e.Item2 != a || edges.Count(n => n.Item1 == b) == 1)))
+                {
+                    float handle = 0.4f * (Start(b, c) - End(a, b)).magnitude;
+                    Lane("turn_" + a + "_" + b + "_" + c, End(a, b), Start(b, c), Dir(a, b) * handle, Dir(b, c) * handle, true);
+                }
             }
             foreach (TrafficAIQuadData quad in traffic.trafficAIQuadData.SelectMany(m => m.zIndex))
             {

@@ -1,7 +1,7 @@
-// Stand-in for Unity's physics. Nothing is simulated: colliders have axis-aligned bounds from their
-// transform; each fixed step a Rigidbody takes the position set on it, a body on wheel colliders is driven by
-// them (WheelCollider.Drive), a Rigidbody moves by its velocity, and a trigger collider raises
-// OnTriggerEnter/Stay/Exit on both objects while the bounds of another collider overlap it.
+// Stand-in for Unity's physics. Nothing is simulated: colliders have axis-aligned bounds around their box
+// turned with its transform; each fixed step a Rigidbody takes the position set on it, a body on wheel
+// colliders is driven by them (WheelCollider.Drive), a Rigidbody moves by its velocity, and a trigger collider
+// raises OnTriggerEnter/Stay/Exit on both objects while the bounds of another collider overlap it.
 // Raycasts and linecasts test against collider bounds.
 using System;
 using System.Collections.Generic;
@@ -50,8 +50,9 @@ namespace UnityEngine
         {
             get
             {
-                Vector3 s = Vector3.Scale(LocalSize, transform.lossyScale);
-                return new Bounds(transform.TransformPoint(LocalCenter), new Vector3(Math.Abs(s.x), Math.Abs(s.y), Math.Abs(s.z)));
+                Vector3 s = Vector3.Scale(LocalSize, transform.lossyScale), x = transform.right * s.x, y = transform.up * s.y, z = transform.forward * s.z;
+                return new Bounds(transform.TransformPoint(LocalCenter), new Vector3(Math.Abs(x.x) + Math.Abs(y.x) + Math.Abs(z.x),
+                    Math.Abs(x.y) + Math.Abs(y.y) + Math.Abs(z.y), Math.Abs(x.z) + Math.Abs(y.z) + Math.Abs(z.z)));
             }
         }
 
