@@ -72,6 +72,10 @@ namespace Player
             go.GetComponent<TruckInfoGui>().script_OnScreenNavi.gameObject.AddComponent<CanvasGroup>();
             go.GetComponent<Script_AttachPoints>().attachPoint_Trailer.transform.localPosition = new Vector3(0f, 1.2f, -3f);
             features.Bordcomputer.Bordcomputer.AddComponent<CanvasGroup>();
+            features.subLaneIntersectPoint_A.localPosition = new Vector3(-1.25f, 0f, 4f);
+            features.subLaneIntersectPoint_B.localPosition = new Vector3(1.25f, 0f, 4f);
+            features.subLaneIntersectPoint_C.localPosition = new Vector3(1.25f, 0f, -3.5f);
+            features.subLaneIntersectPoint_D.localPosition = new Vector3(-1.25f, 0f, -3.5f);
             features.Blinker.steerWheelBlinkerResetAngle = 45f;
             features.Scheibenwischer.animationLengthInSeconds = 2f;
             features.Lichttest.Duration = 1f;
