@@ -40,6 +40,10 @@ namespace Player
                 driver.layerMask_AttachTrailer = 1 << UseTriggerLayer;
                 driver.avoidFalling = true;
                 driver.m_Camera.transform.localPosition = new Vector3(0f, 0.7f, 0f);
+                driver.subLaneIntersectPoint_A.localPosition = new Vector3(-0.3f, 0f, 0.3f);
+                driver.subLaneIntersectPoint_B.localPosition = new Vector3(0.3f, 0f, 0.3f);
+                driver.subLaneIntersectPoint_C.localPosition = new Vector3(0.3f, 0f, -0.3f);
+                driver.subLaneIntersectPoint_D.localPosition = new Vector3(-0.3f, 0f, -0.3f);
                 Script_FOVCam fov = driver.m_Camera.gameObject.AddComponent<Script_FOVCam>();
                 fov.cam = driver.m_Camera;
                 fov.selectedCam = Script_FOVCam.Cam.CamDriver;
