@@ -114,7 +114,8 @@ namespace Game.Tests
         }
 
         // Job 4: traffic cars come from the pool onto the lanes around the player and drive along them; the
-        // crossing's lights give the east-west and the north-south roads green in turn.
+        // crossing's lights give the east-west and the north-south roads green in turn; a car that comes up at red
+        // stops at its hold line and goes on at green.
         [Fact]
         public void TrafficCarsDriveTheLanesAroundThePlayerAndTheLightsCycle()
         {
@@ -145,6 +146,19 @@ namespace Game.Tests
                     game.Wait(1f);
                 }
                 Assert.Equal(new[] { "GR", "RG", "RR" }, phases.OrderBy(p => p));
+
+                Script_AICarController car = null;
+                for (int i = 0; i < 6000 && car == null; i++)
+                {
+                    game.Run("frames 5");
+                    car = Cars().Select(c => c.GetComponent<Script_AICarController>()).FirstOrDefault(c => c.isInTrafficLightTrigger && !c.trafficDirection.isGreen
+                        && c.theRigid.velocity.magnitude < 0.1f && c.isObjInFront(c.gameObject, c.trafficDirectionHoldLine, 90f) && Vector3.Distance(c.transform.position, c.trafficDirectionHoldLine.transform.position) < 5f);
+                }
+                Assert.NotNull(car);
+                Assert.True(car.Master_BrakeLights[0].activeSelf);
+                while (!car.trafficDirection.isGreen) game.Run("frames 5");
+                game.Wait(5f);
+                Assert.False(car.isObjInFront(car.gameObject, car.trafficDirectionHoldLine, 90f));
             }
         }
 
@@ -264,7 +278,7 @@ namespace Game.Tests
             return jobs;
         }
 
-        // Brings a traffic car out of the pool onto the lane that ends at a crossing (local to the player's
+        // Brings a traffic car out of the pool onto the lane that comes in to a crossing (local to the player's
         // quad) from the given side, as the handler spawns it, and lets it drive up to 26 m before the crossing at
         // 5 m/s. The other cars are put back into the pool and no more are spawned.
         private static Script_AICarController Approach(GameRun game, Vector3 crossing, Vector3 side)
@@ -284,12 +298,12 @@ namespace Game.Tests
                 for (int z = 0; z < traffic.trafficAIQuadData[x].zIndex.Length; z++)
                 {
                     List<LaneConnection> lanes = traffic.trafficAIQuadData[x].zIndex[z].listLaneConnection;
-                    int lane = lanes.FindIndex(l => At(l.listSubLaneConnection[0].listPoints.Last(), crossing) && At(l.listSubLaneConnection[0].listPoints[0], crossing + side * 600f, 60f));
+                    int lane = lanes.FindIndex(l => l.listSubLaneConnection[0].vehicleType[(int)VehicleType.Car] && At(l.listSubLaneConnection[0].listPoints.Last(), crossing + side * 10f + Vector3.Cross(Vector3.up, -side) * 2f));
                     if (lane < 0) continue;
                     traffic.spawnAICar(x - traffic.ArrayOffsetX, z - traffic.ArrayOffsetZ, lane, 0, cars, cars.AIVehicle, cars.vehicleContainer);
                     Script_AICarController car = cars.vehicleContainer.GetComponentsInChildren<Script_AICarController>().Single(c => c.quadData == traffic.trafficAIQuadData[x].zIndex[z] && c.currentLaneConnectionIndex == lane);
                     game.Run("frames 12");
-                    car.transform.position = crossing + side * 26f + Vector3.up * 0.5f;
+                    car.transform.position = crossing + side * 26f + Vector3.Cross(Vector3.up, -side) * 2f + Vector3.up * 0.5f;
                     car.transform.rotation = Quaternion.LookRotation(-side);
                     car.theRigid.velocity = -side * 5f;
                     car.currentTargetPointIndex = lanes[lane].listSubLaneConnection[0].listPoints.Count - 2;
@@ -300,13 +314,13 @@ namespace Game.Tests
 
         private static bool At(TrafficAI.Point p, Vector3 q, float tolerance = 1f) => new Vector2(p.posX - q.x, p.posZ - q.z).magnitude < tolerance;
 
-        // The distance from a point to the nearest lane of the tiles around the player (lane points are local to
-        // the player's quad).
+        // The distance from a point to the nearest car lane of the tiles around the player (lane points are local
+        // to the player's quad).
         private static float DistanceToLanes(Vector3 p)
         {
             float best = float.MaxValue;
             foreach (SubLaneConnection lane in Base.script_TrafficAIHandler.trafficAIQuadData.SelectMany(m => m.zIndex)
-                .SelectMany(q => q.listLaneConnection).SelectMany(l => l.listSubLaneConnection))
+                .SelectMany(q => q.listLaneConnection).SelectMany(l => l.listSubLaneConnection).Where(l => l.vehicleType[(int)VehicleType.Car]))
                 for (int i = 0; i + 1 < lane.listPoints.Count; i++)
                 {
                     Vector2 a = new Vector2(lane.listPoints[i].posX, lane.listPoints[i].posZ), b = new Vector2(lane.listPoints[i + 1].posX, lane.listPoints[i + 1].posZ);
