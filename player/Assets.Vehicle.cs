@@ -41,6 +41,10 @@ namespace Player
                 driver.layerMask_AttachTrailer = 1 << UseTriggerLayer;
                 driver.avoidFalling = true;
                 driver.m_Camera.transform.localPosition = new Vector3(0f, 0.7f, 0f);
+                driver.subLaneIntersectPoint_A.localPosition = new Vector3(-0.3f, 0f, 0.3f);
+                driver.subLaneIntersectPoint_B.localPosition = new Vector3(0.3f, 0f, 0.3f);
+                driver.subLaneIntersectPoint_C.localPosition = new Vector3(0.3f, 0f, -0.3f);
+                driver.subLaneIntersectPoint_D.localPosition = new Vector3(-0.3f, 0f, -0.3f);
                 Script_FOVCam fov = driver.m_Camera.gameObject.AddComponent<Script_FOVCam>();
                 fov.cam = driver.m_Camera;
                 fov.selectedCam = Script_FOVCam.Cam.CamDriver;
@@ -75,6 +79,10 @@ namespace Player
             go.GetComponent<Script_AttachPoints>().attachPoint_Trailer.transform.localPosition = new Vector3(0f, 1.2f, -3f);
             go.GetComponent<CharacterJoint>().anchor = new Vector3(0f, 1.2f, -3f);
             features.Bordcomputer.Bordcomputer.AddComponent<CanvasGroup>();
+            features.subLaneIntersectPoint_A.localPosition = new Vector3(-1.25f, 0f, 4f);
+            features.subLaneIntersectPoint_B.localPosition = new Vector3(1.25f, 0f, 4f);
+            features.subLaneIntersectPoint_C.localPosition = new Vector3(1.25f, 0f, -3.5f);
+            features.subLaneIntersectPoint_D.localPosition = new Vector3(-1.25f, 0f, -3.5f);
             features.Blinker.steerWheelBlinkerResetAngle = 45f;
             features.Scheibenwischer.animationLengthInSeconds = 2f;
             features.Lichttest.Duration = 1f;
