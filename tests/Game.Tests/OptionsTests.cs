@@ -2,10 +2,8 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using GameHelper;
-using Player;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
@@ -34,8 +32,7 @@ namespace Game.Tests
                 Assert.Equal(1280, Screen.width);
                 Assert.Equal(ShadowQuality.All, QualitySettings.shadows);
 
-                game.Restart();
-                MenuSteps.ReachMainMenu(game);
+                Restart(game);
                 Run(game, "click btn_Options");
                 Assert.Contains("No", Lines(game));
                 Assert.False(Optionsfile.showTrigger);
@@ -109,8 +106,7 @@ namespace Game.Tests
             {
                 WriteRepaint(game, "Sunset", false);
                 WriteMod(game, "pack", "Nacht über Köln", 8, 6);
-                game.Restart();
-                MenuSteps.ReachMainMenu(game);
+                Restart(game);
                 MenuSteps.StartNewProfile(game);
                 Run(game, "key Tab", "click btn_Vehicles", "click btn_ListTrucksOwn_Customize");
                 Assert.Contains("Sunset", Lines(game));
@@ -123,8 +119,7 @@ namespace Game.Tests
                 Assert.Equal(8, truck.meshRenderer_Superstructure.sharedMaterial.mainTexture.width);
                 Assert.False(Directory.EnumerateFiles(Path.Combine(game.PersistentPath, "temp", "unpackMod")).Any());
 
-                game.Restart();
-                MenuSteps.ReachMainMenu(game);
+                Restart(game);
                 Assert.Equal("Nacht über Köln", Repaint.currentRepaintName);
             }
         }
@@ -136,8 +131,7 @@ namespace Game.Tests
             {
                 WorkshopItem(game, 7, "Red stripes", "A red truck", 5);
                 WriteRepaint(game, "MyRepaint", true);
-                game.Restart();
-                MenuSteps.ReachMainMenu(game);
+                Restart(game);
                 Run(game, "click btn_SteamWorkshop_Overview", "wait 0.5");
                 Assert.Contains("Red stripes", Lines(game));
                 Assert.Contains("Download", Lines(game));
@@ -172,8 +166,7 @@ namespace Game.Tests
                 WriteRepaint(game, "3", true);
                 WriteRepaint(game, "4", true);
                 WriteRepaint(game, "Unpublished", true);
-                game.Restart();
-                MenuSteps.ReachMainMenu(game);
+                Restart(game);
                 Run(game, "click btn_SteamWorkshop_Overview", "wait 0.5", "click btn_Upload");
                 ClickRow("Unpublished");
                 Run(game, "click btn_UpdateItem");
@@ -199,8 +192,7 @@ namespace Game.Tests
             using (GameRun game = new GameRun())
             {
                 WriteRepaint(game, "NoPreview", false);
-                game.Restart();
-                MenuSteps.ReachMainMenu(game);
+                Restart(game);
                 Run(game, "click btn_SteamWorkshop_Overview", "wait 0.5", "click btn_Upload");
                 ClickRow("NoPreview");
                 Run(game, "click btn_UploadItem", "click btn_UploadItemToSteam");
@@ -238,16 +230,14 @@ namespace Game.Tests
             {
                 // A flag or number read with TryParse falls back to its default and the load goes on.
                 WriteOptions(game, "game_showTutorial", "maybe", "game_showTrigger", "False", "controller_steerRange", "40");
-                game.Restart();
-                MenuSteps.ReachMainMenu(game);
+                Restart(game);
                 Assert.True(Optionsfile.showTutorial);
                 Assert.False(Optionsfile.showTrigger);
                 Assert.Equal(40, GameHelper.Controller.steerRange);
 
                 // One read with Parse ends the load there: the entries after it keep their defaults.
                 WriteOptions(game, "game_showTrigger", "False", "controller_steerRange", "much", "game_showWarning", "False");
-                game.Restart();
-                MenuSteps.ReachMainMenu(game);
+                Restart(game);
                 Assert.False(Optionsfile.showTrigger);
                 Assert.True(Optionsfile.showWarning);
             }
@@ -333,5 +323,12 @@ namespace Game.Tests
         }
 
         private static string[] Lines(GameRun game) => game.Show().Split('\n').Select(l => l.Trim()).ToArray();
+
+        /// <summary>Starts the program again on the same persistent-data folder, to the main menu.</summary>
+        private static void Restart(GameRun game)
+        {
+            game.Restart();
+            MenuSteps.ReachMainMenu(game);
+        }
     }
 }
