@@ -317,14 +317,10 @@ namespace Game.Tests
                 Truck.transform.position = GameObject.Find("GasStation").transform.position;
                 game.Wait(0.1f);
                 game.Run("key Mouse1");
-                Rewired.ReInput.SetAxis("TruckDriver_StepRight", 1f);
-                game.Wait(0.8f);
-                Rewired.ReInput.SetAxis("TruckDriver_StepRight", 0f);
+                Walk(game, "TruckDriver_StepRight", 0.8f);
                 Base.Profiles.Capital = 3f;
                 float fuel = tank.currentFuel;
-                game.Run("hold LMB");
-                game.Wait(1f);
-                game.Run("release LMB");
+                HoldLMB(game, 1f);
                 Assert.Equal(0f, Base.Profiles.Capital);
                 Assert.Equal(fuel + 2f, tank.currentFuel, 2);
             }
