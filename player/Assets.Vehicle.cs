@@ -75,7 +75,12 @@ namespace Player
             go.AddComponent<Script_AttachPoints>();
             go.AddComponent<Script_Repaint>().truckBrandProduct = brand;
             SerializeAll(go, cockpit);
-            go.GetComponent<TruckInfoGui>().script_OnScreenNavi.gameObject.AddComponent<CanvasGroup>();
+            Script_OnScreenNavi navi = go.GetComponent<TruckInfoGui>().script_OnScreenNavi;
+            navi.gameObject.AddComponent<CanvasGroup>();
+            // The speed camera's photo and texts sit under its panel, which starts off.
+            foreach (Component c in new Component[] { navi.rawImage_RadarTrap, navi.radarTrap_penalty, navi.radarTrap_speedOfTruck, navi.radarTrap_limit })
+                c.transform.SetParent(navi.go_RadarTrap.transform, false);
+            navi.go_RadarTrap.SetActive(false);
             go.GetComponent<Script_AttachPoints>().attachPoint_Trailer.transform.localPosition = new Vector3(0f, 1.2f, -3f);
             go.GetComponent<CharacterJoint>().anchor = new Vector3(0f, 1.2f, -3f);
             features.Bordcomputer.Bordcomputer.AddComponent<CanvasGroup>();

@@ -47,7 +47,7 @@ namespace Player
         }
 
         // A crossing of the road graph at one of its knots (the piece is laid out from the tile's corner): a
-        // trigger over the last 24 m of each of the four lanes that come in there (from the east, west, north and
+        // trigger over the last 80 m of each of the four lanes that come in there (from the east, west, north and
         // south; each lane 2 m to the right of the road's centre line) up to its hold line 10 m out, and a street
         // light. With lights, the east-west and the north-south approaches take turns at green (22 s cycle);
         // without, the north and south approaches give way to the east-west road.
@@ -61,11 +61,11 @@ namespace Player
             {
                 approaches[i] = Child(go.transform, "Approach" + i).gameObject;
                 Vector3 lane = Vector3.Cross(Vector3.up, -from[i]) * 2f;
-                approaches[i].transform.localPosition = from[i] * 22f + lane;
+                approaches[i].transform.localPosition = from[i] * 50f + lane;
                 approaches[i].transform.localRotation = Quaternion.LookRotation(-from[i]);
                 BoxCollider box = approaches[i].AddComponent<BoxCollider>();
                 box.isTrigger = true;
-                box.size = new Vector3(4f, 4f, 24f);
+                box.size = new Vector3(4f, 4f, 80f);
                 Transform holdLine = Child(go.transform, "HoldLine" + i);
                 holdLine.localPosition = from[i] * 10f + lane;
                 if (lights) approaches[i].AddComponent<Script_TrafficAI_TrafficLight_Trigger>().holdLine = holdLine.gameObject;

@@ -73,6 +73,13 @@ public class Script_PaintOnTexture : MonoBehaviour
         eraseTex();
     }   // void Start()
 
+    // Each opening of the box starts blank; the texture exists once Start has run.
+    void OnEnable()
+    {
+        if (tex != null)
+            eraseTex();
+    }
+
     private void createTextureAtRuntime()
     {
         // The texture is fixed at 1920x1080 RGBA32 with mipmaps. GetPixels(0) in eraseTex reads
