@@ -390,6 +390,10 @@ namespace Game.Tests
                 Assert.True(System.IO.File.GetLastWriteTimeUtc(Base.profileFilename).Year > 2000);
                 game.Run("frames 2");
                 Assert.Contains("35 €", game.Show().Split('\n'));
+                // F1 hides the navigation with the photo; shown again, the navigation no longer shows the fine.
+                game.Run("key F1");
+                game.Run("key F1");
+                Assert.DoesNotContain("35 €", game.Show().Split('\n'));
             }
         }
     
