@@ -181,6 +181,13 @@ namespace Game.Tests
                 Assert.True(red.Master_BrakeLights[0].activeSelf);
                 Assert.True(green.motor > 0f);
                 Assert.False(green.Master_BrakeLights[0].activeSelf);
+
+                // A car at the lane's top speed that comes up toward red from before its trigger has stopped before
+                // its hold line when the light turns green.
+                Script_AICarController fast = Approach(game, lights, Vector3.left, 100f, 20f);
+                fast.speedOffset = fast.maxSpeedOffset;
+                while (!directions[0].isGreen) game.Run("frames 5");
+                Assert.True(fast.isObjInFront(fast.gameObject, fast.trafficDirectionHoldLine, 90f) && fast.theRigid.velocity.magnitude < 0.5f);
             }
         }
 
@@ -279,9 +286,10 @@ namespace Game.Tests
         }
 
         // Brings a traffic car out of the pool onto the lane that comes in to a crossing (local to the player's
-        // quad) from the given side, as the handler spawns it, and lets it drive up to 26 m before the crossing at
-        // 5 m/s. The other cars are put back into the pool and no more are spawned.
-        private static Script_AICarController Approach(GameRun game, Vector3 crossing, Vector3 side)
+        // quad) from the given side, as the handler spawns it, and lets it drive up to 26 m (or the given distance)
+        // before the crossing at 5 m/s (or the given speed). The other cars are put back into the pool and no more
+        // are spawned.
+        private static Script_AICarController Approach(GameRun game, Vector3 crossing, Vector3 side, float distance = 26f, float speed = 5f)
         {
             Script_TrafficAIHandler traffic = Base.script_TrafficAIHandler;
             SpawningData cars = traffic.Spawning.spawningData[0];
@@ -303,9 +311,9 @@ namespace Game.Tests
                     traffic.spawnAICar(x - traffic.ArrayOffsetX, z - traffic.ArrayOffsetZ, lane, 0, cars, cars.AIVehicle, cars.vehicleContainer);
                     Script_AICarController car = cars.vehicleContainer.GetComponentsInChildren<Script_AICarController>().Single(c => c.quadData == traffic.trafficAIQuadData[x].zIndex[z] && c.currentLaneConnectionIndex == lane);
                     game.Run("frames 12");
-                    car.transform.position = crossing + side * 26f + Vector3.Cross(Vector3.up, -side) * 2f + Vector3.up * 0.5f;
+                    car.transform.position = crossing + side * distance + Vector3.Cross(Vector3.up, -side) * 2f + Vector3.up * 0.5f;
                     car.transform.rotation = Quaternion.LookRotation(-side);
-                    car.theRigid.velocity = -side * 5f;
+                    car.theRigid.velocity = -side * speed;
                     car.currentTargetPointIndex = lanes[lane].listSubLaneConnection[0].listPoints.Count - 2;
                     return car;
                 }
