@@ -136,6 +136,9 @@ namespace Game.Tests
                 WalkToOffice(game, end);
                 string delivery = "Delivery of '" + offer.good.name + "' (" + end.name + ")";
                 Assert.Contains(delivery, game.Show());
+                // The pickup's signature is not on the new document.
+                game.Run("click btn_OK_Image");
+                Assert.Contains("Please sign the freight document first.", game.Show());
                 Sign(game);
                 summary = game.Show();
                 Assert.Contains(delivery, summary);
