@@ -122,9 +122,9 @@ public class BillboardController : MonoBehaviour {
                 }
             }
         } else {
-            // With no definitions there is a single -1 slot, and the length check further down
-            // still routes to the plain quad branch.
-            BillboardDefinitionIndex = new int[] { -1 };
+            // With no definitions the array is empty, so the length check further down routes to
+            // the plain quad branch.
+            BillboardDefinitionIndex = new int[0];
         }
 
         //Setup the Combine List, and apply offsets
@@ -204,7 +204,7 @@ public class BillboardController : MonoBehaviour {
             mf = gameObject.GetComponent<MeshFilter>();
         }
 
-        mf.sharedMesh = BillboardMesh;
+        mf.sharedMesh = TerrainMesh;
 
         //Assign Renderer and Material
         if (gameObject.GetComponent<MeshRenderer>() == null) {
