@@ -23,8 +23,8 @@ public class CinemaCamera : MonoBehaviour
         {
             return;
         }
-        // Once the target is nextPositionDistance away, the camera jumps ahead of it again.
-        if (Vector3.Distance(transform.position, target.position) >= nextPositionDistance)
+        // Once the target is farther than nextPositionDistance away, the camera jumps ahead of it again.
+        if (Vector3.Distance(transform.position, target.position) > nextPositionDistance)
         {
             SetNextPosition();
         }
@@ -33,7 +33,7 @@ public class CinemaCamera : MonoBehaviour
 
     void SetNextPosition()
     {
-        Vector3 p = target.position + target.forward * nextPositionDistance + offset;
+        Vector3 p = target.position + Vector3.ClampMagnitude(target.forward * nextPositionDistance + offset, nextPositionDistance);
         RaycastHit hit;
         // If geometry lies between the target and the new spot, the camera moves to the first hit.
         if (Physics.Linecast(target.position, p, out hit))
