@@ -597,7 +597,7 @@ namespace GameHelper
 				denominatorC = 1E-05f;
 			}
 			float factorB = (toPoint.x - edgeAC.x * toPoint.y / edgeAC.y) / denominatorB;
-			float factorC = (toPoint.x - factorB * edgeAB.y) / denominatorC;
+			float factorC = (toPoint.y - factorB * edgeAB.y) / denominatorC;
 			if (factorB >= 0f && factorC >= 0f)
 			{
 				return true;
