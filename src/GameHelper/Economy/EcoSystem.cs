@@ -2,6 +2,7 @@ using UnityEngine;
 using System.Xml;
 using System.Collections.Generic;
 using System.IO;
+using System.Globalization;
 using GamePlay;
 
 namespace GameHelper.Economy
@@ -164,6 +165,13 @@ namespace GameHelper.Economy
                 }
 
 
+
+                // A good type that the truck type or the attached trailer type does not allow
+                // gives no offer in this pass.
+                if (indexOf_MainGood_TruckType < 0 || (boughtTruck.currentBoughtTrailerIndex >= 0 && indexOf_MainGood_TrailerType < 0))
+                {
+                    continue;
+                }
 
                 // create lists
 
@@ -573,9 +581,8 @@ namespace GameHelper.Economy
                 string readValue_Company_rotX = "0";
                 string readValue_Company_rotY = "0";
                 string readValue_Company_rotZ = "0";
-                // These offsets default to "0.0" and are parsed with float.Parse, which uses the
-                // current culture. A culture whose decimal separator is not a dot can misread or
-                // reject such values, both here and in the file.
+                // These offsets default to "0.0" and are parsed with float.Parse using the
+                // invariant culture, so the dot is read as the decimal separator on any system.
                 string readValue_Company_triggerPosOffsetX = "0.0";
                 string readValue_Company_triggerPosOffsetY = "0.0";
                 string readValue_Company_triggerPosOffsetZ = "0.0";
@@ -885,34 +892,34 @@ namespace GameHelper.Economy
                                 readValue_Headquarter_eco_name,
                                 int.Parse(readValue_Headquarter_quadX),
                                 int.Parse(readValue_Headquarter_quadZ),
-                                float.Parse(readValue_Headquarter_truckPosX),
-                                float.Parse(readValue_Headquarter_truckPosY),
-                                float.Parse(readValue_Headquarter_truckPosZ),
-                                float.Parse(readValue_Headquarter_truckRotX),
-                                float.Parse(readValue_Headquarter_truckRotY),
-                                float.Parse(readValue_Headquarter_truckRotZ),
+                                float.Parse(readValue_Headquarter_truckPosX, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Headquarter_truckPosY, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Headquarter_truckPosZ, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Headquarter_truckRotX, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Headquarter_truckRotY, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Headquarter_truckRotZ, CultureInfo.InvariantCulture),
                                 int.Parse(readValue_Headquarter_justBoughtTruck_quadX),
                                 int.Parse(readValue_Headquarter_justBoughtTruck_quadZ),
-                                float.Parse(readValue_Headquarter_justBoughtTruck_posX),
-                                float.Parse(readValue_Headquarter_justBoughtTruck_posY),
-                                float.Parse(readValue_Headquarter_justBoughtTruck_posZ),
-                                float.Parse(readValue_Headquarter_justBoughtTruck_rotX),
-                                float.Parse(readValue_Headquarter_justBoughtTruck_rotY),
-                                float.Parse(readValue_Headquarter_justBoughtTruck_rotZ),
+                                float.Parse(readValue_Headquarter_justBoughtTruck_posX, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Headquarter_justBoughtTruck_posY, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Headquarter_justBoughtTruck_posZ, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Headquarter_justBoughtTruck_rotX, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Headquarter_justBoughtTruck_rotY, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Headquarter_justBoughtTruck_rotZ, CultureInfo.InvariantCulture),
                                 int.Parse(readValue_Headquarter_justBoughtTrailer_quadX),
                                 int.Parse(readValue_Headquarter_justBoughtTrailer_quadZ),
-                                float.Parse(readValue_Headquarter_justBoughtTrailer_posX),
-                                float.Parse(readValue_Headquarter_justBoughtTrailer_posY),
-                                float.Parse(readValue_Headquarter_justBoughtTrailer_posZ),
-                                float.Parse(readValue_Headquarter_justBoughtTrailer_rotX),
-                                float.Parse(readValue_Headquarter_justBoughtTrailer_rotY),
-                                float.Parse(readValue_Headquarter_justBoughtTrailer_rotZ),
-                                float.Parse(readValue_Headquarter_truckDriverPosX),
-                                float.Parse(readValue_Headquarter_truckDriverPosY),
-                                float.Parse(readValue_Headquarter_truckDriverPosZ),
-                                float.Parse(readValue_Headquarter_truckDriverRotX),
-                                float.Parse(readValue_Headquarter_truckDriverRotY),
-                                float.Parse(readValue_Headquarter_truckDriverRotZ),
+                                float.Parse(readValue_Headquarter_justBoughtTrailer_posX, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Headquarter_justBoughtTrailer_posY, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Headquarter_justBoughtTrailer_posZ, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Headquarter_justBoughtTrailer_rotX, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Headquarter_justBoughtTrailer_rotY, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Headquarter_justBoughtTrailer_rotZ, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Headquarter_truckDriverPosX, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Headquarter_truckDriverPosY, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Headquarter_truckDriverPosZ, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Headquarter_truckDriverRotX, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Headquarter_truckDriverRotY, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Headquarter_truckDriverRotZ, CultureInfo.InvariantCulture),
                                 int.Parse(readValue_Headquarter_regionID),
                                 readValue_Headquarter_spriteLogo_Path,
                                 int.Parse(readValue_Headquarter_spriteLogo_ContentSourceID)
@@ -1394,19 +1401,19 @@ namespace GameHelper.Economy
                                     readValue_Trailer_ingameDesc,
                                     readValue_Trailer_eco_ingameDesc,
                                     readValue_Trailer_desc,
-                                    float.Parse(readValue_Trailer_price),
+                                    float.Parse(readValue_Trailer_price, CultureInfo.InvariantCulture),
                                     int.Parse(readValue_Trailer_maxLoadCapacity),
                                     readValue_Trailer_pathPrefab_Drawbar,
-                                    float.Parse(readValue_Trailer_zDelta_Drawbar),
+                                    float.Parse(readValue_Trailer_zDelta_Drawbar, CultureInfo.InvariantCulture),
                                     int.Parse(readValue_Trailer_Drawbar_ContentSourceID),
                                     readValue_Trailer_pathPrefab_DrawbarDrawbar,
-                                    float.Parse(readValue_Trailer_zDelta_DrawbarDrawbar),
-                                    float.Parse(readValue_Trailer_yOffset_DrawbarDrawbar),
-                                    float.Parse(readValue_Trailer_rotX_DrawbarDrawbar),
+                                    float.Parse(readValue_Trailer_zDelta_DrawbarDrawbar, CultureInfo.InvariantCulture),
+                                    float.Parse(readValue_Trailer_yOffset_DrawbarDrawbar, CultureInfo.InvariantCulture),
+                                    float.Parse(readValue_Trailer_rotX_DrawbarDrawbar, CultureInfo.InvariantCulture),
                                     int.Parse(readValue_Trailer_DrawbarDrawbar_ContentSourceID),
                                     readValue_Trailer_pathPrefab_DrawbarFrontaxle,
-                                    float.Parse(readValue_Trailer_zDelta_DrawbarFrontaxle),
-                                    float.Parse(readValue_Trailer_yOffset_DrawbarFrontaxle),
+                                    float.Parse(readValue_Trailer_zDelta_DrawbarFrontaxle, CultureInfo.InvariantCulture),
+                                    float.Parse(readValue_Trailer_yOffset_DrawbarFrontaxle, CultureInfo.InvariantCulture),
                                     int.Parse(readValue_Trailer_DrawbarFrontaxle_ContentSourceID),
                                     int.Parse(readValue_Trailer_generalTrailerTypeID),
                                     readValue_Trailer_spriteBrandLogo_Path,
@@ -1530,7 +1537,7 @@ namespace GameHelper.Economy
                                 readValue_Truck_ingameDesc,
                                 readValue_Truck_eco_ingameDesc,
                                 readValue_Truck_desc,
-                                float.Parse(readValue_Truck_price),
+                                float.Parse(readValue_Truck_price, CultureInfo.InvariantCulture),
                                 int.Parse(readValue_Truck_maxLoadCapacity),
                                 int.Parse(readValue_Truck_maxTowMass),
                                 readValue_Truck_pathPrefab_Truck,
@@ -1822,26 +1829,26 @@ namespace GameHelper.Economy
                                 readValue_Company_desc,
                                 int.Parse(readValue_Company_quadX),
                                 int.Parse(readValue_Company_quadZ),
-                                float.Parse(readValue_Company_posX),
-                                float.Parse(readValue_Company_posY),
-                                float.Parse(readValue_Company_posZ),
-                                float.Parse(readValue_Company_rotX),
-                                float.Parse(readValue_Company_rotY),
-                                float.Parse(readValue_Company_rotZ),
-                                float.Parse(readValue_Company_triggerPosOffsetX),
-                                float.Parse(readValue_Company_triggerPosOffsetY),
-                                float.Parse(readValue_Company_triggerPosOffsetZ),
-                                float.Parse(readValue_Company_triggerPosOffsetX_FreightDocument),
-                                float.Parse(readValue_Company_triggerPosOffsetY_FreightDocument),
-                                float.Parse(readValue_Company_triggerPosOffsetZ_FreightDocument),
+                                float.Parse(readValue_Company_posX, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Company_posY, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Company_posZ, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Company_rotX, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Company_rotY, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Company_rotZ, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Company_triggerPosOffsetX, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Company_triggerPosOffsetY, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Company_triggerPosOffsetZ, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Company_triggerPosOffsetX_FreightDocument, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Company_triggerPosOffsetY_FreightDocument, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Company_triggerPosOffsetZ_FreightDocument, CultureInfo.InvariantCulture),
                                 readValue_Company_spriteLogo_Path,
                                 int.Parse(readValue_Company_spriteLogo_ContentSourceID),
-                                float.Parse(readValue_Company_vehicleSpawnPosX),
-                                float.Parse(readValue_Company_vehicleSpawnPosY),
-                                float.Parse(readValue_Company_vehicleSpawnPosZ),
-                                float.Parse(readValue_Company_vehicleSpawnRotX),
-                                float.Parse(readValue_Company_vehicleSpawnRotY),
-                                float.Parse(readValue_Company_vehicleSpawnRotZ)
+                                float.Parse(readValue_Company_vehicleSpawnPosX, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Company_vehicleSpawnPosY, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Company_vehicleSpawnPosZ, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Company_vehicleSpawnRotX, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Company_vehicleSpawnRotY, CultureInfo.InvariantCulture),
+                                float.Parse(readValue_Company_vehicleSpawnRotZ, CultureInfo.InvariantCulture)
                                 ));
 
 
