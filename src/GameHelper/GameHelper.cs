@@ -240,6 +240,7 @@ namespace GameHelper
             KeyCode backButton
             )
         {
+            this.name = name;
             this.controllerDesc = controllerDesc;
             this.cross1_UpDown_Orientation = cross1_UpDown_Orientation;
             this.cross1_LeftRight_Orientation = cross1_LeftRight_Orientation;
