@@ -72,8 +72,8 @@ namespace GameHelper
         public float resultY_FE_to_DA;
 
         /// <summary>
-        /// Flags are overwritten on every pass with the latest inner neighbour checked, so with
-        /// several neighbours only the last one in range decides them.
+        /// Cleared at the start of each pass of the outer entry and set when any inner neighbour in
+        /// range intersects.
         /// </summary>
         public bool isIntersecting_DA_to_AB;
         public bool isIntersecting_DA_to_BC;
