@@ -28,7 +28,7 @@ namespace GameHelper
                 int    Graphics_ScreenHeight = Screen.height;
                 bool   Graphics_Fullscreen = Screen.fullScreen;
                 int    Graphics_ScreenRefresh = Application.targetFrameRate;
-                // With no level key in the file, level 0 is applied.
+                // With no level key in the file, the current level is kept.
                 int    QualitySettings_Level = 0;
                 string QualitySettings_AnisotropicTextures = string.Empty;
                 string QualitySettings_ShadowProjection = string.Empty;
@@ -67,16 +67,16 @@ namespace GameHelper
 
                         if (thisLine == "QualitySettings_Level")
                         {
-                            QualitySettings_Level = int.Parse(optionFile.ReadLine());
-                        }
-                        // Changing the quality level loads that level's preset, overwriting pixel
-                        // lights, textures, shadows and the other per-setting values. The level
-                        // therefore has to appear in the file before those keys, so the saved
-                        // individual values are applied on top of the preset.
-                        QualitySettings.SetQualityLevel(QualitySettings_Level);
-                        while (QualitySettings.GetQualityLevel() != QualitySettings_Level)
-                        {
-                            continue;
+                            QualitySettings_Level = Mathf.Clamp(int.Parse(optionFile.ReadLine()), 0, QualitySettings.names.Length - 1);
+                            // Changing the quality level loads that level's preset, overwriting pixel
+                            // lights, textures, shadows and the other per-setting values. The level
+                            // therefore has to appear in the file before those keys, so the saved
+                            // individual values are applied on top of the preset.
+                            QualitySettings.SetQualityLevel(QualitySettings_Level);
+                            while (QualitySettings.GetQualityLevel() != QualitySettings_Level)
+                            {
+                                continue;
+                            }
                         }
 
                         if (thisLine == "QualitySettings_PixelLightCount")
@@ -136,7 +136,7 @@ namespace GameHelper
 
                         if (thisLine == "QualitySettings_ShadowDistance")
                         {
-                            QualitySettings.shadowDistance = int.Parse(optionFile.ReadLine());
+                            QualitySettings.shadowDistance = float.Parse(optionFile.ReadLine());
                         }
 
                         if (thisLine == "QualitySettings_BlendWeights")

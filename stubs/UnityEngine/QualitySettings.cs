@@ -31,6 +31,8 @@ namespace UnityEngine
         public static int antiAliasing { get; set; }
         public static BlendWeights blendWeights { get; set; } = BlendWeights.TwoBones;
 
+        public static string[] names { get; } = { "Very Low", "Low", "Medium", "High", "Very High", "Ultra" };
+
         public static int GetQualityLevel() => s_Level;
 
         public static void SetQualityLevel(int index) => s_Level = index;
