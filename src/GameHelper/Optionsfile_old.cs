@@ -698,10 +698,10 @@ namespace GameHelper
                 // always matches one listed mode.
                 w.Write(Crypt.encryptText((Graphics.listResolutions[Graphics.currentResolutionIndex].width).ToString()));
                 w.Write(Crypt.encryptText((Graphics.listResolutions[Graphics.currentResolutionIndex].height).ToString()));
-                // The refresh rate comes from Screen.currentResolution, not from the list entry.
+                // The refresh rate comes from the same list entry as width and height.
                 // On load it must equal the listed refresh rate of the same width and height, or
                 // entry 0 is used.
-                w.Write(Crypt.encryptText(Screen.currentResolution.refreshRate.ToString()));
+                w.Write(Crypt.encryptText((Graphics.listResolutions[Graphics.currentResolutionIndex].refreshRate).ToString()));
                 // Fullscreen is taken from the graphics menu's pending value rather than from
                 // Screen, so it records the player's choice even before it has been applied.
                 w.Write(Crypt.encryptText((Base.script_Menu_Options_Graphics.temp_fullscreen).ToString()));
