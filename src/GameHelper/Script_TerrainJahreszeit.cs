@@ -81,6 +81,7 @@ public class Script_TerrainJahreszeit : MonoBehaviour {
 	void Update () {
 		
 		if(this.currentSeason != Base.season){
+			this.changeTexturesAndTrees();
 		}
 	}
 	
