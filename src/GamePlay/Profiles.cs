@@ -180,7 +180,7 @@ namespace GamePlay
 
 
             // This first pass copies the scene drawbar objects held on GameHelper.Base into the
-            // current trailer of every driver who has a truck with a coupled trailer. It runs
+            // current trailer of the player driver, if that driver's truck has a coupled trailer. It runs
             // before the per-trailer pass below. Where a trailer also has its own drawBar objects,
             // those values overwrite what this pass stored.
             int numDrivers = listDrivers.Count;
@@ -203,7 +203,7 @@ namespace GamePlay
                 }
 
 
-                if (currentBoughtTrailerIndex >= 0)
+                if (currentBoughtTrailerIndex >= 0 && driver.isMe)
                 {
                     boughtTrailer = GameHelper.Base.Profiles.listBoughtTrailer[currentBoughtTrailerIndex];
 
