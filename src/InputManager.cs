@@ -193,6 +193,7 @@ public class InputManager : MonoBehaviour
     private void OnLoading()
     {
         player.controllers.maps.SetAllMapsEnabled(false);
+        activeMap = null;
         // Clearing the remembered map makes the next running state start from the truck-driving
         // map.
         lastPlayerMap = null;
