@@ -35,13 +35,13 @@ namespace LuxTruckDeferredDecal {
 		/// <summary>
 		/// Distance bands for the culling groups; band 0 ends at CullDistance.
 		/// </summary>
-		private float[] Culldistances = {0, 200};
+		private float[] Culldistances = {200};
 
 		[Space(8)]
 		public int MaxDecals = 4096;
 
 		void OnValidate() {		
-			Culldistances = new float[] { 0, CullDistance };
+			Culldistances = new float[] { CullDistance };
 			DeferredDecalManager.DrawDecalsGizmos = Gizmos;
 		}
 
@@ -49,7 +49,7 @@ namespace LuxTruckDeferredDecal {
 			Camera.onPreRender += OnRender;
 			// G-buffer Diffuse, G-buffer Spec, G-buffer Normal, Final
 			m_targets = new RenderTargetIdentifier[] { BuiltinRenderTextureType.GBuffer0, BuiltinRenderTextureType.GBuffer1, BuiltinRenderTextureType.GBuffer2, BuiltinRenderTextureType.CameraTarget };
-			Culldistances = new float[] { 0, CullDistance };
+			Culldistances = new float[] { CullDistance };
 
 			m_block = new MaterialPropertyBlock();
 			DecalPropsPID = Shader.PropertyToID("_DecalProps");
@@ -61,6 +61,8 @@ namespace LuxTruckDeferredDecal {
 			m_boundingSpheres = new BoundingSphere[MaxDecals];
 			m_boundingSpheres_B = new BoundingSphere[MaxDecals];
 			resultIndices = new int[MaxDecals];
+			m_decals = new DeferredDecal[MaxDecals];
+			m_decals_B = new DeferredDecal_B[MaxDecals];
 		}
 
 		private void Update()
@@ -69,6 +71,7 @@ namespace LuxTruckDeferredDecal {
 			for (int i = 0; i < DecalCount; i++)
 			{
 				tempDecal = DeferredDecal.Decals[i];
+				m_decals[i] = tempDecal;
 				temp_DecalPosition = tempDecal.m_Transform.position;
 				// Only the x and z translation are refreshed; rotation, scale and height stay as
 				// cached in OnEnable.
@@ -84,6 +87,7 @@ namespace LuxTruckDeferredDecal {
 			for (int i = 0; i < DecalCount_B; i++)
 			{
 				tempDecal_B = DeferredDecal_B.Decals_B[i];
+				m_decals_B[i] = tempDecal_B;
 				temp_DecalPosition = tempDecal_B.m_Transform.position;
 				tempDecal_B.m_localToWorld[12] = temp_DecalPosition.x;
 				tempDecal_B.m_localToWorld[14] = temp_DecalPosition.z;
@@ -107,6 +111,8 @@ namespace LuxTruckDeferredDecal {
 
 		private BoundingSphere[] m_boundingSpheres = new BoundingSphere[4092];
 		private BoundingSphere[] m_boundingSpheres_B = new BoundingSphere[4092];
+		private DeferredDecal[] m_decals = new DeferredDecal[4092];
+		private DeferredDecal_B[] m_decals_B = new DeferredDecal_B[4092];
 
 		private int DecalPropsPID = -1;
 		private int NormalCopyPID = -1;
@@ -153,8 +159,8 @@ namespace LuxTruckDeferredDecal {
 				
 				m_cmdBuffer[cam] = cinfo;
 			}
-            // Spheres past these counts are ignored. Returned indices map back into the static
-            // decal lists in the order Update filled them.
+            // Spheres past these counts are ignored. Returned indices map into m_decals and
+            // m_decals_B, the copies of the decal lists that Update filled with the spheres.
             cinfo.CullingGroup.SetBoundingSphereCount(DecalCount);
             cinfo.CullingGroup.SetDistanceReferencePoint(cam.transform.position);
 			cinfo.CullingGroup_B.SetBoundingSphereCount(DecalCount_B);
@@ -172,7 +178,7 @@ namespace LuxTruckDeferredDecal {
 			buffer.Blit (BuiltinRenderTextureType.GBuffer1, SpecCopyPID);
 			// Diffuse, spec, normal and final targets at once, with the camera's depth.
 			buffer.SetRenderTarget (this.m_targets, BuiltinRenderTextureType.CameraTarget);
-			numResults = cinfo.CullingGroup.QueryIndices (true, resultIndices, 0);
+			numResults = cinfo.CullingGroup.QueryIndices (true, 0, resultIndices, 0);
             // DrawMeshInstanced takes at most 1023 instances per call; visible decals past that
             // are not drawn this frame.
             if (numResults> 1023)
@@ -181,7 +187,7 @@ namespace LuxTruckDeferredDecal {
             }
 			if (numResults > 0) {
 				for (int i = 0; i < numResults; ++i) {
-					tempDecal = DeferredDecal.Decals [resultIndices [i]];
+					tempDecal = m_decals [resultIndices [i]];
 					DecalMatrixArray[i] = tempDecal.m_localToWorld;
 					DecalPropsArray[i] = tempDecal.Props;
 				}
@@ -193,7 +199,7 @@ namespace LuxTruckDeferredDecal {
 				buffer.DrawMeshInstanced (Mesh, 0, Material, 0, DecalMatrixArray, numResults, m_block); //draw up to 1023 type a decals first
 			}
 			//type b
-			numResults_B = cinfo.CullingGroup_B.QueryIndices(true, resultIndices, 0);
+			numResults_B = cinfo.CullingGroup_B.QueryIndices(true, 0, resultIndices, 0);
 			if(numResults_B> 1023)
             {
 				numResults_B = 1023;
@@ -202,7 +208,7 @@ namespace LuxTruckDeferredDecal {
 			{
 				for (int i = 0; i < numResults_B; ++i)
 				{
-					tempDecal_B = DeferredDecal_B.Decals_B[resultIndices[i]];
+					tempDecal_B = m_decals_B[resultIndices[i]];
 					DecalMatrixArray[i] = tempDecal_B.m_localToWorld;
 					DecalPropsArray[i] = tempDecal_B.Props;
 				}

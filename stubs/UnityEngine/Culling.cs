@@ -79,8 +79,10 @@ namespace UnityEngine
 
         public void SetDistanceReferencePoint(Vector3 point) => m_ReferencePoint = point;
 
-        /// <summary>Writes the indices of the spheres (from firstIndex) that are visible (or not) to the target camera.</summary>
-        public int QueryIndices(bool visible, int[] result, int firstIndex)
+        /// <summary>Writes the indices of the spheres (from firstIndex) that are visible (or not) to the target camera
+        /// and lie in the distance band: band k lies below bounding distance k and at or past distance k-1, measured
+        /// from the reference point.</summary>
+        public int QueryIndices(bool visible, int distanceIndex, int[] result, int firstIndex)
         {
             Plane[] planes = targetCamera != null ? GeometryUtility.CalculateFrustumPlanes(targetCamera) : null;
             int n = 0;
@@ -90,9 +92,17 @@ namespace UnityEngine
                 if (planes != null)
                     foreach (Plane p in planes)
                         if (p.GetDistanceToPoint(m_Spheres[i].position) < -m_Spheres[i].radius) { inside = false; break; }
-                if (inside == visible) result[n++] = i;
+                if (inside == visible && GetDistanceBand(i) == distanceIndex) result[n++] = i;
             }
             return n;
+        }
+
+        private int GetDistanceBand(int i)
+        {
+            float d = Vector3.Distance(m_Spheres[i].position, m_ReferencePoint) - m_Spheres[i].radius;
+            int band = 0;
+            while (band < m_Distances.Length && d >= m_Distances[band]) band++;
+            return band;
         }
 
         public void Dispose()
