@@ -80,6 +80,7 @@ namespace Obtenia.ForceFeedback
         protected int damperForce;
 
         private float privateMultiplier;
+        private float smoothedDamperForce;
 
         protected float Multiplier
         {
@@ -113,9 +114,10 @@ namespace Obtenia.ForceFeedback
             // Below minDamperForceLimit in speed units the wheel gets the stronger max damping, so
             // it feels heavy when near standstill and lighter when moving.
             float progress = forceFeedbackProperties.currentSpeed < forceFeedbackProperties.minDamperForceLimit ? forceFeedbackProperties.MaxDamperForceFullRange : forceFeedbackProperties.MinDamperForceFullRange;
-            // Eases toward the target at about twice deltaTime per frame; the int cast drops
-            // fractions, so the value can stop a little short of the target.
-            damperForce = (int)Mathf.Lerp(damperForce, progress, Time.deltaTime * 2.0f);
+            // Eases toward the target at about twice deltaTime per frame; the eased value is kept
+            // as a float and rounded to the nearest int for the device.
+            smoothedDamperForce = Mathf.Lerp(smoothedDamperForce, progress, Time.deltaTime * 2.0f);
+            damperForce = Mathf.RoundToInt(smoothedDamperForce);
 
             // Scales surface rumble with speed: at speed 50 and max force 0.5 the multiplier is 50
             // / 25 * 0.5 = 1.
