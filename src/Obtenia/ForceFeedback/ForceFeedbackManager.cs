@@ -39,6 +39,13 @@ namespace Obtenia.ForceFeedback
 
             if (!forceFeedbackProperties.enabled)
             {
+                if (device != null)
+                {
+                    // Surface effects are stopped first: on a disabled frame the Logitech device's Update
+                    // clears the flag it needs to stop them, and sets its damping to zero.
+                    device.StopSurfaceEffects();
+                    device.Update();
+                }
                 return;
             }
 
