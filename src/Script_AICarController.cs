@@ -254,6 +254,10 @@ public class Script_AICarController : MonoBehaviour
     {
         currentCrashWaitTime = 0f;
         isCrashed = false;
+        if (intersectData != null)
+        {
+            GameHelper.IntersectThread.removeIntersectData(intersectData);
+        }
         intersectData = GameHelper.IntersectThread.addIntersectData();
         // A per-car random amount of 0 to 0.3 is later subtracted from zipper distances, so cars
         // merging side by side do not brake identically.
@@ -274,6 +278,10 @@ public class Script_AICarController : MonoBehaviour
         todSky = GameHelper.Base.SkyDome.GetComponent<TOD_Sky>();
 
         script_StreamingHandler = GameHelper.Base.script_StreamingHandler;
+
+        nextSubLane0 = null;
+        nextSubLane1 = null;
+        nextSubLane2 = null;
 
         int numCount = quadData.listLaneConnection[currentLaneConnectionIndex].listSubLaneConnection[currentSubLaneConnectionIndex].listNextLanes.Count;
         // Range(0, numCount) excludes the upper end, so this is a valid index whenever numCount >
@@ -515,19 +523,17 @@ public class Script_AICarController : MonoBehaviour
                     {
                         numCount = nextSubLane1.listNextLanes.Count;
 
-                        // When the new nextSubLane1 has no successors, the step returns here.
-                        // Index and quad are not switched yet, so the switch is tried again on the
-                        // next step.
+                        // When the new nextSubLane1 has no successors, nextSubLane2 stays empty
+                        // and the switch to the new sub-lane goes on.
                         if (numCount == 0)
                         {
                             nextSubLane2 = null;
-                            return;
                         }
                     }
 
                     int randomLane = UnityEngine.Random.Range(0, numCount);
 
-                    if (nextSubLane1 != null)
+                    if (nextSubLane1 != null && numCount > 0)
                     {
                         nextLane2 = nextSubLane1.listNextLanes[randomLane];
                         nextSubLane2 = GameHelper.Base.script_TrafficAIHandler.trafficAIQuadData[nextLane2.quadIndexX].zIndex[nextLane2.quadIndexZ].listLaneConnection[nextLane2.LaneConnectionIndex].listSubLaneConnection[nextLane2.SubLaneConnectionIndex];
