@@ -42,21 +42,27 @@ public class Script_EmissiveValueChanger : MonoBehaviour
 				timeFrom = new DateTime(currentYear,materialList[materialList_i].emissiveValueData[e].month_from,materialList[materialList_i].emissiveValueData[e].day_from,materialList[materialList_i].emissiveValueData[e].hour_from,0,0);
 				timeTo = new DateTime(currentYear,materialList[materialList_i].emissiveValueData[e].month_to,materialList[materialList_i].emissiveValueData[e].day_to,materialList[materialList_i].emissiveValueData[e].hour_to,0,0);
 
-				// All windows are placed on 1 January so only the hour counts. Equal hours leave
+				// All windows are placed on the current date so only the hour counts. Equal hours leave
 				// the dated times from above.
 				if(materialList[materialList_i].emissiveValueData[e].useOnlyHours)
 				{
 					if(materialList[materialList_i].emissiveValueData[e].hour_from < materialList[materialList_i].emissiveValueData[e].hour_to)
 					{
-						timeFrom = new DateTime(currentYear,1,1,materialList[materialList_i].emissiveValueData[e].hour_from,0,0);
-						timeTo = new DateTime(currentYear,1,1,materialList[materialList_i].emissiveValueData[e].hour_to,0,0);
+						timeFrom = new DateTime(currentYear,currentMonth,currentDay,materialList[materialList_i].emissiveValueData[e].hour_from,0,0);
+						timeTo = new DateTime(currentYear,currentMonth,currentDay,materialList[materialList_i].emissiveValueData[e].hour_to,0,0);
 					}
 					if(materialList[materialList_i].emissiveValueData[e].hour_from > materialList[materialList_i].emissiveValueData[e].hour_to)
 					{
-						timeFrom = new DateTime(currentYear,1,1,materialList[materialList_i].emissiveValueData[e].hour_from,0,0);
+						timeFrom = new DateTime(currentYear,currentMonth,currentDay,materialList[materialList_i].emissiveValueData[e].hour_from,0,0);
 						// A window crossing midnight ends on the next day, for example 22 to 6
-						// becomes 1 Jan 22:00 to 2 Jan 06:00.
-						timeTo = new DateTime(currentYear,1,1,materialList[materialList_i].emissiveValueData[e].hour_to,0,0).AddDays(1);
+						// becomes today 22:00 to tomorrow 06:00, or yesterday 22:00 to today 06:00
+						// while the current hour is before the end.
+						timeTo = new DateTime(currentYear,currentMonth,currentDay,materialList[materialList_i].emissiveValueData[e].hour_to,0,0).AddDays(1);
+						if(currentHour < materialList[materialList_i].emissiveValueData[e].hour_to)
+						{
+							timeFrom = timeFrom.AddDays(-1);
+							timeTo = timeTo.AddDays(-1);
+						}
 					}
 				}
 				else
@@ -104,16 +110,25 @@ public class Script_EmissiveValueChanger : MonoBehaviour
 						// A window crossing midnight ends one day after its stated end date.
 						timeTo = tempSecondTime.AddDays(1);
 					}
+					// A window across the year change, such as November to February, ends in the next year.
+					if(timeTo < timeFrom)
+					{
+						if(cDateTime >= timeFrom)
+							timeTo = timeTo.AddYears(1);
+						else
+							timeFrom = timeFrom.AddYears(-1);
+					}
 				}
 					
 				float finalEmissiveValue = materialList[materialList_i].emissiveValueData[e].minEmissiveValue;
 				Color finalEmissiveColor = materialList[materialList_i].emissiveValueData[e].minEmissiveColor;
 				// The min value is applied first, so the material drops back to min whenever no
 				// max branch below matches.
-				setEmissiveColor(materialList[materialList_i].material,finalEmissiveColor,finalEmissiveValue);
+				if(e == 0)
+					setEmissiveColor(materialList[materialList_i].material,finalEmissiveColor,finalEmissiveValue);
 
-				// The upper bound is exclusive. Each entry writes the same material, so a later
-				// entry's min can overwrite an earlier entry's max.
+				// The upper bound is exclusive. Each entry writes the same material; the min is
+				// only written for the first entry, so an earlier entry's max is kept.
 				if(cDateTime >= timeFrom && cDateTime < timeTo)
 				{
 					if(!materialList[materialList_i].emissiveValueData[e].useOnlyHours)
