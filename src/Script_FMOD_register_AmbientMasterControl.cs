@@ -19,7 +19,7 @@ public class Script_FMOD_register_AmbientMasterControl : MonoBehaviour
 
         if (WeatherManager.instance != null)
         {
-            if (WeatherManager.instance.currentWeather == WeatherType.Rain) { }
+            if (WeatherManager.instance.currentWeather == WeatherType.Rain) { rainToSound = true; }
         }
 
         // "Rain" is written only when the state changes from the last value sent.
