@@ -25,6 +25,11 @@ public class Script_ImageEffectsForCamera : MonoBehaviour {
 		Optionsfile.OnOptionsChanged += checkState;
 	}
 
+	void OnDestroy () {
+		//remove from event list
+		Optionsfile.OnOptionsChanged -= checkState;
+	}
+
 	// Use this for initialization
 	void Start () {
 		// Applied once at start; later changes arrive through OnOptionsChanged.
