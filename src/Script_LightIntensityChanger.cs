@@ -56,9 +56,10 @@ public class Script_LightIntensityChanger : MonoBehaviour
         // on whole-hour boundaries.
         DateTime actDateTime = new System.DateTime(year, actMonth, actDay, actHour, 0, 0);
 
-        // Every entry first resets all lights to its min values and may then raise them to its max
-        // values. With several entries, the last entry in the array decides the final state each
-        // frame.
+        // Each entry may reset all lights to its min values and then raise them to its max
+        // values. Min values are applied only while no earlier entry has raised the lights this
+        // frame, so with several matching entries the last matching one decides the final state.
+        bool lightRaised = false;
         for (int i=0; i< lightIntensityData.Length; i++)
         {
             // Month and day come from the inspector data. An invalid combination, such as 31 in a
@@ -74,23 +75,28 @@ public class Script_LightIntensityChanger : MonoBehaviour
                 toDateTime = new System.DateTime(year, lightIntensityData[i].month_to, lightIntensityData[i].day_to + 1, lightIntensityData[i].hour_to, 0, 0);
 
 
-            // In hours-only mode the window is placed on 1 January of the current year and
-            // compared against the real current date. It only matches when the current date is
-            // also 1 January.
+            // In hours-only mode the window is placed on the current date and compared against
+            // the real current date.
             if (lightIntensityData[i].useOnlyHours)  // only eval hours
             {
                 if (lightIntensityData[i].hour_from < lightIntensityData[i].hour_to)
                 {
-                    fromDateTime = new DateTime(year, 1, 1, lightIntensityData[i].hour_from, 0, 0);
-                    toDateTime = new DateTime(year, 1, 1, lightIntensityData[i].hour_to, 0, 0);
+                    fromDateTime = new DateTime(year, actMonth, actDay, lightIntensityData[i].hour_from, 0, 0);
+                    toDateTime = new DateTime(year, actMonth, actDay, lightIntensityData[i].hour_to, 0, 0);
                 }
                 // When hour_from is greater than hour_to the window crosses midnight. For example,
-                // 20 to 6 becomes 1 Jan 20:00 up to 2 Jan 06:00. When the two hours are equal,
+                // 20 to 6 becomes today 20:00 up to tomorrow 06:00, or before 06:00 yesterday 20:00
+                // up to today 06:00. When the two hours are equal,
                 // neither branch runs and the dated values from above stay in place.
                 if (lightIntensityData[i].hour_from > lightIntensityData[i].hour_to)
                 {
-                    fromDateTime = new DateTime(year, 1, 1, lightIntensityData[i].hour_from, 0, 0);
-                    toDateTime = new DateTime(year, 1, 1, lightIntensityData[i].hour_to, 0, 0).AddDays(1);
+                    fromDateTime = new DateTime(year, actMonth, actDay, lightIntensityData[i].hour_from, 0, 0);
+                    toDateTime = new DateTime(year, actMonth, actDay, lightIntensityData[i].hour_to, 0, 0).AddDays(1);
+                    if (actHour < lightIntensityData[i].hour_to)
+                    {
+                        fromDateTime = fromDateTime.AddDays(-1);
+                        toDateTime = toDateTime.AddDays(-1);
+                    }
                 }
             }
             else
@@ -119,6 +125,13 @@ public class Script_LightIntensityChanger : MonoBehaviour
                     // last listed day still covers the morning hours after midnight.
                     toDateTime = tempToDateTime.AddDays(1);
                 }
+                if (toDateTime < fromDateTime)
+                {
+                    if (actDateTime >= fromDateTime)
+                        toDateTime = toDateTime.AddYears(1);
+                    else
+                        fromDateTime = fromDateTime.AddYears(-1);
+                }
             }
 
             float finalLightIntensity_StreetLight = lightIntensityData[i].minLightIntensity_StreetLight;
@@ -127,8 +140,9 @@ public class Script_LightIntensityChanger : MonoBehaviour
             float finalLightRange = lightIntensityData[i].minLightRange;
             Color finalLightColor = lightIntensityData[i].minLightColor;
 
-            // The min values are pushed on every pass. The max values further down overwrite them
-            // only when the current time falls inside the window.
+            // The min values are pushed until an entry has raised the lights. The max values further
+            // down overwrite them only when the current time falls inside the window.
+            if (!lightRaised)
             setLightIntensity(
                 finalLightIntensity_StreetLight, 
                 finalLightIntensity_TrafficLight, 
@@ -148,6 +162,7 @@ public class Script_LightIntensityChanger : MonoBehaviour
                         // between the start and end dates.
                         if (tod_Sky.Cycle.Hour >= lightIntensityData[i].hour_from || tod_Sky.Cycle.Hour <= lightIntensityData[i].hour_to)
                         {
+                            lightRaised = true;
                             finalLightIntensity_StreetLight = lightIntensityData[i].maxLightIntensity_StreetLight;
                             finalLightIntensity_TrafficLight = lightIntensityData[i].maxLightIntensity_TrafficLight;
                             finalLightIntensity_VehicleAILight = lightIntensityData[i].maxLightIntensity_VehicleAILight;
@@ -170,6 +185,7 @@ public class Script_LightIntensityChanger : MonoBehaviour
                         // end instant itself.
                         if (tod_Sky.Cycle.Hour >= lightIntensityData[i].hour_from && tod_Sky.Cycle.Hour <= lightIntensityData[i].hour_to)
                         {
+                            lightRaised = true;
                             finalLightIntensity_StreetLight = lightIntensityData[i].maxLightIntensity_StreetLight;
                             finalLightIntensity_TrafficLight = lightIntensityData[i].maxLightIntensity_TrafficLight;
                             finalLightIntensity_VehicleAILight = lightIntensityData[i].maxLightIntensity_VehicleAILight;
@@ -187,6 +203,7 @@ public class Script_LightIntensityChanger : MonoBehaviour
                 }
                 else  // only hours
                 {
+                    lightRaised = true;
                     finalLightIntensity_StreetLight = lightIntensityData[i].maxLightIntensity_StreetLight;
                     finalLightIntensity_TrafficLight = lightIntensityData[i].maxLightIntensity_TrafficLight;
                     finalLightIntensity_VehicleAILight = lightIntensityData[i].maxLightIntensity_VehicleAILight;
