@@ -51,6 +51,9 @@ public class Script_Menu_Ingame : MonoBehaviour {
     [HideInInspector]
     public Text activeTextElement;
 
+    // Button sprites as set up in the scene, restored before each highlight
+    private Sprite[] normalSprites;
+
 
 
     //===================================
@@ -62,6 +65,9 @@ public class Script_Menu_Ingame : MonoBehaviour {
         DontDestroyOnLoad(gameObject);
         GameHelper.Base.script_Menu_Ingame = this;
         GameHelper.Language.OnLanguageChanged += OnLanguageChanged;
+
+        normalSprites = new Sprite[] { btn_Resume_Image.sprite, btn_Company_Image.sprite,
+            btn_QuickTips_Image.sprite, btn_Options_Image.sprite, btn_Quit_Image.sprite };
 
         // 初始為第一個活躍文本元件為顯示背景的文本
         changeLook();
@@ -151,6 +157,15 @@ public class Script_Menu_Ingame : MonoBehaviour {
         btn_QuickTips_Image.gameObject.GetComponent<Button>().transition = Selectable.Transition.SpriteSwap;
         btn_Options_Image.gameObject.GetComponent<Button>().transition = Selectable.Transition.SpriteSwap;
         btn_Quit_Image.gameObject.GetComponent<Button>().transition = Selectable.Transition.SpriteSwap;
+
+        // Button sprites back to normal
+        if (normalSprites != null) {
+            btn_Resume_Image.sprite = normalSprites[0];
+            btn_Company_Image.sprite = normalSprites[1];
+            btn_QuickTips_Image.sprite = normalSprites[2];
+            btn_Options_Image.sprite = normalSprites[3];
+            btn_Quit_Image.sprite = normalSprites[4];
+        }
     }
 
     // 顯示
@@ -322,8 +337,7 @@ public class Script_Menu_Ingame : MonoBehaviour {
 
         // 取得參數並執行
         activeTextElement = textElement;
-        // changeLook here does not reset button sprites, so the previously highlighted image keeps
-        // its highlight sprite.
+        // changeLook here resets button sprites, so only this image carries the highlight sprite.
         imageElement.sprite = GameHelper.Base.script_Main.UI_SpriteHighlight;
 
         // 設定目前texElement
