@@ -396,6 +396,8 @@ public class Script_Menu_ProfilesLoad : MonoBehaviour
 
 						// The file is a sequence of encrypted key/value string pairs read until
 						// end of stream; each key is followed by its value.
+						try
+						{
 						while (fs.Position < fs.Length)
 						{
 							string strValueType = Crypt.decryptText(binReader.ReadString());
@@ -484,6 +486,11 @@ public class Script_Menu_ProfilesLoad : MonoBehaviour
 								// read as the next key.
 								continue;
 							}
+						}
+						}
+						catch (Exception)
+						{
+							profileVersion = string.Empty;
 						}
 						binReader.Close();
 
@@ -578,6 +585,7 @@ public class Script_Menu_ProfilesLoad : MonoBehaviour
 		{
 			Destroy(ProfileButtonContainer.transform.GetChild(i2).gameObject);
 		}
+		ProfileButtonContainer.transform.DetachChildren();
 
 		// Scroll height is 170 per entry, the 163 row height plus 7 spacing used for placement.
 		ProfileButtonParentContainer.GetComponent<RectTransform>().sizeDelta = new Vector2(1053, listProfileFiles.Count * 170);

@@ -95,6 +95,11 @@ namespace UnityEngine
 
         public void SetParent(Transform parent) => SetParent(parent, true);
 
+        public void DetachChildren()
+        {
+            foreach (Transform c in m_Children.ToArray()) c.SetParent(null);
+        }
+
         public void SetParent(Transform parent, bool worldPositionStays)
         {
             if (parent == m_Parent) return;
