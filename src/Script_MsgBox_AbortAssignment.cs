@@ -369,6 +369,7 @@ public class Script_MsgBox_AbortAssignment : MonoBehaviour
         //////////////////////////////////////////////////////////////////////////
 
         // ECONOMY: Send Contractpenalty Mail //
+        if (p_assignment != null)
         GameHelper.Economy.EcoSystem.sendMail(
             2,
              true,                                                                  // We do lost a fee, so negative income
