@@ -21,6 +21,9 @@ public class Script_MsgBox_ProfileDelete : MonoBehaviour {
 
     private string fileToDelete;
 
+    private Sprite btn_Accept_Sprite;
+    private Sprite btn_Cancel_Sprite;
+
     [HideInInspector]
     public Text activeTextElement;
     
@@ -28,6 +31,8 @@ public class Script_MsgBox_ProfileDelete : MonoBehaviour {
     {
         // Kept across scene loads and registered once as a global instance.
         DontDestroyOnLoad(gameObject);
+        btn_Accept_Sprite = btn_Accept_Image.sprite;
+        btn_Cancel_Sprite = btn_Cancel_Image.sprite;
         GameHelper.Base.script_MsgBox_ProfileDelete = this;
 
         GameHelper.Language.OnLanguageChanged += OnLanguageChanged;
@@ -160,13 +165,16 @@ public class Script_MsgBox_ProfileDelete : MonoBehaviour {
 
     /// <summary>
     /// Unlike the other dialogs, this one also swaps the button sprite to the highlight sprite;
-    /// changeLook only resets colours, not that sprite.
+    /// changeLook only resets colours, so both buttons first get back the sprites they had at Awake.
     /// </summary>
     public void setActiveTextElement(Text textElement, Image imageElement)
     {
         if (GameHelper.Base.script_InternalConsole.gameObject.activeInHierarchy) return;
 
         changeLook();
+
+        btn_Accept_Image.sprite = btn_Accept_Sprite;
+        btn_Cancel_Image.sprite = btn_Cancel_Sprite;
 
         activeTextElement = textElement;
         imageElement.sprite = GameHelper.Base.script_Main.UI_SpriteHighlight;
