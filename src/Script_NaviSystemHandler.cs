@@ -51,6 +51,8 @@ public class Script_NaviSystemHandler : MonoBehaviour
 
 	private int quadIndexZ = -100000;
 
+	private int loadGeneration;
+
 	public float camHeight = 50f;
 
 	private void Start()
@@ -90,6 +92,7 @@ public class Script_NaviSystemHandler : MonoBehaviour
 		if (quadIndexX != Base.script_StreamingHandler.currentQuadX || quadIndexZ != Base.script_StreamingHandler.currentQuadZ)
 		{
 			deleteCurrentNaviQuads();
+			loadGeneration++;
 			quadIndexX = Base.script_StreamingHandler.currentQuadX;
 			quadIndexZ = Base.script_StreamingHandler.currentQuadZ;
 			int contentOffsetX = Base.script_StreamingHandler.contentOffsetX;
@@ -172,11 +175,12 @@ public class Script_NaviSystemHandler : MonoBehaviour
 	/// </summary>
 	public IEnumerator loadAsset(string naviQuad, float posX, float posY, float posZ, CardinalDirection cd)
 	{
+		int generation = loadGeneration;
 		ResourceRequest resourceRequest = Resources.LoadAsync<GameObject>(naviQuad);
 		yield return resourceRequest;
 		resourceRequest.allowSceneActivation = false;
 		GameObject gameObject = resourceRequest.asset as GameObject;
-		if (gameObject != null)
+		if (gameObject != null && generation == loadGeneration)
 		{
 			GameObject gameObject2 = Object.Instantiate(gameObject);
 			gameObject2.transform.position = new Vector3(posX, posY, posZ);
