@@ -822,24 +822,22 @@ public class Script_StreamingHandler : MonoBehaviour {
     /// </summary>
     public IEnumerator deleteObjectsInList(List<GameObject> tempList)
     {
-        // The count is fixed at the start. Objects added to the same list later are not destroyed
-        // by this run.
+        // The count is fixed at the start. This run destroys that many objects from the front of
+        // the list, so objects queued later are left for the run that queued them.
         int numObjects = tempList.Count;
 
         for (int i = 0; i < numObjects; i++)
         {
             // Guards against the list having shrunk while this coroutine was waiting between
             // frames.
-            if (i < tempList.Count)
+            if (tempList.Count > 0)
             {
-                Destroy(tempList[i]);
+                Destroy(tempList[0]);
+                tempList.RemoveAt(0);
             }
 
             yield return null;
         }
-
-        // Empties the list once the run has finished.
-        tempList.Clear();
     }
 
     public void deleteAllQuads()
