@@ -224,8 +224,8 @@ public class Script_TrafficAIHandler : MonoBehaviour {
     public void UpdateCalculation(int quadX, int quadZ) {
         int mainArrayIndex = quadX + ArrayOffsetX;
         int zArrayIndex = quadZ + ArrayOffsetZ;
-        // Checks the upper X and Z bounds and the lower X bound; only those three are tested
-        // before indexing.
+        // Checks the upper X and Z bounds and the lower X bound; the blocks for the row below
+        // also test the lower Z bound before indexing.
         if ((mainArrayIndex < trafficAIQuadData.Length) && (mainArrayIndex >= 0) && (zArrayIndex < trafficAIQuadData[mainArrayIndex].zIndex.Length)) {
             trafficAIQuadData[mainArrayIndex].zIndex[zArrayIndex].calculatePointsForEachSubLaneConnection(0, 0, quadSizeX, quadSizeZ);
         }
@@ -236,7 +236,7 @@ public class Script_TrafficAIHandler : MonoBehaviour {
         }
         mainArrayIndex = quadX + ArrayOffsetX;
         zArrayIndex = quadZ - 1 + ArrayOffsetZ;
-        if ((mainArrayIndex < trafficAIQuadData.Length) && (mainArrayIndex >= 0) && (zArrayIndex < trafficAIQuadData[mainArrayIndex].zIndex.Length)) {
+        if ((mainArrayIndex < trafficAIQuadData.Length) && (mainArrayIndex >= 0) && (zArrayIndex >= 0) && (zArrayIndex < trafficAIQuadData[mainArrayIndex].zIndex.Length)) {
             trafficAIQuadData[mainArrayIndex].zIndex[zArrayIndex].calculatePointsForEachSubLaneConnection(0, -1, quadSizeX, quadSizeZ);
         }
         mainArrayIndex = quadX + 1 + ArrayOffsetX;
@@ -261,12 +261,12 @@ public class Script_TrafficAIHandler : MonoBehaviour {
         }
         mainArrayIndex = quadX + 1 + ArrayOffsetX;
         zArrayIndex = quadZ - 1 + ArrayOffsetZ;
-        if ((mainArrayIndex < trafficAIQuadData.Length) && (mainArrayIndex >= 0) && (zArrayIndex < trafficAIQuadData[mainArrayIndex].zIndex.Length)) {
+        if ((mainArrayIndex < trafficAIQuadData.Length) && (mainArrayIndex >= 0) && (zArrayIndex >= 0) && (zArrayIndex < trafficAIQuadData[mainArrayIndex].zIndex.Length)) {
             trafficAIQuadData[mainArrayIndex].zIndex[zArrayIndex].calculatePointsForEachSubLaneConnection(1, -1, quadSizeX, quadSizeZ);
         }
         mainArrayIndex = quadX - 1 + ArrayOffsetX;
         zArrayIndex = quadZ - 1 + ArrayOffsetZ;
-        if ((mainArrayIndex < trafficAIQuadData.Length) && (mainArrayIndex >= 0) && (zArrayIndex < trafficAIQuadData[mainArrayIndex].zIndex.Length)) {
+        if ((mainArrayIndex < trafficAIQuadData.Length) && (mainArrayIndex >= 0) && (zArrayIndex >= 0) && (zArrayIndex < trafficAIQuadData[mainArrayIndex].zIndex.Length)) {
             trafficAIQuadData[mainArrayIndex].zIndex[zArrayIndex].calculatePointsForEachSubLaneConnection(-1, -1, quadSizeX, quadSizeZ);
         }
         
@@ -538,18 +538,18 @@ public class Script_TrafficAIHandler : MonoBehaviour {
                     if (quadX + ArrayOffsetX < 0) {
                         // Out-of-range quads are clamped to an edge coordinate, so edge quads may
                         // be visited more than once per pass.
-                        quadX = 0;
+                        quadX = -ArrayOffsetX;
                     }
 
                     else if (quadX + ArrayOffsetX >= trafficAIQuadData.Length) {
-                        quadX = trafficAIQuadData.Length - 1;
+                        quadX = trafficAIQuadData.Length - 1 - ArrayOffsetX;
                     }
                     if (quadZ + ArrayOffsetZ < 0) {
-                        quadZ = 0;
+                        quadZ = -ArrayOffsetZ;
                     }
                     else if (trafficAIQuadData[quadX + ArrayOffsetX].zIndex == null || quadZ + ArrayOffsetZ >= trafficAIQuadData[quadX + ArrayOffsetX].zIndex.Length) {
 
-                        quadZ = trafficAIQuadData[quadX + ArrayOffsetX].zIndex.Length - 1;
+                        quadZ = trafficAIQuadData[quadX + ArrayOffsetX].zIndex.Length - 1 - ArrayOffsetZ;
                     }
                         
 
