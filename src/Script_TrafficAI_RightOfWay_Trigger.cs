@@ -145,8 +145,9 @@ public class Script_TrafficAI_RightOfWay_Trigger : MonoBehaviour {
     }
 
     /// <summary>
-    /// Exit removes and clears without the heading check, which is harmless for objects that were
-    /// never added because List.Remove then simply returns false.
+    /// Exit removes without the heading check, which is harmless for objects that were never added
+    /// because List.Remove then simply returns false; an AI car's hold line is cleared only when
+    /// this zone handed it.
     /// </summary>
     void OnTriggerExit(Collider collider)
     {
@@ -178,9 +179,12 @@ public class Script_TrafficAI_RightOfWay_Trigger : MonoBehaviour {
         if (situation_AICarController != null)
         {
             listOfAIVehicles.Remove(collider.gameObject.transform.parent.gameObject);
-            situation_AICarController.rightOfWayHoldLine = null;
-            situation_AICarController.isInRightOfWayTrigger = false;
-            situation_AICarController.rightOfWay_Trigger = null;
+            if (situation_AICarController.rightOfWay_Trigger == this)
+            {
+                situation_AICarController.rightOfWayHoldLine = null;
+                situation_AICarController.isInRightOfWayTrigger = false;
+                situation_AICarController.rightOfWay_Trigger = null;
+            }
         }
 
         if (situation_TruckDriver != null)
