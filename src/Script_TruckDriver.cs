@@ -224,7 +224,10 @@ public class Script_TruckDriver : MonoBehaviour {
                 GameHelper.Base.script_frm_LevelLoadingHandler.attach_or_detach_TrailerFromTruck(theHit.collider.transform.parent.gameObject, true);
             }
             if (triggerDetected_UseTrailerSupports && theHit.collider != null && GameHelper.Base.script_Manager_Input.currentActionMap == ActionMap.DuringGaming) { 
-                theHit.collider.transform.parent.gameObject.GetComponent<Script_TrailerSupports>().moveUpDown();
+                Script_TrailerSupports tempSupports = theHit.collider.transform.parent.gameObject.GetComponent<Script_TrailerSupports>();
+                if (tempSupports != null) {
+                    tempSupports.moveUpDown();
+                }
             }
 
             doAttachDetachTrailer = false;
