@@ -85,14 +85,16 @@ public class Script_TruckDriver_Trigger : MonoBehaviour {
 	}
 
     /// <summary>
-    /// Any collider entering sets the flag, and the last one seen is stored for the removal check.
+    /// A driver collider entering sets the flag, and the last one seen is stored for the removal check.
     /// </summary>
     private void OnTriggerEnter(Collider theCollider) {
+        if (theCollider.gameObject.GetComponent<Script_TruckDriver>() == null) return;
         TriggerInside = true;
         theCollidedObject = theCollider;
     }
 
     private void OnTriggerStay(Collider theCollider) {
+        if (theCollider.gameObject.GetComponent<Script_TruckDriver>() == null) return;
         TriggerInside = true;
         theCollidedObject = theCollider;
     }
