@@ -17,6 +17,10 @@ public class Script_Worldmap_get_HQ_Name : MonoBehaviour {
     OnLanguageChanged(Language.getCurrentLanguageIndex());
   }
 
+  private void OnDestroy() {
+    Language.OnLanguageChanged -= OnLanguageChanged;
+  }
+
   private void Update() { }
 
   public void OnLanguageChanged(int languageIndex) {
