@@ -208,7 +208,6 @@ public class Script_frm_LevelLoadingHandler : MonoBehaviour {
 			// Registered with streaming so the truck is handled like other dynamic objects as
 			// quads change.
 			script_StreamingHandler.addDynamicObj(newGoTruck);
-			Base.Truck = newGoTruck;
 			
 			//Phyics
 			CharacterJoint cj = newGoTruck.GetComponent<CharacterJoint>();
@@ -945,6 +944,9 @@ public class Script_frm_LevelLoadingHandler : MonoBehaviour {
 			script_StreamingHandler.addDynamicObj(goNewTrailer2);
 			script_StreamingHandler.addDynamicObj(goNewTrailer1);
 			script_StreamingHandler.addDynamicObj(goNewTrailer3);
+
+			goNewTrailer1.GetComponent<Axles>().frontAxle.leftWheel = goNewTrailer3.GetComponent<Axles>().frontAxle.leftWheel;
+			goNewTrailer1.GetComponent<Axles>().frontAxle.rightWheel = goNewTrailer3.GetComponent<Axles>().frontAxle.rightWheel;
 
 			// The front axle's handbrake, set on uncoupling, is released so the coupled trailer
 			// can roll.
