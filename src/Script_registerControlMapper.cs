@@ -33,6 +33,11 @@ public class Script_registerControlMapper : MonoBehaviour
     {
     }
 
+    void OnDestroy()
+    {
+        GameHelper.Language.OnLanguageChanged -= new GameHelper.delegate_OnLanguageChanged(OnLanguageChanged);
+    }
+
     // Update is called once per frame
     void Update()
     {
