@@ -116,10 +116,10 @@ public class SteeringWheelSimulator : MonoBehaviour
         {
             Debug.DrawLine(transform.position + transform.up * 10f, transform.position - Vector3.up * 50, Color.yellow);
 
-            hitMaterial = hit.collider.material;
-            // Colliders with no assigned material report a name starting with "Default"; those and
-            // misses are treated as plain street.
-            if (hitMaterial.name.StartsWith("Default"))
+            hitMaterial = hit.collider.sharedMaterial;
+            // Colliders with no assigned material have none or report a name starting with "Default";
+            // those and misses are treated as plain street.
+            if (hitMaterial == null || hitMaterial.name.StartsWith("Default"))
                 hitMaterial = streetMaterial;
         }
         else
@@ -129,12 +129,17 @@ public class SteeringWheelSimulator : MonoBehaviour
 
         message = hitMaterial.name;
 
-        // Materials are compared by reference, so an instanced copy of a material matches none of
-        // these and stops both effects.
+        // Materials are compared by reference; a material that is none of these stops both effects.
         if (hitMaterial == streetMaterial)
+        {
             LogitechGSDK.LogiPlayBumpyRoadEffect(deviceIndex, streetBumpiness + (int)(rigidBody.velocity.y) * 10);
+            LogitechGSDK.LogiStopSlipperyRoadEffect(deviceIndex);
+        }
         else if (hitMaterial == bumpyStreetMaterial)
+        {
             LogitechGSDK.LogiPlayBumpyRoadEffect(deviceIndex, bumpyStreetBumpiness);
+            LogitechGSDK.LogiStopSlipperyRoadEffect(deviceIndex);
+        }
         else if (hitMaterial == grassMaterial)
         {
             LogitechGSDK.LogiPlayBumpyRoadEffect(deviceIndex, grassBumpiness);
