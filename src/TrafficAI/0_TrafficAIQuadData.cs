@@ -546,10 +546,10 @@ namespace TrafficAI
             if (crossing)
             {
                 var intersecting = true;
-                // Compares the height change along each lane; if they differ by more than 1 the
+                // Compares the mean height of each lane; if they differ by more than 1 the
                 // crossing is treated as a bridge or underpass and not counted.
-                var x = slc.listPoints[0].posY - slc.listPoints[slc.listPoints.Count - 1].posY;
-                var y = tempSLC.listPoints[0].posY - tempSLC.listPoints[tempSLC.listPoints.Count - 1].posY;
+                var x = (slc.listPoints[0].posY + slc.listPoints[slc.listPoints.Count - 1].posY) / 2.0f;
+                var y = (tempSLC.listPoints[0].posY + tempSLC.listPoints[tempSLC.listPoints.Count - 1].posY) / 2.0f;
                 var diff = Mathf.Abs(x - y);
                 if (diff > 1.0f)
                 {
