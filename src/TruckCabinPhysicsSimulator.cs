@@ -137,12 +137,12 @@ public class TruckCabinPhysicsSimulator : MonoBehaviour
 
         // Height difference between the two cubes becomes an offset along the rest point's up
         // axis.
-        Vector3 motion = localCabinStartPoint.transform.localPosition + localCabinStartPoint.transform.up * upDiff;
+        Vector3 motion = localCabinStartPoint.transform.up * upDiff;
         motion.x = Mathf.Clamp(motion.x, negativeMotionLimits.x, positiveMotionLimits.x);
         motion.y = Mathf.Clamp(motion.y, negativeMotionLimits.y, positiveMotionLimits.y);
         motion.z = Mathf.Clamp(motion.z, negativeMotionLimits.z, positiveMotionLimits.z);
 
-        targetPosition = motion;
+        targetPosition = localCabinStartPoint.transform.localPosition + motion;
 
         Vector3 angles = new Vector3(0, 0, 0);
         Vector3 angles2 = new Vector3(0, 0, 0);
