@@ -52,7 +52,7 @@ public class TruckFeature_Blinker : TruckFeature
 
 	public void Update ()
     {
-        // Null-checked here, but Process reads cockpitCamTransform without a check.
+        // Null-checked here and in Process.
         if (cockpitCamTransform != null)
         {
             if (cockpitCamTransform.gameObject.activeInHierarchy)
@@ -213,13 +213,16 @@ public class TruckFeature_Blinker : TruckFeature
     /// </summary>
     public void Process ()
     {
-        if (cockpitCamTransform.gameObject.activeInHierarchy )
+        if (cockpitCamTransform != null)
         {
-            studioEventEmitter.SetParameter("Cockpit", 1.0f);
-        }
-        else
-        {
-            studioEventEmitter.SetParameter("Cockpit", 0.0f);
+            if (cockpitCamTransform.gameObject.activeInHierarchy )
+            {
+                studioEventEmitter.SetParameter("Cockpit", 1.0f);
+            }
+            else
+            {
+                studioEventEmitter.SetParameter("Cockpit", 0.0f);
+            }
         }
 
         if (State == 0) //linker Blinker
