@@ -282,7 +282,12 @@ public class WeatherManager : MonoBehaviour
                     break;
                 }
         }
+        bool blendWasZero = weatherInterpolator == 0f;
         weatherInterpolator = weatherTemp;
+        if (blendWasZero != (weatherTemp == 0f))
+        {
+            WeatherChanged();
+        }
     }
 
     /// <summary>
