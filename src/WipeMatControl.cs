@@ -108,8 +108,8 @@ public class WipeMatControl : MonoBehaviour
 				wipe1.transform.localRotation = wipe0.transform.localRotation;
 			}
 
-			// A cosine above zero marks the upward half of the cycle.
-			if (Mathf.Cos(WipeTime * WipeSpeed) > 0 || wipe == -1)
+			// A sine below zero marks the upward half of the cycle.
+			if (Mathf.Sin(WipeTime * WipeSpeed) < 0 || wipe == -1)
 			{
 
 				if (!DoWipe && wipe < 0.05f)
@@ -186,7 +186,7 @@ public class WipeMatControl : MonoBehaviour
 
 		if (weatherManager.currentWeather == WeatherType.Rain)
 		{
-			if (currentWaterLerpTime < waterFadeInLerpSeconds)
+			if (currentWaterLerpTime < 1f)
 			{
 				// Adds this frame's share of the fade: a 2 s fade at 60 fps adds about 0.0083 per
 				// frame.
@@ -196,7 +196,7 @@ public class WipeMatControl : MonoBehaviour
 		}
 		else
 		{
-			if (currentWaterLerpTime < waterFadeOutLerpSeconds)
+			if (currentWaterLerpTime < 1f)
 			{
 				currentWaterLerpTime += Time.deltaTime / waterFadeOutLerpSeconds;
 				RainIntensity = Mathf.Lerp(1f, 0, currentWaterLerpTime);
