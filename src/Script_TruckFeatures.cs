@@ -105,12 +105,13 @@ public class Script_TruckFeatures : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Unsubscribes all three handlers that Awake added.
+	/// Unsubscribes all three handlers that Awake added, and the language handler that Start added.
 	/// </summary>
 	void OnDestroy() {
 		script_StreamingHandler.OnMoveDynamicObjects -= OnMoveDynamicObjects;
 		script_StreamingHandler.OnMoveDynamicObjectsPrepare -= OnMoveDynamicObjectsPrepare;
 		script_StreamingHandler.OnQuadCompletelyLoaded -= OnQuadCompletelyLoaded;
+		GameHelper.Language.OnLanguageChanged -= Bordcomputer.OnLanguageChanged;
 	}
 
 	void Start () {
@@ -178,8 +179,7 @@ public class Script_TruckFeatures : MonoBehaviour {
 		Bordcomputer.script_TruckFeatures = this;
 		Bordcomputer.driveTrain = gameObject.GetComponent<Drivetrain>();
 		
-		// Added here and never removed in OnDestroy, so the language event keeps a reference to
-		// this Bordcomputer after the truck is gone.
+		// Removed again in OnDestroy.
 		GameHelper.Language.OnLanguageChanged += Bordcomputer.OnLanguageChanged;
 		
 		
