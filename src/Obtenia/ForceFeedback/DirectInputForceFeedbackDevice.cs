@@ -20,6 +20,12 @@ namespace Obtenia.ForceFeedback
         public override void Update()
         {
             update = true;
+            // With force feedback turned off, damping is set to zero so the wheel is not left stiff.
+            if (!forceFeedbackProperties.enabled)
+            {
+                RacingWheel.PlayDamperForce(0, 0);
+                return;
+            }
             base.Update();
 
             // Index 0 drives only the first wheel.
