@@ -454,13 +454,12 @@ namespace GameHelper {
 
 				// Grafik
 				write.Write(Crypt.encryptText("screen_width"));
-				// Width and height come from the selected list entry, but the refresh rate comes
-				// from the current display mode. loadData's 1 Hz tolerance joins the two again.
+				// Width, height and refresh rate come from the selected list entry.
 				write.Write(Crypt.encryptText(Graphics.listResolutions[Graphics.currentResolutionIndex].width.ToString()));
 				write.Write(Crypt.encryptText("screen_height"));
 				write.Write(Crypt.encryptText(Graphics.listResolutions[Graphics.currentResolutionIndex].height.ToString()));
 				write.Write(Crypt.encryptText("screen_refreshrate"));
-				write.Write(Crypt.encryptText(Screen.currentResolution.refreshRate.ToString()));
+				write.Write(Crypt.encryptText(Graphics.listResolutions[Graphics.currentResolutionIndex].refreshRate.ToString()));
 				write.Write(Crypt.encryptText("screen_fullscreen"));
 				// Fullscreen is taken from the graphics menu's pending value, not from Screen, so
 				// Base.script_Menu_Options_Graphics must exist when saving.
