@@ -171,6 +171,9 @@ namespace Game.Tests
                 string shown = game.Show();
                 foreach (string text in new[] { "anna", "cargo", GameHelper.Economy.EcoSystem.listHeadquarter[0].name, "100000" })
                     Assert.Contains(text, shown);
+                // Opened again, the first row of the new list is the selected element, not one of the old rows.
+                Run(game, "key Escape", "click btn_LoadGame");
+                Assert.True(Base.script_Manager_Input.activeTextElement != null, "the selected row was destroyed");
                 Run(game, "click btn_Load");
                 Assert.Equal(3, SceneManager.GetActiveScene().buildIndex);
                 Assert.Equal("anna", Base.Profiles.PlayerName);
@@ -189,6 +192,11 @@ namespace Game.Tests
                     foreach (string s in new[] { "header", "another game", "Playername", "bert" }) w.Write(Crypt.encryptText(s));
                 }
                 File.WriteAllText(Path.Combine(game.PersistentPath, "savegames", "notes.txt"), "carl");
+                // A savegame cut off after a key (as a write that did not finish leaves it) does not stop the list.
+                using (BinaryWriter w = new BinaryWriter(File.Create(Savegame(game, "cut"))))
+                {
+                    foreach (string s in new[] { "header", "<Header>GameTitle=OnTheRoad_SavegameVersionType2</header>", "Playername", "dora", "Reputation" }) w.Write(Crypt.encryptText(s));
+                }
                 MenuSteps.Restart(game);
                 Run(game, "click btn_LoadGame");
                 string shown = game.Show();
@@ -205,12 +213,16 @@ namespace Game.Tests
                 MenuSteps.ReachMainMenu(game);
                 MenuSteps.CreateProfile(game);
                 MenuSteps.Restart(game);
+                // The highlight sprite, as the scene assigns it.
                 Run(game, "click btn_LoadGame", "click btn_Delete");
                 Assert.Contains("Do you really want to delete this saved game?", game.Show());
                 Run(game, "key Escape");
                 Assert.True(File.Exists(Savegame(game, "anna_cargo")));
                 Assert.Contains("anna", game.Show());
-                Run(game, "click btn_Delete", "key LeftArrow", "key Return");
+                Run(game, "click btn_Delete", "key LeftArrow");
+                Assert.NotSame(Base.script_Main.UI_SpriteHighlight, Base.script_MsgBox_ProfileDelete.btn_Cancel_Image.sprite);
+                Assert.Same(Base.script_Main.UI_SpriteHighlight, Base.script_MsgBox_ProfileDelete.btn_Accept_Image.sprite);
+                Run(game, "key Return");
                 Assert.False(File.Exists(Savegame(game, "anna_cargo")));
                 Assert.DoesNotContain("anna", game.Show());
             }
@@ -244,6 +256,8 @@ namespace Game.Tests
                 Run(game, "key Escape");
                 Assert.Equal(0f, Time.timeScale);
                 Assert.Contains("Resume", game.Show());
+                Run(game, "key DownArrow");
+                Assert.NotSame(Base.script_Main.UI_SpriteHighlight, Base.script_Menu_Ingame.btn_Resume_Image.sprite);
                 Run(game, "click btn_QuickTips");
                 Assert.Contains("Tab opens the company, M the logistics, Esc this menu.", game.Show());
                 Run(game, "click btn_Back", "click btn_Resume");
