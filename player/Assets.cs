@@ -76,6 +76,8 @@ namespace Player
             main.UI_color_transparent = Color.clear;
             main.UI_color_highlight = Color.yellow;
             main.UI_color_pointerclick = Color.red;
+            main.UI_SpriteNormal = Resources.Load<Sprite>("Blank/UI_SpriteNormal");
+            main.UI_SpriteHighlight = Resources.Load<Sprite>("Blank/UI_SpriteHighlight");
             main.GrassDensityMesh_Low = Resources.Load<Mesh>("Vegetation/GrassPatch_Low");
             main.GrassDensityMesh_Medium = Resources.Load<Mesh>("Vegetation/GrassPatch_Medium");
             main.GrassDensityMesh_High = Resources.Load<Mesh>("Vegetation/GrassPatch_High");
