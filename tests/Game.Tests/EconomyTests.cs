@@ -356,6 +356,23 @@ namespace Game.Tests
             }
         }
 
+        // Offers are made only for goods that the driver's truck type may carry.
+        [Fact]
+        public void OffersAreMadeOnlyForGoodsTheTruckMayCarry()
+        {
+            using (GameRun game = new GameRun())
+            {
+                MenuSteps.StartNewProfile(game);
+                // The truck type carries pallets (good type 0), no bulk (good type 1).
+                EcoSystem.getTruckTypeByID(0).listAllowedGoodType.RemoveAll(a => a.goodTypeID == 1);
+                OpenMap(game, "key M");
+                Run(game, "click CompanyPOI_1");
+                Assert.NotEmpty(EcoSystem.listCompanies[0].listOfAvailableAssignments);
+                Run(game, "click CompanyPOI_3");
+                Assert.Contains("This company has no offers at the moment.", game.Show());
+            }
+        }
+
         private static void Run(GameRun game, params string[] commands)
         {
             foreach (string command in commands) Assert.Equal("", game.Run(command));
