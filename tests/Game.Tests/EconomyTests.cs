@@ -373,6 +373,23 @@ namespace Game.Tests
             }
         }
 
+        // Back in the main menu after the world map was open, a language change runs without an error.
+        [Fact]
+        public void LanguageChangesInTheMainMenuAfterTheMapWasOpen()
+        {
+            using (GameRun game = new GameRun())
+            {
+                MenuSteps.StartNewProfile(game);
+                OpenMap(game, "key M");
+                Run(game, "key M", "key Escape", "click btn_Quit", "click btn_Accept");
+                MenuSteps.ReachMainMenu(game);
+                StringWriter log = new StringWriter();
+                Engine.Output = log;
+                Run(game, "click btn_Options", "click btn_Game", "enter btn_LanguageSelectorMoveLeft", "click btn_LanguageSelectorMoveLeft");
+                Assert.DoesNotContain("Exception", log.ToString());
+            }
+        }
+
         private static void Run(GameRun game, params string[] commands)
         {
             foreach (string command in commands) Assert.Equal("", game.Run(command));
