@@ -10,7 +10,8 @@ namespace GameHelper.Economy
     {
         /// <summary>
         /// A link record: its own id is separate from the good type it allows. The id is what the
-        /// lookups on Company and TrailerType match against.
+        /// lookups on Company match against; the index lookups on TruckType and TrailerType match the
+        /// good type.
         /// </summary>
         public int id;                  // Database ID
 

@@ -69,7 +69,7 @@ namespace GameHelper.Economy
             {
                 AllowedGoodType currentAllowedGoodType = listAllowedGoodType[k];
 
-                if (currentAllowedGoodType.id == allowedGoodTypeID)
+                if (currentAllowedGoodType.goodTypeID == allowedGoodTypeID)
                 {
                     return k;
                 }

@@ -70,13 +70,13 @@ public class TruckType {
 	}		
 
 	/// <summary>
-	/// Linear search by id; returns the first matching position, or -1 when none matches.
+	/// Linear search by the allowed good type; returns the first matching position, or -1 when none matches.
 	/// </summary>
 	public int getAllowedGoodTypeIndexByID(int allowedGoodTypeID) {
 		int	listCount = listAllowedGoodType.Count;
 		for (int i = 0; i < listCount; i++) {
 			AllowedGoodType gd = listAllowedGoodType[ i ];
-			if(gd.id == allowedGoodTypeID) {
+			if(gd.goodTypeID == allowedGoodTypeID) {
 				return i;
 			}
 		}
