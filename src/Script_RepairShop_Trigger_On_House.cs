@@ -51,6 +51,7 @@ public class Script_RepairShop_Trigger_On_House : MonoBehaviour
 
     private void OnTriggerEnter(Collider theCollider)
     {
+        if (theCollider.gameObject.GetComponent<Script_TruckDriver>() == null) return;
         TriggerInside = true;
 
         theCollidedObject = theCollider;
@@ -58,6 +59,7 @@ public class Script_RepairShop_Trigger_On_House : MonoBehaviour
 
     private void OnTriggerStay(Collider theCollider)
     {
+        if (theCollider.gameObject.GetComponent<Script_TruckDriver>() == null) return;
         TriggerInside = true;
 
         theCollidedObject = theCollider;
