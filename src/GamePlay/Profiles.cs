@@ -978,6 +978,8 @@ namespace GamePlay
             // written by save_1_0() must therefore either have a branch here or be followed by a
             // value that also matches no branch. The header pair works this way: neither "header"
             // nor its value matches a branch, so both are skipped one after the other.
+            try
+            {
             while (stream.Position < stream.Length)
             {
                 string myString = GameHelper.Crypt.decryptText(br.ReadString());
@@ -1723,9 +1725,12 @@ namespace GamePlay
                 }
 
             }
-
-            // Closing the reader also closes the underlying stream.
+            }
+            finally
+            {
+            // Closing the reader also closes the underlying stream, also when a cut-off file throws.
             br.Close();
+            }
 
             //create reference for assignments of companies
             int numDrivers = listDrivers.Count;
