@@ -256,6 +256,22 @@ namespace Game.Tests
             }
         }
 
+        // A night rule by the hour only lights the street light and the windows on any date, also after midnight.
+        [Fact]
+        public void ANightByTheHourOnlyLightsUpOnAnyDate()
+        {
+            using (GameRun game = new GameRun())
+            {
+                MenuSteps.StartNewProfile(game);
+                Base.SkyDome.GetComponent<Script_LightIntensityChanger>().lightIntensityData[0].useOnlyHours = true;
+                Base.SkyDome.GetComponent<Script_EmissiveValueChanger>().materialList[0].emissiveValueData[0].useOnlyHours = true;
+                Base.SkyDome.GetComponent<TOD_Sky>().Cycle.DateTime = new System.DateTime(2024, 6, 15, 3, 0, 0);
+                game.Wait(1.5f);
+                Assert.Equal(2f, Crossing().transform.Find("StreetLight").GetComponent<Light>().intensity);
+                Assert.Equal(new Color(1f, 0.9f, 0.6f), Resources.Load<Material>("Buildings/Windows").GetColor("_EmissionColor"));
+            }
+        }
+
         // ---- helpers ----
 
         // The level with at least two traffic cars out of the pool.
