@@ -29,7 +29,7 @@ public class Script_FMOD_AIVehicle : MonoBehaviour
 
             if (WeatherManager.instance != null)
             {
-                if (WeatherManager.instance.currentWeather == WeatherType.Rain) { }
+                if (WeatherManager.instance.currentWeather == WeatherType.Rain) { rainToSound = true; }
             }
 
             // "Rain" is sent only when it differs from the last value sent, so the event is not

@@ -29,7 +29,7 @@ public class Script_FMOD_Truck_RollingSound : MonoBehaviour
 
             if (WeatherManager.instance != null)
             {
-                if (WeatherManager.instance.currentWeather == WeatherType.Rain) { }
+                if (WeatherManager.instance.currentWeather == WeatherType.Rain) { rainToSound = true; }
             }
 
             // Unlike the change-only scripts, "Rain" is written every frame here.
