@@ -23,6 +23,11 @@ public class Script_ImageEffectHandler_EnableDisable : MonoBehaviour {
 		Optionsfile.OnOptionsChanged += checkState;
 	}
 
+	void OnDestroy () {
+		//remove from event list
+		Optionsfile.OnOptionsChanged -= checkState;
+	}
+
 	// Use this for initialization
 	void Start () {
 		// Applied once at start; later changes arrive through OnOptionsChanged, subscribed in
