@@ -159,6 +159,8 @@ namespace Game.Tests
                 while (!car.trafficDirection.isGreen) game.Run("frames 5");
                 game.Wait(5f);
                 Assert.False(car.isObjInFront(car.gameObject, car.trafficDirectionHoldLine, 90f));
+                // A car taken from the pool again keeps one entry in the zone checks.
+                Assert.InRange(((List<IntersectData>)typeof(IntersectThread).GetField("listIntersectData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)).Count, 1, traffic.Spawning.spawningData[0].numVehicles);
             }
         }
 
