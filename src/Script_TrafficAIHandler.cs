@@ -443,6 +443,12 @@ public class Script_TrafficAIHandler : MonoBehaviour {
                                     toDate = toDate.AddDays(1);
 
                                 }
+                                // A range across the year change, like November to February, ends in
+                                // the next year, or starts in the last one while the date is before its end.
+                                if (toDate < fromDate) {
+                                    if (currentDate >= fromDate) toDate = toDate.AddYears(1);
+                                    else fromDate = fromDate.AddYears(-1);
+                                }
                             }
                             else {
 
@@ -455,6 +461,8 @@ public class Script_TrafficAIHandler : MonoBehaviour {
                                 if (hour_from > hour_to) {
 
                                     toDate = toDate.AddDays(1);
+                                    // The hours after midnight belong to the window's second day.
+                                    if ((int)tod_Sky.Cycle.Hour <= hour_to) currentDate = currentDate.AddDays(1);
 
                                 }
                             }
