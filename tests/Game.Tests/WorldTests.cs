@@ -159,6 +159,8 @@ namespace Game.Tests
                 while (!car.trafficDirection.isGreen) game.Run("frames 5");
                 game.Wait(5f);
                 Assert.False(car.isObjInFront(car.gameObject, car.trafficDirectionHoldLine, 90f));
+                // A car taken from the pool again keeps one entry in the zone checks.
+                Assert.InRange(((List<IntersectData>)typeof(IntersectThread).GetField("listIntersectData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)).Count, 1, traffic.Spawning.spawningData[0].numVehicles);
             }
         }
 
@@ -253,6 +255,22 @@ namespace Game.Tests
                 Assert.Equal(1, probe.cullingMask);
                 Assert.Equal(UnityEngine.Rendering.ReflectionProbeTimeSlicingMode.IndividualFaces, probe.timeSlicingMode);
                 Assert.Same(Base.script_Main.GrassDensityMesh_High, Base.vegetationManager.PatchMesh);
+            }
+        }
+
+        // A night rule by the hour only lights the street light and the windows on any date, also after midnight.
+        [Fact]
+        public void ANightByTheHourOnlyLightsUpOnAnyDate()
+        {
+            using (GameRun game = new GameRun())
+            {
+                MenuSteps.StartNewProfile(game);
+                Base.SkyDome.GetComponent<Script_LightIntensityChanger>().lightIntensityData[0].useOnlyHours = true;
+                Base.SkyDome.GetComponent<Script_EmissiveValueChanger>().materialList[0].emissiveValueData[0].useOnlyHours = true;
+                Base.SkyDome.GetComponent<TOD_Sky>().Cycle.DateTime = new System.DateTime(2024, 6, 15, 3, 0, 0);
+                game.Wait(1.5f);
+                Assert.Equal(2f, Crossing().transform.Find("StreetLight").GetComponent<Light>().intensity);
+                Assert.Equal(new Color(1f, 0.9f, 0.6f), Resources.Load<Material>("Buildings/Windows").GetColor("_EmissionColor"));
             }
         }
 
