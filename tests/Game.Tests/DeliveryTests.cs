@@ -1,4 +1,4 @@
-// Issue 4 (delivery part): deliveries at the companies, the hired drivers' simulation, gas station and repair
+// Deliveries at the companies, the hired drivers' simulation, gas station and repair
 // shop, tutorial hints and warnings, and the new day, driven in a new profile as the player does. The truck is
 // driven to the companies; elsewhere the truck (or the walking driver) is put where the player would have gone.
 using System.Collections.Generic;

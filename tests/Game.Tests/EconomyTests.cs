@@ -1,4 +1,4 @@
-// Issue 4 (economy part): the economy data, the profile and the company screens, driven as the player does.
+// The economy data, the profile and the company screens, driven as the player does.
 using System.IO;
 using System.Linq;
 using GameHelper;

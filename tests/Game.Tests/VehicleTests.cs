@@ -1,4 +1,4 @@
-// Tests of the truck, trailer, driver, cameras, sounds, wheel devices and navigation (issue 5), each in a new
+// Tests of the truck, trailer, driver, cameras, sounds, wheel devices and navigation, each in a new
 // profile's level, driven by the actions, keys and clicks the player uses.
 using System.Linq;
 using GameHelper;

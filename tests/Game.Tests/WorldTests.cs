@@ -1,4 +1,4 @@
-// Issue 6 (world part): the level load, world streaming, navigation routes, traffic, and the lights, season and
+// The level load, world streaming, navigation routes, traffic, and the lights, season and
 // graphics settings of the level, driven from a new profile as the player starts it.
 using System.Collections.Generic;
 using System.Linq;
