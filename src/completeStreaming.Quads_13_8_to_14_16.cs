@@ -13,7 +13,7 @@ public partial class completeStreaming : MonoBehaviour {
 	public IEnumerator loadQuad_13_8(CardinalDirection cd) {
 		// The flag is lowered before any loading starts. If the coroutine is stopped partway, it
 		// stays false, so the center tile never counts as ready while only partly loaded.
-		if ((int) cd==0)
+		if (cd == CardinalDirection.Center)
 			{Base.script_StreamingHandler.loadingComplete_Center = false;}
 
 		// The deltas start at 0 because C# requires ref arguments to be definitely assigned. If
@@ -33,7 +33,7 @@ public partial class completeStreaming : MonoBehaviour {
 
 		// This tile loads no pieces, yet it still raises the flag and fires the completion event.
 		// Waiters on an empty tile are therefore released immediately.
-		if ((int) cd==0)
+		if (cd == CardinalDirection.Center)
 			{Base.script_StreamingHandler.loadingComplete_Center = true;}
 		// The coordinates passed here must match the tile in the method name, because they are the
 		// only thing that identifies which tile finished.
@@ -44,7 +44,7 @@ public partial class completeStreaming : MonoBehaviour {
 	}
 
 	public IEnumerator loadQuad_14_10(CardinalDirection cd) {
-		if ((int) cd==0)
+		if (cd == CardinalDirection.Center)
 			{Base.script_StreamingHandler.loadingComplete_Center = false;}
 
 		int moveDeltaX=0;
@@ -61,7 +61,7 @@ public partial class completeStreaming : MonoBehaviour {
 
 		// The flag is raised only after every load above has returned. Code that polls it
 		// therefore sees the whole tile, not just its first piece.
-		if ((int) cd==0)
+		if (cd == CardinalDirection.Center)
 			{Base.script_StreamingHandler.loadingComplete_Center = true;}
 		// The event fires after the flag is set, so listeners reacting to the center tile already
 		// see loadingComplete_Center as true.
@@ -70,7 +70,7 @@ public partial class completeStreaming : MonoBehaviour {
 	}
 
 	public IEnumerator loadQuad_14_11(CardinalDirection cd) {
-		if ((int) cd==0)
+		if (cd == CardinalDirection.Center)
 			{Base.script_StreamingHandler.loadingComplete_Center = false;}
 
 		int moveDeltaX=0;
@@ -81,14 +81,14 @@ public partial class completeStreaming : MonoBehaviour {
 
         yield return StartCoroutine(loadAsset("quad_14_11/5", moveDeltaX, moveDeltaZ, quadList, "quad_7_5_0_1"));
 
-		if ((int) cd==0)
+		if (cd == CardinalDirection.Center)
 			{Base.script_StreamingHandler.loadingComplete_Center = true;}
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(14, 11);
 		yield return true;
 	}
 
 	public IEnumerator loadQuad_14_12(CardinalDirection cd) {
-		if ((int) cd==0)
+		if (cd == CardinalDirection.Center)
 			{Base.script_StreamingHandler.loadingComplete_Center = false;}
 
 		int moveDeltaX=0;
@@ -112,14 +112,14 @@ public partial class completeStreaming : MonoBehaviour {
 		
         yield return StartCoroutine(loadAsset("quad_14_12/13", moveDeltaX, moveDeltaZ, quadList, "go_Quad_14_12_3_3", false, false));
 
-		if ((int) cd==0)
+		if (cd == CardinalDirection.Center)
 			{Base.script_StreamingHandler.loadingComplete_Center = true;}
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(14, 12);
 		yield return true;
 	}
 
 	public IEnumerator loadQuad_14_13(CardinalDirection cd) {
-		if ((int) cd==0)
+		if (cd == CardinalDirection.Center)
 			{Base.script_StreamingHandler.loadingComplete_Center = false;}
 
 		int moveDeltaX=0;
@@ -153,7 +153,7 @@ public partial class completeStreaming : MonoBehaviour {
 		
 		// As in the other tiles, the flag is raised only after the last piece has finished, so the
 		// center counts as ready only when complete.
-		if ((int) cd==0)
+		if (cd == CardinalDirection.Center)
 			{Base.script_StreamingHandler.loadingComplete_Center = true;}
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(14, 13);
 		yield return true;
@@ -164,7 +164,7 @@ public partial class completeStreaming : MonoBehaviour {
 	/// flag false for the greatest number of awaited steps.
 	/// </summary>
 	public IEnumerator loadQuad_14_14(CardinalDirection cd) {
-		if ((int) cd==0)
+		if (cd == CardinalDirection.Center)
 			{Base.script_StreamingHandler.loadingComplete_Center = false;}
 
 		int moveDeltaX=0;
@@ -226,14 +226,14 @@ public partial class completeStreaming : MonoBehaviour {
         yield return StartCoroutine(loadAsset("quad_14_14/40", moveDeltaX, moveDeltaZ, quadList, "go_Quad_14_14_3_4", false, false));
 		
 		// The flag is raised once, after all loads, no matter how many pieces this tile has.
-		if ((int) cd==0)
+		if (cd == CardinalDirection.Center)
 			{Base.script_StreamingHandler.loadingComplete_Center = true;}
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(14, 14);
 		yield return true;
 	}
 
 	public IEnumerator loadQuad_14_15(CardinalDirection cd) {
-		if ((int) cd==0)
+		if (cd == CardinalDirection.Center)
 			{Base.script_StreamingHandler.loadingComplete_Center = false;}
 
 		int moveDeltaX=0;
@@ -322,14 +322,14 @@ public partial class completeStreaming : MonoBehaviour {
         yield return StartCoroutine(loadAsset("quad_14_15/60", moveDeltaX, moveDeltaZ, quadList, "go_Quad_14_15_4_3", false, false));
 
 		// Again, the flag is raised only after every nested coroutine has completed.
-		if ((int) cd==0)
+		if (cd == CardinalDirection.Center)
 			{Base.script_StreamingHandler.loadingComplete_Center = true;}
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(14, 15);
 		yield return true;
 	}
 
 	public IEnumerator loadQuad_14_16(CardinalDirection cd) {
-		if ((int) cd==0)
+		if (cd == CardinalDirection.Center)
 			{Base.script_StreamingHandler.loadingComplete_Center = false;}
 
 		int moveDeltaX=0;
@@ -393,7 +393,7 @@ public partial class completeStreaming : MonoBehaviour {
 		
 		// Whatever the number of pieces, the center flag and the completion event always come
 		// last, in that order.
-		if ((int) cd==0)
+		if (cd == CardinalDirection.Center)
 			{Base.script_StreamingHandler.loadingComplete_Center = true;}
 		// The coordinates passed here are 14, 16, matching this method's name; copying a routine
 		// for a new tile requires updating them.

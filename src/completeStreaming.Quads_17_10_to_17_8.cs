@@ -14,7 +14,7 @@ public partial class completeStreaming : MonoBehaviour {
 	public IEnumerator loadQuad_17_10( CardinalDirection cd)
 	{	
 		//Wir bleiben im Center
-		if((int)cd == 0)
+		if(cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		// Both deltas start at zero and are filled by reference below; if the handler leaves them
@@ -99,7 +99,7 @@ public partial class completeStreaming : MonoBehaviour {
         yield return StartCoroutine(loadAsset("quad_17_10/64", moveDeltaX, moveDeltaZ, quadList, "go_Quad_17_10_4_3", false, false));
 		
         //wieder freigeben
-		if((int)cd == 0)
+		if(cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
         
 		// Runs only after every piece above has been awaited, so listeners see the tile with all
@@ -114,7 +114,7 @@ public partial class completeStreaming : MonoBehaviour {
 	public IEnumerator loadQuad_17_11( CardinalDirection cd)
 	{	
 		//Wir bleiben im Center
-		if((int)cd == 0)
+		if(cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		// Same pattern as the other tiles: deltas start at zero and are filled by the handler for
@@ -132,7 +132,7 @@ public partial class completeStreaming : MonoBehaviour {
         yield return StartCoroutine(loadAsset("quad_17_11/8", moveDeltaX, moveDeltaZ, quadList, "quad_8_5_1_1", true, true));
 
         //wieder freigeben
-		if((int)cd == 0)
+		if(cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
         
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(17,11);
@@ -143,7 +143,7 @@ public partial class completeStreaming : MonoBehaviour {
 	public IEnumerator loadQuad_17_12( CardinalDirection cd)
 	{	
 		//Wir bleiben im Center
-		if((int)cd == 0)
+		if(cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX=0;
@@ -159,7 +159,7 @@ public partial class completeStreaming : MonoBehaviour {
         yield return StartCoroutine(loadAsset("quad_17_12/6", moveDeltaX, moveDeltaZ, quadList, "quad_8_6_1_0", true, true));
 
         //wieder freigeben
-		if((int)cd == 0)
+		if(cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
         
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(17,12);
@@ -174,7 +174,7 @@ public partial class completeStreaming : MonoBehaviour {
 	public IEnumerator loadQuad_17_3( CardinalDirection cd)
 	{	
 		//Wir bleiben im Center
-		if((int)cd == 0)
+		if(cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX=0;
@@ -188,7 +188,7 @@ public partial class completeStreaming : MonoBehaviour {
 		quadList.Clear();
 		
         //wieder freigeben
-		if((int)cd == 0)
+		if(cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
         
 		// Reported even though nothing was loaded, so listeners must accept a tile with an empty
@@ -201,7 +201,7 @@ public partial class completeStreaming : MonoBehaviour {
 	public IEnumerator loadQuad_17_4( CardinalDirection cd)
 	{	
 		//Wir bleiben im Center
-		if((int)cd == 0)
+		if(cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX=0;
@@ -230,7 +230,7 @@ public partial class completeStreaming : MonoBehaviour {
         yield return StartCoroutine(loadAsset("quad_17_4/21", moveDeltaX, moveDeltaZ, quadList, "A9_III_go3", false, false));
 
         //wieder freigeben
-		if((int)cd == 0)
+		if(cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
         
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(17,4);
@@ -241,7 +241,7 @@ public partial class completeStreaming : MonoBehaviour {
 	public IEnumerator loadQuad_17_5( CardinalDirection cd)
 	{	
 		//Wir bleiben im Center
-		if((int)cd == 0)
+		if(cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX=0;
@@ -255,7 +255,7 @@ public partial class completeStreaming : MonoBehaviour {
         yield return StartCoroutine(loadAsset("quad_17_5/8", moveDeltaX, moveDeltaZ, quadList, "quad_8_2_1_1", true, true));
 
         //wieder freigeben
-		if((int)cd == 0)
+		if(cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
         
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(17,5);
@@ -266,7 +266,7 @@ public partial class completeStreaming : MonoBehaviour {
 	public IEnumerator loadQuad_17_6( CardinalDirection cd)
 	{	
 		//Wir bleiben im Center
-		if((int)cd == 0)
+		if(cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX=0;
@@ -305,7 +305,7 @@ public partial class completeStreaming : MonoBehaviour {
         yield return StartCoroutine(loadAsset("quad_17_6/27", moveDeltaX, moveDeltaZ, quadList, "Guardposts", false, false));
 
         //wieder freigeben
-		if((int)cd == 0)
+		if(cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
         
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(17,6);
@@ -316,7 +316,7 @@ public partial class completeStreaming : MonoBehaviour {
 	public IEnumerator loadQuad_17_7( CardinalDirection cd)
 	{	
 		//Wir bleiben im Center
-		if((int)cd == 0)
+		if(cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX=0;
@@ -335,7 +335,7 @@ public partial class completeStreaming : MonoBehaviour {
         yield return StartCoroutine(loadAsset("quad_17_7/10", moveDeltaX, moveDeltaZ, quadList, "Signs", false, false));
 
         //wieder freigeben
-		if((int)cd == 0)
+		if(cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
         
 		Base.script_StreamingHandler.execute_OnQuadCompletelyLoaded(17,7);
@@ -346,7 +346,7 @@ public partial class completeStreaming : MonoBehaviour {
 	public IEnumerator loadQuad_17_8( CardinalDirection cd)
 	{	
 		//Wir bleiben im Center
-		if((int)cd == 0)
+		if(cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = false;
 		
 		int moveDeltaX=0;
@@ -379,7 +379,7 @@ public partial class completeStreaming : MonoBehaviour {
         yield return StartCoroutine(loadAsset("quad_17_8/23", moveDeltaX, moveDeltaZ, quadList, "go_Quad_17_8_4_4", false, false));
 
         //wieder freigeben
-		if((int)cd == 0)
+		if(cd == CardinalDirection.Center)
 			Base.script_StreamingHandler.loadingComplete_Center = true;
         
 		// Reported with this routine's own tile numbers; a routine copied from another tile must

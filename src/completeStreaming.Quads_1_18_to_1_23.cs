@@ -14,7 +14,7 @@ public partial class completeStreaming : MonoBehaviour
         // The center flag is cleared only when this tile fills the center slot. Loads for the
         // other directions leave it untouched, so anything waiting on the center is held back only
         // by a center load.
-        if ((int)cd == (int)CardinalDirection.Center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -134,7 +134,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return base.StartCoroutine(loadAsset("quad_1_18/102", moveDeltaX, moveDeltaZ, quadList, "go_Quad_1_18_4_4", false, false));
         // Set only after every asset above has been awaited. For the center slot, a true value
         // therefore means the whole list is filled.
-        if ((int)cd == (int)CardinalDirection.Center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -149,7 +149,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_1_19(CardinalDirection cd)
     {
-        if ((int)cd == (int)CardinalDirection.Center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -169,7 +169,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return base.StartCoroutine(loadAsset("quad_1_19/11", moveDeltaX, moveDeltaZ, quadList, "go_Quad_1_19_2_2", false, false));
         yield return base.StartCoroutine(loadAsset("quad_1_19/12", moveDeltaX, moveDeltaZ, quadList, "go_Quad_1_19_2_3", false, false));
         // Reached only after all seven loads have finished.
-        if ((int)cd == (int)CardinalDirection.Center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -182,7 +182,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_1_2(CardinalDirection cd)
     {
-        if ((int)cd == (int)CardinalDirection.Center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -197,7 +197,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return base.StartCoroutine(loadAsset("quad_1_2/7", moveDeltaX, moveDeltaZ, quadList, "quad_0_1_1_0", true, true));
         yield return base.StartCoroutine(loadAsset("quad_1_2/8", moveDeltaX, moveDeltaZ, quadList, "DontSplit", false, false));
         yield return base.StartCoroutine(loadAsset("quad_1_2/9", moveDeltaX, moveDeltaZ, quadList, "go_Quad_1_2_1_4", false, false));
-        if ((int)cd == (int)CardinalDirection.Center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -211,7 +211,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_1_20(CardinalDirection cd)
     {
-        if ((int)cd == (int)CardinalDirection.Center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -223,7 +223,7 @@ public partial class completeStreaming : MonoBehaviour
         // Cleared so this one asset is the slot's only entry afterwards.
         quadList.Clear();
         yield return base.StartCoroutine(loadAsset("quad_1_20/5", moveDeltaX, moveDeltaZ, quadList, "quad_0_10_1_0", true, true));
-        if ((int)cd == (int)CardinalDirection.Center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -236,7 +236,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_1_21(CardinalDirection cd)
     {
-        if ((int)cd == (int)CardinalDirection.Center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -247,7 +247,7 @@ public partial class completeStreaming : MonoBehaviour
         // The slot list is emptied first, as in every loader.
         quadList.Clear();
         yield return base.StartCoroutine(loadAsset("quad_1_21/5", moveDeltaX, moveDeltaZ, quadList, "quad_0_10_1_1", true, true));
-        if ((int)cd == (int)CardinalDirection.Center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -261,7 +261,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_1_22(CardinalDirection cd)
     {
-        if ((int)cd == (int)CardinalDirection.Center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -305,7 +305,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return base.StartCoroutine(loadAsset("quad_1_22/34", moveDeltaX, moveDeltaZ, quadList, "R11_Country_4_go1", false, false));
         yield return base.StartCoroutine(loadAsset("quad_1_22/35", moveDeltaX, moveDeltaZ, quadList, "R11_Country_4_go2", false, false));
         // True only after the last road piece has returned.
-        if ((int)cd == (int)CardinalDirection.Center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
@@ -319,7 +319,7 @@ public partial class completeStreaming : MonoBehaviour
     /// </summary>
     public IEnumerator loadQuad_1_23(CardinalDirection cd)
     {
-        if ((int)cd == (int)CardinalDirection.Center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = false;
         }
@@ -350,7 +350,7 @@ public partial class completeStreaming : MonoBehaviour
         yield return base.StartCoroutine(loadAsset("quad_1_23/24", moveDeltaX, moveDeltaZ, quadList, "R11_Country_2_go1", false, false));
         yield return base.StartCoroutine(loadAsset("quad_1_23/25", moveDeltaX, moveDeltaZ, quadList, "R11_Country_2_go2", false, false));
         // Reached after all seventeen loads.
-        if ((int)cd == (int)CardinalDirection.Center)
+        if (cd == CardinalDirection.Center)
         {
             Base.script_StreamingHandler.loadingComplete_Center = true;
         }
