@@ -134,7 +134,7 @@ public partial class Script_EcoSimulation : MonoBehaviour
 							Object.Destroy(assignment.lr_worldmap.gameObject);
 						}
 						Base.Profiles.listBoughtTrucks[driver.currentBoughtTruckIndex].loadedWeight -= assignment.itemCount * assignment.good.weight;
-						EcoSystem.sendMail(1, true, assignment.company.id, assignment.good.id, (int)assignment.completePrice, 0, (int)assignment.completePrice);
+						EcoSystem.sendMail(MailPurpose.OrderSufficient, true, assignment.company.id, assignment.good.id, (int)assignment.completePrice, 0, (int)assignment.completePrice);
 						driver.listAssignments.RemoveAt(0);
 						assignment = null;
 						num--;
