@@ -1796,7 +1796,7 @@ public class Script_Menu_VirtualKeyboard : MonoBehaviour
 
 
         // 2: Called by Script_Menu_HireDriver
-        if (itemIndex == 2)
+        if (itemIndex == VK_FunctionTypes.NewDrivername)
         {
             Base.script_Menu_HireDriver.text_Drivername_Value.text = finalString;
             // The hire driver menu is shown again with the employee index it had selected, so that
@@ -1849,7 +1849,7 @@ public class Script_Menu_VirtualKeyboard : MonoBehaviour
 
 
         // 2: Called by Script_Menu_HireDriver
-        if (itemIndex == 2)
+        if (itemIndex == VK_FunctionTypes.NewDrivername)
         {
             Base.script_Menu_HireDriver.show(false, Base.script_Menu_HireDriver.selectedHireEmployeesIndex);
         }

@@ -1871,7 +1871,7 @@ public class Script_Menu_VirtualKeyboard_TabletVersion : MonoBehaviour
             Base.script_Menu_ProfilesCreate.text_Companyname_Value.text = finalString;
             Base.script_Menu_ProfilesCreate.show(false);
         }
-        if (itemIndex == 2)
+        if (itemIndex == VK_FunctionTypes.NewDrivername)
         {
             Base.script_Menu_HireDriver.text_Drivername_Value.text = finalString;
             Base.script_Menu_HireDriver.show(false, Base.script_Menu_HireDriver.selectedHireEmployeesIndex);
@@ -1921,7 +1921,7 @@ public class Script_Menu_VirtualKeyboard_TabletVersion : MonoBehaviour
         {
             Base.script_Menu_ProfilesCreate.show(false);
         }
-        if (itemIndex == 2)
+        if (itemIndex == VK_FunctionTypes.NewDrivername)
         {
             Base.script_Menu_HireDriver.show(false, Base.script_Menu_HireDriver.selectedHireEmployeesIndex);
         }
