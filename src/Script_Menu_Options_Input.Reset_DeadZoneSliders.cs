@@ -87,189 +87,162 @@ public partial class Script_Menu_Options_Input : MonoBehaviour
 	/// </summary>
 	public void Slider_deadZone_TruckThrottle_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckThrottle.GetComponent<Slider>().value);
-		temp_Truck_Throttle.deadZone = format;
+		temp_Truck_Throttle.deadZone = Slider_deadZone_TruckThrottle.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckBrake_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckBrake.GetComponent<Slider>().value);
-		temp_Truck_Brake.deadZone = format;
+		temp_Truck_Brake.deadZone = Slider_deadZone_TruckBrake.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckTurnLeft_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckTurnLeft.GetComponent<Slider>().value);
-		temp_Truck_TurnLeft.deadZone = format;
+		temp_Truck_TurnLeft.deadZone = Slider_deadZone_TruckTurnLeft.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckTurnRight_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckTurnRight.GetComponent<Slider>().value);
-		temp_Truck_TurnRight.deadZone = format;
+		temp_Truck_TurnRight.deadZone = Slider_deadZone_TruckTurnRight.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckBlinkerLeft_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckBlinkerLeft.GetComponent<Slider>().value);
-		temp_Truck_BlinkerLeft.deadZone = format;
+		temp_Truck_BlinkerLeft.deadZone = Slider_deadZone_TruckBlinkerLeft.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckBlinkerRight_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckBlinkerRight.GetComponent<Slider>().value);
-		temp_Truck_BlinkerRight.deadZone = format;
+		temp_Truck_BlinkerRight.deadZone = Slider_deadZone_TruckBlinkerRight.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckWarnblink_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckWarnblink.GetComponent<Slider>().value);
-		temp_Truck_Warnblink.deadZone = format;
+		temp_Truck_Warnblink.deadZone = Slider_deadZone_TruckWarnblink.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckFahrbereichUp_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckFahrbereichUp.GetComponent<Slider>().value);
-		temp_Truck_FahrbereichUp.deadZone = format;
+		temp_Truck_FahrbereichUp.deadZone = Slider_deadZone_TruckFahrbereichUp.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckFahrbereichDown_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckFahrbereichDown.GetComponent<Slider>().value);
-		temp_Truck_FahrbereichDown.deadZone = format;
+		temp_Truck_FahrbereichDown.deadZone = Slider_deadZone_TruckFahrbereichDown.GetComponent<Slider>().value;
 		updateValues();
 	}
 	public void Slider_deadZone_TruckFahrbereichRetarder_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckFahrbereichRetarder.GetComponent<Slider>().value);
-		temp_Truck_FahrbereichRetarder.deadZone = format;
+		temp_Truck_FahrbereichRetarder.deadZone = Slider_deadZone_TruckFahrbereichRetarder.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckFahrbereichRetarderDown_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckFahrbereichRetarderDown.GetComponent<Slider>().value);
-		temp_Truck_FahrbereichRetarderDown.deadZone = format;
+		temp_Truck_FahrbereichRetarderDown.deadZone = Slider_deadZone_TruckFahrbereichRetarderDown.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckFahrbereichRetarderUp_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckFahrbereichRetarderUp.GetComponent<Slider>().value);
-		temp_Truck_FahrbereichRetarderUp.deadZone = format;
+		temp_Truck_FahrbereichRetarderUp.deadZone = Slider_deadZone_TruckFahrbereichRetarderUp.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckHandbremse_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckHandbremse.GetComponent<Slider>().value);
-		temp_Truck_Handbremse.deadZone = format;
+		temp_Truck_Handbremse.deadZone = Slider_deadZone_TruckHandbremse.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckHupe_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckHupe.GetComponent<Slider>().value);
-		temp_Truck_Hupe.deadZone = format;
+		temp_Truck_Hupe.deadZone = Slider_deadZone_TruckHupe.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckHupeUmschalter_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckHupeUmschalter.GetComponent<Slider>().value);
-		temp_Truck_HupeUmschalter.deadZone = format;
+		temp_Truck_HupeUmschalter.deadZone = Slider_deadZone_TruckHupeUmschalter.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckLichttest_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckLichttest.GetComponent<Slider>().value);
-		temp_Truck_Lichttest.deadZone = format;
+		temp_Truck_Lichttest.deadZone = Slider_deadZone_TruckLichttest.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckNebelscheinwerferVor_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckNebelscheinwerferVor.GetComponent<Slider>().value);
-		temp_Truck_NebelscheinwerferVor.deadZone = format;
+		temp_Truck_NebelscheinwerferVor.deadZone = Slider_deadZone_TruckNebelscheinwerferVor.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckNebelscheinwerferZurueck_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckNebelscheinwerferZurueck.GetComponent<Slider>().value);
-		temp_Truck_NebelscheinwerferZurueck.deadZone = format;
+		temp_Truck_NebelscheinwerferZurueck.deadZone = Slider_deadZone_TruckNebelscheinwerferZurueck.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckScheinwerferVor_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckScheinwerferVor.GetComponent<Slider>().value);
-		temp_Truck_ScheinwerferVor.deadZone = format;
+		temp_Truck_ScheinwerferVor.deadZone = Slider_deadZone_TruckScheinwerferVor.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckScheinwerferZurueck_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckScheinwerferZurueck.GetComponent<Slider>().value);
-		temp_Truck_ScheinwerferZurueck.deadZone = format;
+		temp_Truck_ScheinwerferZurueck.deadZone = Slider_deadZone_TruckScheinwerferZurueck.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckScheinwerferLichthupe_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckScheinwerferLichthupe.GetComponent<Slider>().value);
-		temp_Truck_ScheinwerferLichthupe.deadZone = format;
+		temp_Truck_ScheinwerferLichthupe.deadZone = Slider_deadZone_TruckScheinwerferLichthupe.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckSitzhoeheHoch_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckSitzhoeheHoch.GetComponent<Slider>().value);
-		temp_Truck_SitzhoeheHoch.deadZone = format;
+		temp_Truck_SitzhoeheHoch.deadZone = Slider_deadZone_TruckSitzhoeheHoch.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckSitzhoeheRunter_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckSitzhoeheRunter.GetComponent<Slider>().value);
-		temp_Truck_SitzhoeheRunter.deadZone = format;
+		temp_Truck_SitzhoeheRunter.deadZone = Slider_deadZone_TruckSitzhoeheRunter.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckSitzhoeheVor_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckSitzhoeheVor.GetComponent<Slider>().value);
-		temp_Truck_SitzhoeheVor.deadZone = format;
+		temp_Truck_SitzhoeheVor.deadZone = Slider_deadZone_TruckSitzhoeheVor.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckSitzhoeheZurueck_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckSitzhoeheZurueck.GetComponent<Slider>().value);
-		temp_Truck_SitzhoeheZurueck.deadZone = format;
+		temp_Truck_SitzhoeheZurueck.deadZone = Slider_deadZone_TruckSitzhoeheZurueck.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckZuendungVor_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckZuendungVor.GetComponent<Slider>().value);
-		temp_Truck_ZuendungVor.deadZone = format;
+		temp_Truck_ZuendungVor.deadZone = Slider_deadZone_TruckZuendungVor.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckZuendungZurueck_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckZuendungZurueck.GetComponent<Slider>().value);
-		temp_Truck_ZuendungZurueck.deadZone = format;
+		temp_Truck_ZuendungZurueck.deadZone = Slider_deadZone_TruckZuendungZurueck.GetComponent<Slider>().value;
 		updateValues();
 	}
 
@@ -279,64 +252,55 @@ public partial class Script_Menu_Options_Input : MonoBehaviour
 	/// </summary>
 	public void Slider_deadZone_TruckReset_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckReset.GetComponent<Slider>().value);
-		temp_Truck_Reset.deadZone = format;
+		temp_Truck_Reset.deadZone = Slider_deadZone_TruckReset.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckDriverMoveForward_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckDriverMoveForward.GetComponent<Slider>().value);
-		temp_TruckDriver_MoveForward.deadZone = format;
+		temp_TruckDriver_MoveForward.deadZone = Slider_deadZone_TruckDriverMoveForward.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckDriverMoveBackward_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckDriverMoveBackward.GetComponent<Slider>().value);
-		temp_TruckDriver_MoveBackward.deadZone = format;
+		temp_TruckDriver_MoveBackward.deadZone = Slider_deadZone_TruckDriverMoveBackward.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckDriverStepLeft_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckDriverStepLeft.GetComponent<Slider>().value);
-		temp_TruckDriver_StepLeft.deadZone = format;
+		temp_TruckDriver_StepLeft.deadZone = Slider_deadZone_TruckDriverStepLeft.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckDriverStepRight_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckDriverStepRight.GetComponent<Slider>().value);
-		temp_TruckDriver_StepRight.deadZone = format;
+		temp_TruckDriver_StepRight.deadZone = Slider_deadZone_TruckDriverStepRight.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckDriverTurnUp_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckDriverTurnUp.GetComponent<Slider>().value);
-		temp_TruckDriver_TurnUp.deadZone = format;
+		temp_TruckDriver_TurnUp.deadZone = Slider_deadZone_TruckDriverTurnUp.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckDriverTurnDown_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckDriverTurnDown.GetComponent<Slider>().value);
-		temp_TruckDriver_TurnDown.deadZone = format;
+		temp_TruckDriver_TurnDown.deadZone = Slider_deadZone_TruckDriverTurnDown.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckDriverTurnLeft_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckDriverTurnLeft.GetComponent<Slider>().value);
-		temp_TruckDriver_TurnLeft.deadZone = format;
+		temp_TruckDriver_TurnLeft.deadZone = Slider_deadZone_TruckDriverTurnLeft.GetComponent<Slider>().value;
 		updateValues();
 	}
 
 	public void Slider_deadZone_TruckDriverTurnRight_ValueChanged()
 	{
-		float format = (float)(Slider_deadZone_TruckDriverTurnRight.GetComponent<Slider>().value);
-		temp_TruckDriver_TurnRight.deadZone = format;
+		temp_TruckDriver_TurnRight.deadZone = Slider_deadZone_TruckDriverTurnRight.GetComponent<Slider>().value;
 		updateValues();
 	}
 }
