@@ -34,7 +34,8 @@ public class TruckFeature_Scheinwerfer : TruckFeature
     public int State;
 
     /// <summary>
-    /// The last step below 3, used to return after the flasher is released.
+    /// The step to return to after the flasher is released: the one it was pressed at, or the last
+    /// step below 3 that Process applied.
     /// </summary>
     private int lastNormalMode;
 
@@ -62,6 +63,12 @@ public class TruckFeature_Scheinwerfer : TruckFeature
             }
             Process();
             changeEmmisiveValue();
+        }
+
+        // The flasher remembers the step it was pressed at, high beam included.
+        if (script_TruckFeatures.player.GetButtonDown("Truck_ScheinwerferLichthupe") == true && Time.timeScale > 0)
+        {
+            lastNormalMode = State;
         }
 
         // Held every frame: the flasher forces high beam and reapplies it each frame while the
