@@ -56,15 +56,15 @@ public class Script_TrailerSupports : MonoBehaviour {
 		// move down
 		if (trailerSupportState == TrailerSupportsState.MovingDown)
 		{
-			// Moving "down" raises currentMoveDistance but translates +Y locally, matching the up
-			// pose being at +moveDistance.
+			// Moving down raises currentMoveDistance and translates -Y locally, away from the up pose
+			// at +moveDistance.
 			currentMoveDistance += moveSpeed * Time.fixedDeltaTime;
 			
 			if (trailerSupport_Front != null)
-				trailerSupport_Front.GetComponent<Transform>().Translate(0.0f, moveSpeed * Time.fixedDeltaTime, 0.0f, Space.Self);
+				trailerSupport_Front.GetComponent<Transform>().Translate(0.0f, moveSpeed * Time.fixedDeltaTime * -1.0f, 0.0f, Space.Self);
 			
 			if (trailerSupport_Rear != null)
-				trailerSupport_Rear.GetComponent<Transform>().Translate(0.0f, moveSpeed * Time.fixedDeltaTime, 0.0f, Space.Self);
+				trailerSupport_Rear.GetComponent<Transform>().Translate(0.0f, moveSpeed * Time.fixedDeltaTime * -1.0f, 0.0f, Space.Self);
 			
 			// Overshoot past the limit is cleared by snapping to the stored pose in the staying
 			// branch on the next step.
@@ -81,10 +81,10 @@ public class Script_TrailerSupports : MonoBehaviour {
 			currentMoveDistance -= moveSpeed * Time.fixedDeltaTime;
 			
 			if (trailerSupport_Front != null)
-				trailerSupport_Front.GetComponent<Transform>().Translate(0.0f, moveSpeed * Time.fixedDeltaTime * -1.0f, 0.0f, Space.Self);
+				trailerSupport_Front.GetComponent<Transform>().Translate(0.0f, moveSpeed * Time.fixedDeltaTime, 0.0f, Space.Self);
 			
 			if (trailerSupport_Rear != null)
-				trailerSupport_Rear.GetComponent<Transform>().Translate(0.0f, moveSpeed * Time.fixedDeltaTime * -1.0f, 0.0f, Space.Self);
+				trailerSupport_Rear.GetComponent<Transform>().Translate(0.0f, moveSpeed * Time.fixedDeltaTime, 0.0f, Space.Self);
 			
 			if (currentMoveDistance < 0)
 			{

@@ -139,6 +139,14 @@ namespace Game.Tests
                 ReInput.SetButton("Truck_ScheinwerferLichthupe", false);
                 game.Run("frames 2");
                 Assert.Equal(2, truck.Scheinwerfer.State);
+                // A flash from high beam goes back to high beam.
+                Press(game, "Truck_ScheinwerferVor");
+                ReInput.SetButton("Truck_ScheinwerferLichthupe", true);
+                game.Run("frames 2");
+                ReInput.SetButton("Truck_ScheinwerferLichthupe", false);
+                game.Run("frames 2");
+                Assert.Equal(3, truck.Scheinwerfer.State);
+                Press(game, "Truck_ScheinwerferZurueck");
                 Assert.Equal("", game.Run("click TruckGUI_Scheinwerfer"));
                 Assert.True(truck.Scheinwerfer.Standlicht_links.activeSelf && !truck.Scheinwerfer.Abblendlicht_links.activeSelf);
 
@@ -428,10 +436,14 @@ namespace Game.Tests
                 Script_TruckFeatures truck = Level(game);
                 GamePlay.BoughtTrailer trailer = TrailerBehind(truck.gameObject);
                 Script_TrailerSupports supports = trailer.drawBar.GetComponent<Script_TrailerSupports>();
+                float down = supports.trailerSupport_Front.transform.localPosition.y;
                 game.Run("key Mouse1");
                 Hold(game, "TruckDriver_StepRight", 2.3f);
                 game.Run("key Mouse0");
-                game.Wait(1.5f);
+                // Halfway the supports are on their way up.
+                game.Wait(0.5f);
+                Assert.InRange(supports.trailerSupport_Front.transform.localPosition.y, down + 0.1f, down + 0.4f);
+                game.Wait(1f);
                 Assert.Equal(TrailerSupportsState.StayingCurrentlyUp, supports.trailerSupportState);
                 Hold(game, "TruckDriver_StepLeft", 0.5f);
                 game.Run("key Mouse0");
