@@ -77,6 +77,7 @@ public class VegetationManager : MonoBehaviour {
         //If instance already exists, destroy this
         else if (instance != this) {
             Destroy(gameObject);
+            return;
         }
 
         //save script even when new scene is loaded
