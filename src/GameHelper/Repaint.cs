@@ -236,13 +236,14 @@ namespace GameHelper
                 if (tempRepaintContent.name.Trim() == repaintName.Trim())
                 {
                     // Index 0 loads from Resources rather than from the DefaultRepaint paths
-                    // stored in the list.
+                    // stored in the list. It takes copies, because a custom repaint is loaded into
+                    // these textures and Resources hands out the same ones again.
                     if (i == 0)
                     {
                         // choose default repaint
-                        Base.script_Main.tex_Superstructure = (Texture2D)Resources.Load<Texture>("_DefaultRepaint/Superstructure-01");
-                        Base.script_Main.tex_MAN_TGX_2016 = (Texture2D)Resources.Load<Texture>("_DefaultRepaint/MAN_TGX_2016");
-                        Base.script_Main.tex_Scania_R_2013 = (Texture2D)Resources.Load<Texture>("_DefaultRepaint/Scania_R_2013");
+                        Base.script_Main.tex_Superstructure = (Texture2D)UnityEngine.Object.Instantiate(Resources.Load<Texture>("_DefaultRepaint/Superstructure-01"));
+                        Base.script_Main.tex_MAN_TGX_2016 = (Texture2D)UnityEngine.Object.Instantiate(Resources.Load<Texture>("_DefaultRepaint/MAN_TGX_2016"));
+                        Base.script_Main.tex_Scania_R_2013 = (Texture2D)UnityEngine.Object.Instantiate(Resources.Load<Texture>("_DefaultRepaint/Scania_R_2013"));
                     }
                     else
                     {

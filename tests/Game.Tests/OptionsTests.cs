@@ -117,6 +117,10 @@ namespace Game.Tests
                 ClickRow("Nacht über Köln");
                 Assert.Equal((8, 6), (Base.script_Main.tex_Scania_R_2013.width, Base.script_Main.tex_Scania_R_2013.height));
                 Assert.Equal(8, truck.meshRenderer_Superstructure.sharedMaterial.mainTexture.width);
+                // The default paint is the built-in one again.
+                ClickRow("default");
+                Assert.Equal(1, truck.meshRenderer_Superstructure.sharedMaterial.mainTexture.width);
+                ClickRow("Nacht über Köln");
                 Assert.False(Directory.EnumerateFiles(Path.Combine(game.PersistentPath, "temp", "unpackMod")).Any());
 
                 Restart(game);
