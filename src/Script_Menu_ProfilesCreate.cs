@@ -294,6 +294,7 @@ public class Script_Menu_ProfilesCreate : MonoBehaviour
 			// Truck brand cycles between the two brands, 0 and 1. Starting from the unselected -1,
 			// Left goes to 1 and Right goes to 0.
 			if (SelectedTruckBrandIndex < 0) SelectedTruckBrandIndex = 1;
+			setTruckBrand(SelectedTruckBrandIndex);
 			updateValueDisplay();
 		}
 		if (activeTextElement == btn_BasecolorR_Text)
@@ -338,6 +339,7 @@ public class Script_Menu_ProfilesCreate : MonoBehaviour
 		{
 			SelectedTruckBrandIndex += 1;
 			if (SelectedTruckBrandIndex > 1) SelectedTruckBrandIndex = 0;
+			setTruckBrand(SelectedTruckBrandIndex);
 			updateValueDisplay();
 		}
 		if (activeTextElement == btn_BasecolorR_Text)
@@ -1109,11 +1111,11 @@ public class Script_Menu_ProfilesCreate : MonoBehaviour
 		if (imageCount % rowCount == 0)
 		{
 			cols = (int) ( (float) imageCount / (float) rowCount );
-			// With an even count and two rows, the last start column is one less than in the odd
-			// case. For example, 20 images give 10 columns and a maxStartIndex of 1, but 21 images
-			// give 11 columns and a maxStartIndex of 3.
+			// The last start column shows the last column at the right edge of the page. For
+			// example, 20 images give 10 columns and a maxStartIndex of 2, and 21 images give 11
+			// columns and a maxStartIndex of 3.
 			if (rowCount>1)
-				maxStartIndex = cols - mediaPerPage -1;
+				maxStartIndex = cols - mediaPerPage;
 			else
 				maxStartIndex = cols - mediaPerPage;
 		}else{
@@ -1213,7 +1215,7 @@ public class Script_Menu_ProfilesCreate : MonoBehaviour
 		{
 			cols = (int) ( (float) imageCount / (float) rowCount );
 			if (rowCount>1)
-				maxStartIndex = cols - mediaPerPage -1;
+				maxStartIndex = cols - mediaPerPage;
 			else
 				maxStartIndex = cols - mediaPerPage;
 		}else{
@@ -1298,7 +1300,7 @@ public class Script_Menu_ProfilesCreate : MonoBehaviour
 		{
 			cols = (int) ( (float) imageCount / (float) rowCount );
 			if (rowCount>1)
-				maxStartIndex = cols - mediaPerPage -1;
+				maxStartIndex = cols - mediaPerPage;
 			else
 				maxStartIndex = cols - mediaPerPage;
 		}else{

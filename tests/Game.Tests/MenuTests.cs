@@ -136,6 +136,8 @@ namespace Game.Tests
                 Run(game, "click btn_NewGame");
                 for (int i = 0; i < 10; i++) Run(game, "click btn_BasecolorH right");
                 for (int i = 0; i < 5; i++) Run(game, "click btn_BasecolorG right");
+                Run(game, "click btn_TruckBrand right");
+                Assert.Same(Base.script_Menu_ProfilesCreate.rawImage_TruckBrand_Scania.texture, Base.script_Menu_ProfilesCreate.btn_TruckBrand_Image.texture);
                 Color preview = Base.script_Menu_ProfilesCreate.Panel_BasecolorPreview.GetComponent<Image>().color;
                 Assert.Equal(0.8f * 0.9f, preview.g, 3);
                 Run(game, "key Escape");
@@ -273,6 +275,10 @@ namespace Game.Tests
                 Assert.Equal(2, SceneManager.GetActiveScene().buildIndex);
                 Assert.Equal(1f, Time.timeScale);
                 Assert.Contains("New game", game.Show());
+                // The level's second load keeps the first vegetation manager, which options still reach.
+                MenuSteps.CreateProfile(game, "Bea");
+                game.Wait(5f);
+                Assert.True(Base.vegetationManager == VegetationManager.instance);
             }
         }
     }
