@@ -644,9 +644,8 @@ namespace GameHelper
 		}
 
 		/// <summary>
-		/// obj1Dir should be of unit length. FOV is divided by 180 and compared straight to the
-		/// cosine, not turned into an angle: FOV 90 needs a cosine of at least 0.5, about 60
-		/// degrees from the direction.
+		/// obj1Dir should be of unit length. FOV is the full view angle in degrees: an object counts
+		/// when it lies within half of it from the direction, e.g. FOV 180 takes the whole front half.
 		/// </summary>
 		public static bool isObjInView2D(Vector2 obj1Pos, Vector2 obj1Dir, Vector2 obj2Pos, float FOV)
 		{
@@ -654,7 +653,7 @@ namespace GameHelper
 			vecDiff2D = getVecNormalized2D(vecDiff2D);
 			float dotProduct2D = getDotProduct2D(vecDiff2D, obj1Dir);
 			bool result = false;
-			if (dotProduct2D >= FOV / 180f)
+			if (dotProduct2D >= Mathf.Cos(FOV * 0.5f * Mathf.Deg2Rad))
 			{
 				return true;
 			}
