@@ -780,13 +780,13 @@ public class Script_AStarHandler : MonoBehaviour
 		listAStarNodes = new List<GameHelper.Node>();
 		FileStream fileStream = new FileStream("knots.dat", FileMode.Open);
 		BinaryReader b = new BinaryReader(fileStream);
-		// Parsing follows the current culture, so the file's number format must match it.
+		// Coordinates are read with the invariant culture, whatever the system's decimal separator.
 		int numNodes = int.Parse(b.ReadString());
 		for (int i = 0; i < numNodes; i++)
 		{
-			float x = float.Parse(b.ReadString());
-			float y = float.Parse(b.ReadString());
-			float z = float.Parse(b.ReadString());
+			float x = float.Parse(b.ReadString(), System.Globalization.CultureInfo.InvariantCulture);
+			float y = float.Parse(b.ReadString(), System.Globalization.CultureInfo.InvariantCulture);
+			float z = float.Parse(b.ReadString(), System.Globalization.CultureInfo.InvariantCulture);
 			GameHelper.Node n1 = new GameHelper.Node(x, y, z, "");
 			listAStarNodes.Add(n1);
 		}
