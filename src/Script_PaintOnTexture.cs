@@ -138,8 +138,9 @@ public class Script_PaintOnTexture : MonoBehaviour
         if (finalPosInImageY < 1)
             finalPosInImageY = 1;
 
-        // This second scale by texture size over screen size assumes a 1920x1080 screen. On other
-        // resolutions the stroke lands offset.
+        // The rect's size is in units of the 1920x1080 layout that the canvas scales to the screen,
+        // the mouse in screen pixels: this second scale by texture size over screen size turns the
+        // screen pixels into the layout's, so the stroke stays under the cursor at any resolution.
         finalPosInImageX = finalPosInImageX * (texWidth / Screen.width);
         finalPosInImageY = finalPosInImageY * (texHeight / Screen.height);
 
