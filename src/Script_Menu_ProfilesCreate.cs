@@ -1114,10 +1114,7 @@ public class Script_Menu_ProfilesCreate : MonoBehaviour
 			// The last start column shows the last column at the right edge of the page. For
 			// example, 20 images give 10 columns and a maxStartIndex of 2, and 21 images give 11
 			// columns and a maxStartIndex of 3.
-			if (rowCount>1)
-				maxStartIndex = cols - mediaPerPage;
-			else
-				maxStartIndex = cols - mediaPerPage;
+			maxStartIndex = cols - mediaPerPage;
 		}else{
 			cols = (int) ( (float) imageCount / (float) rowCount ) + 1;
 			maxStartIndex = cols - mediaPerPage;
@@ -1214,10 +1211,7 @@ public class Script_Menu_ProfilesCreate : MonoBehaviour
 		if (imageCount % rowCount == 0)
 		{
 			cols = (int) ( (float) imageCount / (float) rowCount );
-			if (rowCount>1)
-				maxStartIndex = cols - mediaPerPage;
-			else
-				maxStartIndex = cols - mediaPerPage;
+			maxStartIndex = cols - mediaPerPage;
 		}else{
 			cols = (int) ( (float) imageCount / (float) rowCount ) + 1;
 			maxStartIndex = cols - mediaPerPage;
@@ -1299,10 +1293,7 @@ public class Script_Menu_ProfilesCreate : MonoBehaviour
 		if (imageCount % rowCount == 0)
 		{
 			cols = (int) ( (float) imageCount / (float) rowCount );
-			if (rowCount>1)
-				maxStartIndex = cols - mediaPerPage;
-			else
-				maxStartIndex = cols - mediaPerPage;
+			maxStartIndex = cols - mediaPerPage;
 		}else{
 			cols = (int) ( (float) imageCount / (float) rowCount ) + 1;
 			maxStartIndex = cols - mediaPerPage;
