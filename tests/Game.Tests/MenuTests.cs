@@ -276,8 +276,7 @@ namespace Game.Tests
                 Assert.Equal(1f, Time.timeScale);
                 Assert.Contains("New game", game.Show());
                 // The level's second load keeps the first vegetation manager, which options still reach.
-                MenuSteps.CreateProfile(game, "Bea");
-                game.Wait(5f);
+                MenuSteps.StartNewProfile(game, "Bea");
                 Assert.True(Base.vegetationManager == VegetationManager.instance);
             }
         }
