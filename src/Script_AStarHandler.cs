@@ -4,6 +4,7 @@ using System;
 using System.Linq;
 using VacuumShaders.TerrainToMesh;
 using System.IO;
+using System.Globalization;
 using GameHelper.Economy;
 using GamePlay;
 
@@ -784,9 +785,9 @@ public class Script_AStarHandler : MonoBehaviour
 		int numNodes = int.Parse(b.ReadString());
 		for (int i = 0; i < numNodes; i++)
 		{
-			float x = float.Parse(b.ReadString(), System.Globalization.CultureInfo.InvariantCulture);
-			float y = float.Parse(b.ReadString(), System.Globalization.CultureInfo.InvariantCulture);
-			float z = float.Parse(b.ReadString(), System.Globalization.CultureInfo.InvariantCulture);
+			float x = float.Parse(b.ReadString(), CultureInfo.InvariantCulture);
+			float y = float.Parse(b.ReadString(), CultureInfo.InvariantCulture);
+			float z = float.Parse(b.ReadString(), CultureInfo.InvariantCulture);
 			GameHelper.Node n1 = new GameHelper.Node(x, y, z, "");
 			listAStarNodes.Add(n1);
 		}
